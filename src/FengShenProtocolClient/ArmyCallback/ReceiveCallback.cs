@@ -1,0 +1,240 @@
+namespace FengShenProtocolClient.ArmyCallback {
+
+using DalriTra;
+
+    /// <summary>
+    /// Turns one server reply into a typed callback. Each __parse method reads its fields in
+    /// exactly the order the server wrote them, so reordering or dropping a read shifts every later
+    /// field.
+    /// </summary>
+    public sealed class ReceiveCallback {
+        
+        /// <summary>
+        /// The emperor id arrives here as a single byte, unlike the four-byte int in the OK replies
+        /// below, so swapping ReadByte for ReadInt would misread the list that follows.
+        /// </summary>
+        public static void __parseOnSendArmyList(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            byte emperorId = os.ReadByte();
+            PtArmyList armys;
+            DalriTra.PtArmyList.Read(os, out armys);
+            callbacker.OnSendArmyList(emperorId, armys, sessionID);
+        }
+
+        public static void __parseOnSendArmyInfo(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            byte emperorId = os.ReadByte();
+            PtArmyInfo armyInfo;
+            DalriTra.PtArmyInfo.Read(os, out armyInfo);
+            callbacker.OnSendArmyInfo(emperorId, armyInfo, sessionID);
+        }
+
+        /// <summary>
+        /// OK replies share one layout: an int emperor id followed by a PtArmyInfo.
+        /// </summary>
+        public static void __parseOnCallbackArmyOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int emperorId = os.ReadInt();
+            PtArmyInfo armyInfo;
+            DalriTra.PtArmyInfo.Read(os, out armyInfo);
+            callbacker.OnCallbackArmyOK(emperorId, armyInfo, sessionID);
+        }
+
+        /// <summary>
+        /// Fail replies carry an error code first and then enough of the request to identify it,
+        /// here the army and leader names.
+        /// </summary>
+        public static void __parseOnCallbackArmyFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int errCode = os.ReadInt();
+            string armyName = os.ReadString();
+            string leaderName = os.ReadString();
+            callbacker.OnCallbackArmyFail(errCode, armyName, leaderName, sessionID);
+        }
+
+        public static void __parseOnRequestSpyOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int emperorId = os.ReadInt();
+            PtArmyInfo armyInfo;
+            DalriTra.PtArmyInfo.Read(os, out armyInfo);
+            callbacker.OnRequestSpyOK(emperorId, armyInfo, sessionID);
+        }
+
+        /// <summary>
+        /// Spy, transit, dispatch, rob and occupy failures share this layout: error code, army
+        /// name, army type, target emperor id, target city id.
+        /// </summary>
+        public static void __parseOnRequestSpyFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int errCode = os.ReadInt();
+            string armyName = os.ReadString();
+            int armyType = os.ReadInt();
+            int targetEmperorId = os.ReadInt();
+            int targetCityId = os.ReadInt();
+            callbacker.OnRequestSpyFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+        }
+
+        public static void __parseOnRequestTransitOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int emperorId = os.ReadInt();
+            PtArmyInfo armyInfo;
+            DalriTra.PtArmyInfo.Read(os, out armyInfo);
+            callbacker.OnRequestTransitOK(emperorId, armyInfo, sessionID);
+        }
+
+        public static void __parseOnRequestTransitFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int errCode = os.ReadInt();
+            string armyName = os.ReadString();
+            int armyType = os.ReadInt();
+            int targetEmperorId = os.ReadInt();
+            int targetCityId = os.ReadInt();
+            callbacker.OnRequestTransitFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+        }
+
+        public static void __parseOnRequestDispatchOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int emperorId = os.ReadInt();
+            PtArmyInfo armyInfo;
+            DalriTra.PtArmyInfo.Read(os, out armyInfo);
+            callbacker.OnRequestDispatchOK(emperorId, armyInfo, sessionID);
+        }
+
+        public static void __parseOnRequestDispatchFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int errCode = os.ReadInt();
+            string armyName = os.ReadString();
+            int armyType = os.ReadInt();
+            int targetEmperorId = os.ReadInt();
+            int targetCityId = os.ReadInt();
+            callbacker.OnRequestDispatchFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+        }
+
+        public static void __parseOnRequestRobOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int emperorId = os.ReadInt();
+            PtArmyInfo armyInfo;
+            DalriTra.PtArmyInfo.Read(os, out armyInfo);
+            callbacker.OnRequestRobOK(emperorId, armyInfo, sessionID);
+        }
+
+        public static void __parseOnRequestRobFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int errCode = os.ReadInt();
+            string armyName = os.ReadString();
+            int armyType = os.ReadInt();
+            int targetEmperorId = os.ReadInt();
+            int targetCityId = os.ReadInt();
+            callbacker.OnRequestRobFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+        }
+
+        public static void __parseOnRequestOccupyOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int emperorId = os.ReadInt();
+            PtArmyInfo armyInfo;
+            DalriTra.PtArmyInfo.Read(os, out armyInfo);
+            callbacker.OnRequestOccupyOK(emperorId, armyInfo, sessionID);
+        }
+
+        public static void __parseOnRequestOccupyFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int errCode = os.ReadInt();
+            string armyName = os.ReadString();
+            int armyType = os.ReadInt();
+            int targetEmperorId = os.ReadInt();
+            int targetCityId = os.ReadInt();
+            callbacker.OnRequestOccupyFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+        }
+
+        /// <summary>
+        /// This reply has no leading id; the emperor block must be read before the city block.
+        /// </summary>
+        public static void __parseRefreshEmperorAndCityInfoAfterFight(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            PtEmperorInfo requesterEmperor;
+            DalriTra.PtEmperorInfo.Read(os, out requesterEmperor);
+            PtCityInfo requesterCity;
+            DalriTra.PtCityInfo.Read(os, out requesterCity);
+            callbacker.RefreshEmperorAndCityInfoAfterFight(requesterEmperor, requesterCity, sessionID);
+        }
+
+        public static void __parseOnCityOwnerChange(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int cityId = os.ReadInt();
+            PtCityInfo requesterCity;
+            DalriTra.PtCityInfo.Read(os, out requesterCity);
+            // The message string comes after the city info, so it can only be read once
+            // PtCityInfo.Read has consumed its bytes.
+            string msg = os.ReadString();
+            callbacker.OnCityOwnerChange(cityId, requesterCity, msg, sessionID);
+        }
+
+        public static void __parseOnLairdOwnerChange(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
+            int lairdId = os.ReadInt();
+            int oldCityId = os.ReadInt();
+            int newCityId = os.ReadInt();
+            // msgType is passed along as it stands, and the enslave info and trailing string are
+            // always read whatever its value.
+            int msgType = os.ReadInt();
+            PtCityEnslaveInfo msg;
+            DalriTra.PtCityEnslaveInfo.Read(os, out msg);
+            string msg1 = os.ReadString();
+            callbacker.OnLairdOwnerChange(lairdId, oldCityId, newCityId, msgType, msg, msg1, sessionID);
+        }
+
+        /// <summary>
+        /// Returns true when the leading int matches a known reply and its handler ran, and false
+        /// when the reply belongs to another group, in which case nothing past the command int has
+        /// been read. A short or malformed stream is not checked here, so any error comes from
+        /// OutStream itself.
+        /// </summary>
+        public static bool Parse(IReceiveCallback callbacker, byte[] stream, short sessionID) {
+            VirtualWorld.OutStream os = new VirtualWorld.OutStream(stream);
+            int cmd = 0;
+            cmd = os.ReadInt();
+            // The case values are the command ids the server puts at the start of each reply, and
+            // each one must stay paired with its reader. A mismatch would parse the body with the
+            // wrong layout.
+            switch (cmd)
+            {
+                case -1738523782:
+                    __parseOnSendArmyList(callbacker, os, sessionID);
+                    return true;
+                case -1297097292:
+                    __parseOnSendArmyInfo(callbacker, os, sessionID);
+                    return true;
+                case -1243382589:
+                    __parseOnCallbackArmyFail(callbacker, os, sessionID);
+                    return true;
+                case -763352347:
+                    __parseOnRequestSpyOK(callbacker, os, sessionID);
+                    return true;
+                case -1220748478:
+                    __parseOnRequestSpyFail(callbacker, os, sessionID);
+                    return true;
+                case -1561939906:
+                    __parseOnRequestTransitFail(callbacker, os, sessionID);
+                    return true;
+                case -117583459:
+                    __parseOnRequestDispatchOK(callbacker, os, sessionID);
+                    return true;
+                case -334652400:
+                    __parseOnRequestDispatchFail(callbacker, os, sessionID);
+                    return true;
+                case -87132451:
+                    __parseOnRequestRobOK(callbacker, os, sessionID);
+                    return true;
+                case -360556682:
+                    __parseOnRequestRobFail(callbacker, os, sessionID);
+                    return true;
+                case 663824631:
+                    __parseOnCallbackArmyOK(callbacker, os, sessionID);
+                    return true;
+                case 8583270:
+                    __parseOnRequestTransitOK(callbacker, os, sessionID);
+                    return true;
+                case 577289684:
+                    __parseOnRequestOccupyOK(callbacker, os, sessionID);
+                    return true;
+                case 1249460270:
+                    __parseOnRequestOccupyFail(callbacker, os, sessionID);
+                    return true;
+                case -283879947:
+                    __parseRefreshEmperorAndCityInfoAfterFight(callbacker, os, sessionID);
+                    return true;
+                case -485292820:
+                    __parseOnCityOwnerChange(callbacker, os, sessionID);
+                    return true;
+                case 586382460:
+                    __parseOnLairdOwnerChange(callbacker, os, sessionID);
+                    return true;
+                default:
+                    return false;
+            }
+        }
+    }
+}

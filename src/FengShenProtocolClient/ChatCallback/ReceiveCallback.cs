@@ -1,0 +1,108 @@
+using VirtualWorld;
+
+namespace FengShenProtocolClient.ChatCallback
+{
+    /// <summary>
+    /// Decodes chat and bulletin replies, using the same ID-then-payload scheme as the other
+    /// parsers.
+    /// </summary>
+    public sealed class ReceiveCallback
+    {
+        public static void __parseOnChatInWorldOK(IReceiveCallback callbacker, OutStream os, short sessionID)
+        {
+            // Two ints are read in order: the user ID, then the source ID.
+            int userID = os.ReadInt();
+            int sourceID = os.ReadInt();
+            callbacker.OnChatInWorldOK( userID, sourceID,sessionID);
+        }
+        public static void __parseOnChatInWorldFail(IReceiveCallback callbacker, OutStream os, short sessionID)
+        {
+            // Failure replies carry the user ID followed by an error string.
+            int userID = os.ReadInt();
+            string errMsg = os.ReadString();
+            callbacker.OnChatInWorldFail( userID, errMsg,sessionID);
+        }
+        public static void __parseOnChatInLeagueFail(IReceiveCallback callbacker, OutStream os, short sessionID)
+        {
+            int userID = os.ReadInt();
+            string errMsg = os.ReadString();
+            callbacker.OnChatInLeagueFail( userID, errMsg,sessionID);
+        }
+        public static void __parseOnOneChatInLeague(IReceiveCallback callbacker, OutStream os, short sessionID)
+        {
+            // Incoming chat carries the sender's nickname and the text, with no numeric ID.
+            string userNicName = os.ReadString();
+            string chatContent = os.ReadString();
+            callbacker.OnOneChatInLeague( userNicName, chatContent,sessionID);
+        }
+        public static void __parseOnChatInPrivateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
+        {
+            int userID = os.ReadInt();
+            string errMsg = os.ReadString();
+            callbacker.OnChatInPrivateFail( userID, errMsg,sessionID);
+        }
+        public static void __parseOnOneChatInPrivate(IReceiveCallback callbacker, OutStream os, short sessionID)
+        {
+            string userNicName = os.ReadString();
+            string chatContent = os.ReadString();
+            callbacker.OnOneChatInPrivate( userNicName, chatContent,sessionID);
+        }
+        public static void __parseOnSendBulletin(IReceiveCallback callbacker, OutStream os, short sessionID)
+        {
+            DalriTra.PtStringList bulletinList;
+            // The list is decoded by PtStringList.Read, which consumes the rest of its own layout.
+            DalriTra.PtStringList.Read(os, out bulletinList);
+            callbacker.OnSendBulletin( bulletinList,sessionID);
+        }
+
+        /// <summary>
+        /// Returns true only when the ID matches a chat or bulletin message, so callers can fall
+        /// through to another parser.
+        /// </summary>
+        public static bool Parse(IReceiveCallback callbacker, byte[] stream, short sessionID)
+        {
+            OutStream os = new OutStream(stream);
+            int protocolID = 0;
+            protocolID = os.ReadInt();
+            switch( protocolID )
+            {
+                case 689637671: //GMD_ChatInWorldOK
+                        {
+                            __parseOnChatInWorldOK(callbacker, os, sessionID);
+                        }
+                        return true;
+                case 883281424: //GMD_ChatInWorldFail
+                        {
+                            __parseOnChatInWorldFail(callbacker, os, sessionID);
+                        }
+                        return true;
+                case -339316368: //GMD_ChatInLeagueFail
+                        {
+                            __parseOnChatInLeagueFail(callbacker, os, sessionID);
+                        }
+                        return true;
+                case -1667976393: //GMD_OneChatInLeague
+                        {
+                            __parseOnOneChatInLeague(callbacker, os, sessionID);
+                        }
+                        return true;
+                case 134284056: //GMD_ChatInPrivateFail
+                        {
+                            __parseOnChatInPrivateFail(callbacker, os, sessionID);
+                        }
+                        return true;
+                case -457197519: //GMD_OneChatInPrivate
+                        {
+                            __parseOnOneChatInPrivate(callbacker, os, sessionID);
+                        }
+                        return true;
+                case -989917223: //GMD_SendBulletin
+                        {
+                            __parseOnSendBulletin(callbacker, os, sessionID);
+                        }
+                        return true;
+            }
+            return false;
+        }
+    }
+}

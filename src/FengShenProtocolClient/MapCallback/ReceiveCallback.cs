@@ -1,0 +1,41 @@
+using VirtualWorld;
+using DalriTra;
+namespace FengShenProtocolClient.MapCallback
+{
+  /// <summary>
+  /// Decodes map replies; only one message type is handled here.
+  /// </summary>
+  public sealed class ReceiveCallback
+  {
+    /// <summary>
+    /// The two IDs precede the field list; the list is read last.
+    /// </summary>
+    public static void __parseOnRequestMapDataDone(IReceiveCallback callbacker, OutStream os, short sessionID)
+    {
+      int _norPlayerID = os.ReadInt();
+      int _nhigCityID = os.ReadInt();
+      PtMapFieldList _npMapFieldList;
+      PtMapFieldList.Read(os, out _npMapFieldList);
+      callbacker.OnRequestMapDataDone(_norPlayerID, _nhigCityID, _npMapFieldList, sessionID);
+    }
+    /// <summary>
+    /// Returns false for any code other than the map-data reply.
+    /// </summary>
+    public static bool Parse(IReceiveCallback callbacker, byte[] stream, short sessionID)
+    {
+      OutStream os = new OutStream(stream);
+      int _nProtoTypeValue = 0;
+      _nProtoTypeValue = os.ReadInt();
+      switch (_nProtoTypeValue)
+      {
+        case (int)(int)MAP_CALLBACK_PROTOTYPE.PROTOTYPE_onRequestMapDataDone:
+          __parseOnRequestMapDataDone(callbacker, os, sessionID);
+          return true;
+
+        default:
+          break;
+      }
+      return false;
+    }
+  }
+}

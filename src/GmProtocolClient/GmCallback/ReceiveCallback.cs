@@ -1,0 +1,956 @@
+using System;
+
+using VirtualWorld;
+using DalriTra;
+
+namespace GmProtocolClient.GmCallback
+{
+    /// <summary>
+    /// Turns one admin-command reply into a call on IReceiveCallback. Every reply starts with an
+    /// int type code, and the fields after it are read in a fixed order that depends only on that
+    /// code, with no lengths or tags between them.
+    /// </summary>
+    public sealed class ReceiveCallback
+    {
+        /// <summary>
+        /// Body holds a single string, which is passed on unchanged as openTime.
+        /// </summary>
+        public static void __parseOnGMUpdatePointFightTimeOk(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string openTime;
+            openTime = os.ReadString();
+
+            callbacker.OnGMUpdatePointFightTimeOk(openTime, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Failure bodies in this class mostly lead with an int reason, then a string reason text,
+        /// then any echoed request fields. Read order has to match the server's write order,
+        /// because OutStream has no field markers.
+        /// </summary>
+        public static void __parseOnGMUpdatePointFightTimeFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            callbacker.OnGMUpdatePointFightTimeFail(reason, reasonText, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The body is a string and then an int, in that order. Swapping the two reads would read
+        /// the string's bytes as the int.
+        /// </summary>
+        public static void __parseOnGetServerShutDownTimeOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string openTime;
+            openTime = os.ReadString();
+
+            int durTime;
+            durTime = os.ReadInt();
+
+            callbacker.OnGetServerShutDownTimeOK(openTime, durTime, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Same layout as the get reply, string openTime then int durTime, so both can share one
+        /// display path.
+        /// </summary>
+        public static void __parseOnSetServerShutDownTimeOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string openTime;
+            openTime = os.ReadString();
+
+            int durTime;
+            durTime = os.ReadInt();
+
+            callbacker.OnSetServerShutDownTimeOK(openTime, durTime, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Unlike most failures, the echoed openTime sits between reason and reasonText, so this
+        /// handler reads int, string, string, in that order.
+        /// </summary>
+        public static void __parseOnSetServerShutDownTimeFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string openTime;
+            openTime = os.ReadString();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            callbacker.OnSetServerShutDownTimeFail(reason, openTime, reasonText, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The whole list is read by PtBulletinList.Read from where the type code ends. Its layout
+        /// is set there, not here.
+        /// </summary>
+        public static void __parseOnSendBulletinList(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            PtBulletinList infoList;
+            PtBulletinList.Read(os, out infoList);
+
+            callbacker.OnSendBulletinList(infoList, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The body is one bulletin as written by PtBulletinInfo.Read.
+        /// </summary>
+        public static void __parseOnSendBulletinOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            PtBulletinInfo info;
+            PtBulletinInfo.Read(os, out info);
+
+            callbacker.OnSendBulletinOK(info, sessionID);
+            return;
+        }
+
+        public static void __parseOnSendBulletinFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            callbacker.OnSendBulletinFail(reason, reasonText, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Body is only the int id of the bulletin that was removed.
+        /// </summary>
+        public static void __parseOnRemoveBulletinOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int bulletinID;
+            bulletinID = os.ReadInt();
+
+            callbacker.OnRemoveBulletinOK(bulletinID, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The echoed bulletinID comes after the reason text, not first as in the OK reply.
+        /// </summary>
+        public static void __parseOnRemoveBulletinFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            int bulletinID;
+            bulletinID = os.ReadInt();
+
+            callbacker.OnRemoveBulletinFail(reason, reasonText, bulletinID, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The reply has no body past the type code. The stream is handed in only so that every
+        /// handler has the same signature.
+        /// </summary>
+        public static void __parseOnSendInstantBulletinOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnSendInstantBulletinOK(sessionID);
+            return;
+        }
+
+        public static void __parseOnSendInstantBulletinFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            callbacker.OnSendInstantBulletinFail(reason, reasonText, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The body is the user name and then the ban length. The name says seconds, but this code
+        /// does not check or convert the value.
+        /// </summary>
+        public static void __parseOnForbidChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            int intervalSeconds;
+            intervalSeconds = os.ReadInt();
+
+            callbacker.OnForbidChatOK(userName, intervalSeconds, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Only the interval is sent, with no user name.
+        /// </summary>
+        public static void __parseOnForbidedChat(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int intervalSeconds;
+            intervalSeconds = os.ReadInt();
+
+            callbacker.OnForbidedChat(intervalSeconds, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The echoed userName and intervalSeconds come after the reason pair, so a changed ban
+        /// request changes the tail of this reply as well.
+        /// </summary>
+        public static void __parseOnForbidChatFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            int intervalSeconds;
+            intervalSeconds = os.ReadInt();
+
+            callbacker.OnForbidChatFail(reason, reasonText, userName, intervalSeconds, sessionID);
+            return;
+        }
+
+        public static void __parseOnCancelForbidChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnCancelForbidChatOK(userName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The layout is reason, then text, then userName, the same order used by the kick and army
+        /// failures.
+        /// </summary>
+        public static void __parseOnCancelForbidChatFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnCancelForbidChatFail(reason, reasonText, userName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// There are no separate OK and fail codes here. A single int result covers both outcomes,
+        /// and this code does not interpret it.
+        /// </summary>
+        public static void __parseGMSendMailResult(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int result;
+            result = os.ReadInt();
+
+            callbacker.GMSendMailResult(result, sessionID);
+            return;
+        }
+
+        public static void __parseOnKickOffOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnKickOffOK(userName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// No body past the type code.
+        /// </summary>
+        public static void __parseOnKickedOff(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnKickedOff(sessionID);
+            return;
+        }
+
+        public static void __parseOnKickOffFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnKickOffFail(reason, reasonText, userName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The userName string must be read before the army list, because PtArmyList.Read starts
+        /// where the name ends.
+        /// </summary>
+        public static void __parseOnGmQueryArmyOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            PtArmyList armyList;
+            PtArmyList.Read(os, out armyList);
+
+            callbacker.OnGmQueryArmyOK(userName, armyList, sessionID);
+            return;
+        }
+
+        public static void __parseOnGmQueryArmyFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnGmQueryArmyFail(reason, reasonText, userName, sessionID);
+            return;
+        }
+
+        public static void __parseOnGmCallbackArmyOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnGmCallbackArmyOK(userName, sessionID);
+            return;
+        }
+
+        public static void __parseOnGmCallbackArmyFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnGmCallbackArmyFail(reason, reasonText, userName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Two strings in order: the user, then the general.
+        /// </summary>
+        public static void __parseOnGmCallbackGeneralOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            string generalName;
+            generalName = os.ReadString();
+
+            callbacker.OnGmCallbackGeneralOK(userName, generalName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The reason pair comes first, then the same two names in the order used by the OK reply.
+        /// </summary>
+        public static void __parseOnGmCallbackGeneralFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            string generalName;
+            generalName = os.ReadString();
+
+            callbacker.OnGmCallbackGeneralFail(reason, reasonText, userName, generalName, sessionID);
+            return;
+        }
+
+        public static void __parseOnReloadGoodsOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnReloadGoodsOK(sessionID);
+            return;
+        }
+
+        public static void __parseOnReloadGoodsFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            callbacker.OnReloadGoodsFail(reason, reasonText, sessionID);
+            return;
+        }
+
+        public static void __parseOnReloadDirtyWordsOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnReloadDirtyWordsOK(sessionID);
+            return;
+        }
+
+        public static void __parseOnReloadDirtyWordsFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            callbacker.OnReloadDirtyWordsFail(reason, reasonText, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The int goodsId comes before goodsCnt. Both are plain ints read in order, so reversing
+        /// the reads would silently swap the id and the count.
+        /// </summary>
+        public static void __parseOnPresendGoodsOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            int goodsId;
+            goodsId = os.ReadInt();
+
+            int goodsCnt;
+            goodsCnt = os.ReadInt();
+
+            callbacker.OnPresendGoodsOK(userName, goodsId, goodsCnt, sessionID);
+            return;
+        }
+
+        public static void __parseOnPresendGoodsFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            int goodsId;
+            goodsId = os.ReadInt();
+
+            int goodsCnt;
+            goodsCnt = os.ReadInt();
+
+            callbacker.OnPresendGoodsFail(reason, reasonText, userName, goodsId, goodsCnt, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Same field layout as __parseOnPresendGoodsOK but a different type code, so the two can
+        /// be reported separately.
+        /// </summary>
+        public static void __parseOnPresendGoods2OK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            int goodsId;
+            goodsId = os.ReadInt();
+
+            int goodsCnt;
+            goodsCnt = os.ReadInt();
+
+            callbacker.OnPresendGoods2OK(userName, goodsId, goodsCnt, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Same layout as __parseOnPresendGoodsFail, but it reports through OnPresendGoods2Fail.
+        /// </summary>
+        public static void __parseOnPresendGoods2Fail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            int goodsId;
+            goodsId = os.ReadInt();
+
+            int goodsCnt;
+            goodsCnt = os.ReadInt();
+
+            callbacker.OnPresendGoods2Fail(reason, reasonText, userName, goodsId, goodsCnt, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The body is one bool read by OutStream.ReadBool.
+        /// </summary>
+        public static void __parseOnQueryConsumeGoodsInWorldChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            bool allow;
+            allow = os.ReadBool();
+
+            callbacker.OnQueryConsumeGoodsInWorldChatOK(allow, sessionID);
+            return;
+        }
+
+        public static void __parseOnSetConsumeGoodsInWorldChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            bool allow;
+            allow = os.ReadBool();
+
+            callbacker.OnSetConsumeGoodsInWorldChatOK(allow, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The echoed allow flag is the last field, after the reason text.
+        /// </summary>
+        public static void __parseOnSetConsumeGoodsInWorldChatFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            bool allow;
+            allow = os.ReadBool();
+
+            callbacker.OnSetConsumeGoodsInWorldChatFail(reason, reasonText, allow, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Name first, then the list, the same order as the army query.
+        /// </summary>
+        public static void __parseOnGmQueryGeneralOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            PtGeneralList generalList;
+            PtGeneralList.Read(os, out generalList);
+
+            callbacker.OnGmQueryGeneralOK(userName, generalList, sessionID);
+            return;
+        }
+
+        public static void __parseOnGmQueryGeneralFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnGmQueryGeneralFail(reason, reasonText, userName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Two structures are read back to back, the emperor and then the city list. Each Read must
+        /// use up exactly its own bytes for the next one to start at the right place.
+        /// </summary>
+        public static void __parseOnGmQueryEmperorOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            PtEmperorInfoV2 emperor;
+            PtEmperorInfoV2.Read(os, out emperor);
+
+            PtCityListV2 cityList;
+            PtCityListV2.Read(os, out cityList);
+
+            callbacker.OnGmQueryEmperorOK(emperor, cityList, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Although the OK reply has no userName, the failure sends one after the reason pair.
+        /// </summary>
+        public static void __parseOnGmQueryEmperorFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int reason;
+            reason = os.ReadInt();
+
+            string reasonText;
+            reasonText = os.ReadString();
+
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnGmQueryEmperorFail(reason, reasonText, userName, sessionID);
+            return;
+        }
+
+        public static void __parseOnGmUpdateQuestOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnGmUpdateQuestOK(sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Fields are named result and resultText here, but they sit in the same place as reason
+        /// and reasonText in the other failures.
+        /// </summary>
+        public static void __parseOnGmUpdateQuestFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int result;
+            result = os.ReadInt();
+
+            string resultText;
+            resultText = os.ReadString();
+
+            callbacker.OnGmUpdateQuestFail(result, resultText, sessionID);
+            return;
+        }
+
+        public static void __parseOnGmReleaseCaptiveGeneralOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnGmReleaseCaptiveGeneralOK(sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// The only failure here with no int code: its body is just the user name string.
+        /// </summary>
+        public static void __parseOnGmReleaseCaptiveGeneralFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            string userName;
+            userName = os.ReadString();
+
+            callbacker.OnGmReleaseCaptiveGeneralFail(userName, sessionID);
+            return;
+        }
+
+        /// <summary>
+        /// Failure handlers are listed before their OK partners from here on. Their order in the
+        /// class has no effect, because only the switch codes decide the dispatch.
+        /// </summary>
+        public static void __parseOnGMChangePlayerCityNameFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int result;
+            result = os.ReadInt();
+
+            string resultText;
+            resultText = os.ReadString();
+
+            callbacker.OnGMChangePlayerCityNameFail(result, resultText, sessionID);
+            return;
+        }
+
+        public static void __parseOnGMChangePlayerCityNameOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnGMChangePlayerCityNameOK(sessionID);
+            return;
+        }
+        
+        public static void __parseOnGMChangePlayerFlagNameFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int result;
+            result = os.ReadInt();
+
+            string resultText;
+            resultText = os.ReadString();
+
+            callbacker.OnGMChangePlayerFlagNameFail(result, resultText, sessionID);
+            return;
+        }
+
+        public static void __parseOnGMChangePlayerFlagNameOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnGMChangePlayerFlagNameOK(sessionID);
+            return;
+        }
+        
+        /// <summary>
+        /// Same int, string layout as the other rename failures.
+        /// </summary>
+        public static void __parseOnGMChangeGeneralShowNameFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            int result;
+            result = os.ReadInt();
+
+            string resultText;
+            resultText = os.ReadString();
+            callbacker.OnGMChangeGeneralShowNameFail(result, resultText, sessionID);
+            return;
+        }
+        public static void __parseOnGMChangeGeneralShowNameOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
+        {
+            callbacker.OnGMChangeGeneralShowNameOK(sessionID);
+            return;
+        }
+        
+
+        /// <summary>
+        /// Entry point for one complete reply held in stream. It returns true when the leading type
+        /// code is one of the codes below and the matching handler has run, and false for any other
+        /// code, in which case no callback is made and nothing past the code is read.
+        /// </summary>
+        public static Boolean Parse(IReceiveCallback callbacker,
+                                    byte[] stream, Int16 sessionID)
+        {
+            // The reader starts at the first byte of stream, so the type code must be the very
+            // first field of the reply.
+            OutStream os = new OutStream(stream);
+            // The -1 start value is overwritten right away by ReadInt, so it never reaches the
+            // switch.
+            int type = -1;
+            type = os.ReadInt();
+            // Each case code must stay identical to the one the server writes for the same reply.
+            // Changing a code, or giving two cases the same value, sends the bytes to a handler
+            // that reads them as the wrong fields.
+            switch (type)
+            {
+                // Each case calls exactly one handler and returns true. The handler reads the
+                // whole body and makes the callback before Parse returns.
+                case -489167437:
+                    __parseOnGMUpdatePointFightTimeOk(callbacker, os, sessionID);
+                    return true;
+
+                case -1048830341:
+                    __parseOnGMUpdatePointFightTimeFail(callbacker, os, sessionID);
+                    return true;
+
+                case -753748675:
+                    __parseOnGetServerShutDownTimeOK(callbacker, os, sessionID);
+                    return true;
+
+                case -1658431645:
+                    __parseOnSetServerShutDownTimeOK(callbacker, os, sessionID);
+                    return true;
+
+                case 2012615318:
+                    __parseOnSetServerShutDownTimeFail(callbacker, os, sessionID);
+                    return true;
+
+                case -1509081893:
+                    __parseOnSendBulletinList(callbacker, os, sessionID);
+                    return true;
+
+                case 979757102:
+                    __parseOnSendBulletinOK(callbacker, os, sessionID);
+                    return true;
+
+                case 33396747:
+                    __parseOnSendBulletinFail(callbacker, os, sessionID);
+                    return true;
+
+                case -258443083:
+                    __parseOnRemoveBulletinOK(callbacker, os, sessionID);
+                    return true;
+
+                case -1520117529:
+                    __parseOnRemoveBulletinFail(callbacker, os, sessionID);
+                    return true;
+
+                case 990615523:
+                    __parseOnSendInstantBulletinOK(callbacker, os, sessionID);
+                    return true;
+
+                case -1359281188:
+                    __parseOnSendInstantBulletinFail(callbacker, os, sessionID);
+                    return true;
+
+                case 12508551:
+                    __parseOnForbidChatOK(callbacker, os, sessionID);
+                    return true;
+
+                case 513955414:
+                    __parseOnForbidedChat(callbacker, os, sessionID);
+                    return true;
+
+                case -1649546538:
+                    __parseOnForbidChatFail(callbacker, os, sessionID);
+                    return true;
+
+                case 661854395:
+                    __parseOnCancelForbidChatOK(callbacker, os, sessionID);
+                    return true;
+
+                case 1512968855:
+                    __parseOnCancelForbidChatFail(callbacker, os, sessionID);
+                    return true;
+
+                case -157845820:
+                    __parseGMSendMailResult(callbacker, os, sessionID);
+                    return true;
+
+                case 1976788595:
+                    __parseOnKickOffOK(callbacker, os, sessionID);
+                    return true;
+
+                case -2075635838:
+                    __parseOnKickedOff(callbacker, os, sessionID);
+                    return true;
+
+                case 2080989356:
+                    __parseOnKickOffFail(callbacker, os, sessionID);
+                    return true;
+
+                case 1426917667:
+                    __parseOnGmQueryArmyOK(callbacker, os, sessionID);
+                    return true;
+
+                case 1233260088:
+                    __parseOnGmQueryArmyFail(callbacker, os, sessionID);
+                    return true;
+
+                case -1094982362:
+                    __parseOnGmCallbackArmyOK(callbacker, os, sessionID);
+                    return true;
+
+                case 895749985:
+                    __parseOnGmCallbackArmyFail(callbacker, os, sessionID);
+                    return true;
+
+                case -968715722:
+                    __parseOnGmCallbackGeneralOK(callbacker, os, sessionID);
+                    return true;
+
+                case -1658689562:
+                    __parseOnGmCallbackGeneralFail(callbacker, os, sessionID);
+                    return true;
+
+                case -1756858907:
+                    __parseOnReloadGoodsOK(callbacker, os, sessionID);
+                    return true;
+
+                case 636068119:
+                    __parseOnReloadGoodsFail(callbacker, os, sessionID);
+                    return true;
+
+                case 1756758419:
+                    __parseOnReloadDirtyWordsOK(callbacker, os, sessionID);
+                    return true;
+
+                case 1241892080:
+                    __parseOnReloadDirtyWordsFail(callbacker, os, sessionID);
+                    return true;
+
+                case 2143523682:
+                    __parseOnPresendGoodsOK(callbacker, os, sessionID);
+                    return true;
+
+                case -185989827:
+                    __parseOnPresendGoodsFail(callbacker, os, sessionID);
+                    return true;
+
+                case 340354510:
+                    __parseOnPresendGoods2OK(callbacker, os, sessionID);
+                    return true;
+
+                case -1676741013:
+                    __parseOnPresendGoods2Fail(callbacker, os, sessionID);
+                    return true;
+
+                case 1049372067:
+                    __parseOnQueryConsumeGoodsInWorldChatOK(callbacker, os, sessionID);
+                    return true;
+
+                case 1734559480:
+                    __parseOnSetConsumeGoodsInWorldChatOK(callbacker, os, sessionID);
+                    return true;
+
+                case 1221529517:
+                    __parseOnSetConsumeGoodsInWorldChatFail(callbacker, os, sessionID);
+                    return true;
+
+                case -138094903:
+                    __parseOnGmQueryGeneralOK(callbacker, os, sessionID);
+                    return true;
+
+                case 1796969975:
+                    __parseOnGmQueryGeneralFail(callbacker, os, sessionID);
+                    return true;
+
+                case 1746680119:
+                    __parseOnGmQueryEmperorOK(callbacker, os, sessionID);
+                    return true;
+
+                case 886394257:
+                    __parseOnGmQueryEmperorFail(callbacker, os, sessionID);
+                    return true;
+
+                case -1901789267:
+                    __parseOnGmUpdateQuestOK(callbacker, os, sessionID);
+                    return true;
+
+                case 732191752:
+                    __parseOnGmUpdateQuestFail(callbacker, os, sessionID);
+                    return true;
+
+                case 80276118:
+                    __parseOnGmReleaseCaptiveGeneralOK(callbacker, os, sessionID);
+                    return true;
+
+                case 177034158:
+                    __parseOnGmReleaseCaptiveGeneralFail(callbacker, os, sessionID);
+                    return true;
+
+                case -95157051:
+                    __parseOnGMChangePlayerCityNameFail(callbacker, os, sessionID);
+                    return true;
+
+                case 947319696:
+                    __parseOnGMChangePlayerCityNameOK(callbacker, os, sessionID);
+                    return true;
+
+                case 105341044:
+                    __parseOnGMChangePlayerFlagNameFail(callbacker, os, sessionID);
+                    return true;
+
+                case -2092793503:
+                    __parseOnGMChangePlayerFlagNameOK(callbacker, os, sessionID);
+                    return true;
+
+                case -2050516372:
+                    __parseOnGMChangeGeneralShowNameFail(callbacker, os, sessionID);
+                    return true;
+
+                case 1903967931:
+                    __parseOnGMChangeGeneralShowNameOK(callbacker, os, sessionID);
+                    return true;
+            }
+            // An unknown code falls through to here, and the caller decides what to do with the
+            // unread bytes.
+            return false;
+        }
+    }
+}
