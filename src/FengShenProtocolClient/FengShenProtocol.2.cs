@@ -50,8 +50,8 @@ public struct PlayerInfos
 	public int m_iPeaceState;
 	public int m_iIcon;
 	public int m_iCamp;
-	public DalriTra.BagGoodsInfoList m_BagGoodsList;
-	public DalriTra.Blocks m_Blocks;
+	public BagGoodsInfoList m_BagGoodsList;
+	public Blocks m_Blocks;
 	public string m_CurIP;
 
 	/// <summary>
@@ -260,10 +260,10 @@ public struct PlayerAllInfo
 	public int m_iGift;
 	public int m_iSoilderNum;
 	public int m_iEnslaveNum;
-	public DalriTra.SoliderInfoList m_SoilderInfoList;
-	public DalriTra.CityResourceInfoList m_CityResInfoList;
-	public DalriTra.GeneralInfoList m_GeneralInfoList;
-	public DalriTra.BagGoodsInfoList m_BagGoodsInfoList;
+	public SoliderInfoList m_SoilderInfoList;
+	public CityResourceInfoList m_CityResInfoList;
+	public GeneralInfoList m_GeneralInfoList;
+	public BagGoodsInfoList m_BagGoodsInfoList;
 	public EquipInfoList m_EquipInfoList;
 
 	/// <summary>
