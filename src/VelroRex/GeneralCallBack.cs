@@ -9,6 +9,9 @@ using GmProtocolClient;
 using ManageTool;
 using VelroRex.Data;
 using VelroRex.Func;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {

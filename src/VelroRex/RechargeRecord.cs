@@ -14,6 +14,7 @@ using VelroRex.Data;
 using ManageTool;
 
 using FengShenProtocolClient;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {

@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using VelroRex.Data;
 using ManageTool;
 using FengShenProtocolClient.SearchRequest;
-using FengShenProtocolClient.SearchResponse.PlayerData;
-using FengShenProtocolClient.SearchResponse.PublicData;
-using FengShenProtocolClient.SearchResponse.PublicData.GuildData;
-using FengShenProtocolClient.SearchResponse.Collections;
 using FengShenProtocolClient;
-using FengShenProtocolClient.SearchResponse.PlayerData.CityResData;
-using FengShenProtocolClient.SearchResponse.PlayerData.RechargeData;
 using ServerUtility;
+using SearchCallback = FengShenProtocolClient.SearchCallback;
 
 
 namespace VelroRex

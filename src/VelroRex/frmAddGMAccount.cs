@@ -7,6 +7,10 @@ using VelroRex.Data;
 using VelroRex.Sql;
 using VelroRex.Func;
 using FengShenMessage;
+using GMDeelCallback = FengShenProtocolClient.GMDeelCallback;
+using LoginCallback = FengShenProtocolClient.LoginCallback;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
+using GMDeelRequest = FengShenProtocolClient.GMDeelRequest;
 
 namespace VelroRex
 {

@@ -9,6 +9,7 @@ namespace VelroRex {
   using ManageTool;
   using FengShenProtocolClient;
   using FengShenProtocolClient.ChatCallback;
+  using ServerUtility;
 
   public class frmMain : Form, ILinkDele, IReceiveCallback {
 

@@ -1930,7 +1930,7 @@ namespace VelroRex.Func
                             for (int i = 0; i < oParams.Count; i++)
                             {
                                 StoredProcedureParam pm = (StoredProcedureParam)oParams[i];
-                                MySql.Data.MySqlClient.MySqlParameter oPara = mySqlCmd.Parameters.Add(pm.Name, pm.Value);
+                                MySql.Data.MySqlClient.MySqlParameter oPara = mySqlCmd.Parameters.AddWithValue(pm.Name, pm.Value);
                                 oPara.Direction = pm.Direction;
                                 sParmStrs = HTBaseFunc.SetParmStr(sParmStrs, pm.Name, i.ToString());
                             }

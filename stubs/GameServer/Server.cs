@@ -1,0 +1,113 @@
+// Part of the stand-in server (see Program.cs): the store, the two listeners and the dispatch.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Threading;
+using ServerUtility;
+using VirtualWorld;
+using METHOD = FengShenProtocolClient.METHOD;
+
+namespace GameServer
+{
+    /// <summary>
+    /// Reads each request with the order its SendRequest method writes, changes the store where the
+    /// request asks, and answers with the reply that the tool's ReceiveCallback.Parse reads.
+    /// </summary>
+    public partial class Server
+    {
+        /// <summary>One table per kind of record, every column text, as seed.xml gives them.</summary>
+        public readonly DataSet Store = new DataSet();
+
+        private delegate void Handler(Session session, OutStream request);
+        private readonly Dictionary<int, Handler> _handlers = new Dictionary<int, Handler>();
+        private readonly List<NetWorkLink> _listeners = new List<NetWorkLink>();
+
+        public Server(string seedFile)
+        {
+            Store.ReadXml(seedFile);
+            _handlers[METHOD.RequestID_GMLogin] = OnGMLogin;
+            _handlers[METHOD.RequestID_GMLoginOut] = OnGMLoginOut;
+        }
+
+        /// <summary>Listens for the GM server's links on gmPort and the game server's on gamePort.</summary>
+        public void Listen(string ip, ushort gmPort, ushort gamePort)
+        {
+            _listeners.Add(new Listener(this, ip, gmPort));
+            _listeners.Add(new Listener(this, ip, gamePort));
+        }
+
+        /// <summary>Handles requests on the calling thread, for ever.</summary>
+        public void Run()
+        {
+            while (true)
+            {
+                foreach (NetWorkLink listener in _listeners)
+                    listener.Update();
+                Thread.Sleep(1);
+            }
+        }
+
+        private void Handle(Session session, byte[] message)
+        {
+            OutStream request = new OutStream(message);
+            Handler handler;
+            // Pings and requests of jobs the tool does not offer are ignored.
+            if (_handlers.TryGetValue(request.ReadInt(), out handler))
+                handler(session, request);
+        }
+
+        /// <summary>The first row of the table whose column equals value, or null.</summary>
+        private DataRow Find(string table, string column, string value)
+        {
+            foreach (DataRow row in Store.Tables[table].Rows)
+                if (row[column].ToString() == value)
+                    return row;
+            return null;
+        }
+
+        private static int Int(DataRow row, string column)
+        {
+            return int.Parse(row[column].ToString());
+        }
+
+        private class Listener : NetWorkLink
+        {
+            private readonly Server _server;
+
+            public Listener(Server server, string ip, ushort port)
+            {
+                _server = server;
+                Create(ip, port, 256);
+            }
+
+            public override unsafe void OnRecv(ushort id, ref byte data, int len)
+            {
+                byte[] message = new byte[len];
+                fixed (byte* p = &data)
+                    System.Runtime.InteropServices.Marshal.Copy((IntPtr)p, message, 0, len);
+                _server.Handle(new Session(this, id), message);
+            }
+        }
+
+        private class Session
+        {
+            private readonly NetWorkLink _link;
+            private readonly ushort _id;
+
+            public Session(NetWorkLink link, ushort id)
+            {
+                _link = link;
+                _id = id;
+            }
+
+            /// <summary>Sends the reply numbered id, its fields written by body.</summary>
+            public void Reply(int id, Action<InStream> body)
+            {
+                InStream reply = new InStream();
+                reply.WriteInt(id);
+                body(reply);
+                _link.SendMsg(_id, reply.GetByteStream());
+            }
+        }
+    }
+}
