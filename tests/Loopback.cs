@@ -70,10 +70,15 @@ namespace Tests
         /// <summary>Runs the WinForms message loop (SocketLink's timer) and the listeners until done.</summary>
         public static void Until(Func<bool> done, params NetWorkLink[] links)
         {
+            Until("timed out", done, links);
+        }
+
+        public static void Until(string what, Func<bool> done, params NetWorkLink[] links)
+        {
             DateTime end = DateTime.Now.AddSeconds(10);
             while (!done())
             {
-                Assert.True(DateTime.Now < end, "timed out");
+                Assert.True(DateTime.Now < end, what);
                 Application.DoEvents();
                 foreach (NetWorkLink link in links)
                     link.Update();
