@@ -31,10 +31,11 @@ namespace Tests
             main.Show();
             Application.DoEvents();
             TreeView tree = Tool.Field<TreeView>(main, "mainTreev");
-            DataRow gm = Tool.Server.Store.Tables["GM"].Select("Name = '" + name + "'")[0];
-            Assert.Equal("1", gm["Online"]);
+            Assert.Equal("1", Tool.Stored("GM", "Name", name, "Online"));
             main.Close();
-            Pump.Until("log-out of " + name, () => gm["Online"].ToString() == "0");
+            // What Program.Main does once Application.Run(frm) returns.
+            ManageTool.SocketLink.Instance.SetLinkDele(main);
+            Pump.Until("log-out of " + name, () => Tool.Stored("GM", "Name", name, "Online") == "0");
             return tree;
         }
 

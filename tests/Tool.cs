@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -31,6 +32,23 @@ namespace Tests
             }
         }
 
+        /// <summary>A column of the stand-in's stored row whose key column has the value ("" when there is none).</summary>
+        public static string Stored(string table, string key, string value, string column)
+        {
+            lock (Server.Store)
+            {
+                DataRow[] rows = Server.Store.Tables[table].Select(key + " = '" + value + "'");
+                return rows.Length == 0 ? "" : rows[0][column].ToString();
+            }
+        }
+
+        /// <summary>Changes the stand-in's store, as another GM or the game would.</summary>
+        public static void Store(Action<DataSet> change)
+        {
+            lock (Server.Store)
+                change(Server.Store);
+        }
+
         /// <summary>Program.Main's joining: a new SocketLink and the log-in window as link and login parser.</summary>
         public static VelroRex.frmLogin NewLogin()
         {
@@ -55,19 +73,49 @@ namespace Tests
             return login;
         }
 
-        public static T Control<T>(Control form, string name) where T : Control
+        /// <summary>
+        /// Logs the GM in, opens frmMain as Program does and the window of the tree Tag through
+        /// frmMain's own SeachWindows (link, parsers, Connect, OpenWindows); returns that window.
+        /// </summary>
+        public static T Open<T>(string name, string password, int tag, string field) where T : Form
         {
-            return (T)form.Controls.Find(name, true).Single();
+            VelroRex.frmLogin login = Login(name, password);
+            Pump.Until("log-in of " + name, () => login.DialogResult == DialogResult.Yes);
+            login.Close();
+            if (Main != null)
+                Main.Dispose();
+            Main = new VelroRex.frmMain();
+            Main.Show();
+            Main.GetType().GetMethod("SeachWindows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Main, new object[] { tag });
+            return Field<T>(Main, field);
         }
 
+        public static VelroRex.frmMain Main;
+
+        /// <summary>The rows a grid shows, each as its cells' texts.</summary>
+        public static List<string[]> Rows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToList();
+        }
+
+        /// <summary>Sets the text of the window's control in the field name, as a user types it.</summary>
         public static void Text(Control form, string name, string text)
         {
-            Control<Control>(form, name).Text = text;
+            Field<Control>(form, name).Text = text;
         }
 
         public static void Click(Control form, string name)
         {
-            Control<Button>(form, name).PerformClick();
+            Field<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>Clicks a grid row as a user does (selects it and raises CellClick).</summary>
+        public static void ClickRow(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            grid.GetType().GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
         /// <summary>A private field of a window, such as frmMain's tree or one of its child windows.</summary>
@@ -98,9 +146,10 @@ namespace Tests
                 {
                     if (form.GetType().Name != "MessageBoxForm" || !form.Visible)
                         continue;
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    Shown.Add((string)text.GetValue(form));
-                    form.Close();
+                    Shown.Add(Tool.Field<string>(form, "msgbox_text"));
+                    // A Yes/No question is answered Yes; any other box OK.
+                    form.DialogResult = Tool.Field<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo
+                        ? DialogResult.Yes : DialogResult.OK;
                 }
             };
             _timer.Start();

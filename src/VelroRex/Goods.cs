@@ -955,9 +955,7 @@ namespace VelroRex
 
 		private void Goods_Shown(object sender, System.EventArgs e)
 		{
-			// The table is rebuilt and the list cleared before requesting, because
-			// OnSearchGoodsListOK only appends to both. Without the reset, a second load would
-			// duplicate every row.
+			// The table is rebuilt and the list cleared before requesting.
 			m_GoodsTable = new System.Data.DataTable("GoodsTable");
 			m_GoodsTable.Columns.Add(GOODSBIANHAO,System.Type.GetType("System.Int64"));
 			m_GoodsTable.Columns.Add(GOODSMIN,System.Type.GetType("System.String"));
@@ -1064,8 +1062,7 @@ namespace VelroRex
 
 		private void btnUpdate_Click(object sender, System.EventArgs e)
 		{
-			// Same reset as in Goods_Shown, so the reply fills a fresh table instead of appending
-			// to the old one.
+			// Same reset as in Goods_Shown.
 			m_GoodsTable = new System.Data.DataTable("GoodsTable");
 			m_GoodsTable.Columns.Add(GOODSBIANHAO,System.Type.GetType("System.Int64"));
 			m_GoodsTable.Columns.Add(GOODSMIN,System.Type.GetType("System.String"));
@@ -1121,12 +1118,14 @@ namespace VelroRex
 		}
 
 		/// <summary>
-		/// Appends to both m_GoodsInfoList and m_GoodsTable, so callers must reset them before
-		/// requesting the list. A DataTable can belong to only one DataSet, so each reply wraps it
+		/// Replaces m_GoodsInfoList and m_GoodsTable with the reply's goods. The table is cloned
+		/// empty first, because a DataTable can belong to only one DataSet and each reply wraps it
 		/// in a new DataSet before binding.
 		/// </summary>
 		public void OnSearchGoodsListOK( FengShenProtocolClient.GoodsInfoList the_GoodsList , Int16 sessionID )
 		{
+			m_GoodsTable = m_GoodsTable.Clone();
+			m_GoodsInfoList.Clear();
 			for(int i = 0; i < the_GoodsList.Count; i++)
 			{
 				m_GoodsInfoList.Add(the_GoodsList[i]);

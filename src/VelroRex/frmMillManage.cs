@@ -144,9 +144,12 @@ namespace VelroRex
         private void UpdateInfo(FengShenProtocolClient.MailInfoList the_MailInfoList)
         {
             DataRow dr;
-            // Rows are appended to the current m_MailTable. Its columns exist only after
-            // button1_Click or VisibleChanged has rebuilt it. The table created at the field has
-            // no columns, so filling a row before that throws.
+            // The rows replace those of the current m_MailTable, cloned empty because the old
+            // table belongs to the old m_MailSet. Its columns exist only after button1_Click or
+            // VisibleChanged has rebuilt it. The table created at the field has no columns, so
+            // filling a row before that throws.
+            m_MailTable = m_MailTable.Clone();
+            m_MailInfoList.Clear();
             for (int i = 0; i < the_MailInfoList.Count; ++i)
             {
                 FengShenProtocolClient.MailInfos tmpItem = (FengShenProtocolClient.MailInfos)the_MailInfoList[i];
@@ -211,8 +214,8 @@ namespace VelroRex
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {                
-            // The request is sent first and the table is rebuilt afterwards. UpdateInfo appends to
-            // whatever m_MailTable holds when the reply is handled.
+            // The request is sent first and the table is rebuilt afterwards. UpdateInfo fills an
+            // empty clone of whatever m_MailTable holds when the reply is handled.
             ManageTool.SocketLink.Instance.SendMsg(0, FengShenProtocolClient.SearchRequest.SendRequest.OnSearchSystemMail(""));
 
             this.m_MailTable = new DataTable("MailTable");

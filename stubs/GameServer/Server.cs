@@ -15,7 +15,10 @@ namespace GameServer
     /// </summary>
     public partial class Server
     {
-        /// <summary>One table per kind of record, every column text, as seed.xml gives them.</summary>
+        /// <summary>
+        /// One table per kind of record, every column text, as seed.xml gives them. Requests are
+        /// handled under its lock; another thread that reads or changes it takes the same lock.
+        /// </summary>
         public readonly DataSet Store = new DataSet();
 
         private delegate void Handler(Session session, OutStream request);
@@ -27,6 +30,14 @@ namespace GameServer
             Store.ReadXml(seedFile);
             _handlers[METHOD.RequestID_GMLogin] = OnGMLogin;
             _handlers[METHOD.RequestID_GMLoginOut] = OnGMLoginOut;
+            _handlers[METHOD.RequestID_SearchGoodsList] = OnSearchGoodsList;
+            _handlers[METHOD.RequestID_SearchNamedList] = OnSearchNamedList;
+            _handlers[METHOD.RequestID_UpdatePrice] = OnUpdatePrice;
+            _handlers[METHOD.RequestID_SearchSystemMail] = OnSearchSystemMail;
+            _handlers[METHOD.RequestID_DeleteSystemMail] = OnDeleteSystemMail;
+            _handlers[METHOD.RequestID_GetRechageRecord] = OnGetRechageRecord;
+            _handlers[METHOD.RequestID_GetPlayerBuyRecord] = OnGetPlayerBuyRecord;
+            _handlers[METHOD.RequestID_AddGMOperate] = OnAddGMOperate;
         }
 
         /// <summary>Listens for the GM server's links on gmPort and the game server's on gamePort.</summary>
@@ -53,7 +64,8 @@ namespace GameServer
             Handler handler;
             // Pings and requests of jobs the tool does not offer are ignored.
             if (_handlers.TryGetValue(request.ReadInt(), out handler))
-                handler(session, request);
+                lock (Store)
+                    handler(session, request);
         }
 
         /// <summary>The first row of the table whose column equals value, or null.</summary>
@@ -65,9 +77,39 @@ namespace GameServer
             return null;
         }
 
+        /// <summary>A column's whole number; 0 where the seed leaves it out or empty.</summary>
         private static int Int(DataRow row, string column)
         {
-            return int.Parse(row[column].ToString());
+            int value;
+            return row.Table.Columns.Contains(column) && int.TryParse(row[column].ToString(), out value) ? value : 0;
+        }
+
+        /// <summary>A column's text; "" where the seed leaves it out.</summary>
+        private static string Text(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? row[column].ToString() : "";
+        }
+
+        /// <summary>Adds a row with the next ID of the table (one more than the largest) and the given columns.</summary>
+        private DataRow Add(string table, params object[] columnsAndValues)
+        {
+            DataTable rows = Store.Tables[table];
+            int id = 0;
+            foreach (DataRow row in rows.Rows)
+                id = Math.Max(id, Int(row, "ID"));
+            DataRow added = rows.NewRow();
+            added["ID"] = (id + 1).ToString();
+            for (int i = 0; i < columnsAndValues.Length; i += 2)
+                added[(string)columnsAndValues[i]] = columnsAndValues[i + 1].ToString();
+            rows.Rows.Add(added);
+            return added;
+        }
+
+        /// <summary>Whether the row's time column falls within [start, end]; times are "yyyy-MM-dd HH:mm:ss".</summary>
+        private static bool Within(DataRow row, string column, string start, string end)
+        {
+            DateTime time = DateTime.Parse(Text(row, column));
+            return time >= DateTime.Parse(start) && time <= DateTime.Parse(end);
         }
 
         private class Listener : NetWorkLink
