@@ -1,14 +1,58 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using FengShenProtocolClient;
 using ManageTool;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {
+    /// <summary>
+    /// GM operation records: those of one GM (and one operation type, if given), or those made
+    /// within a time range, as the other windows log them with OnAddGMOperate.
+    /// </summary>
     public partial class frmOperate : Form, ILinkDele, FengShenProtocolClient.SearchCallback.IReceiveCallback
     {
         public frmOperate()
         {
             InitializeComponent();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnGetGMOperate(tbType.Text.Trim(), tbGMName.Text.Trim()));
+        }
+
+        private void btnSearchByTime_Click(object sender, EventArgs e)
+        {
+            DateTime start = DTPStart.Value.Date;
+            DateTime end = DTPEnd.Value.Date;
+            if (DateTime.Compare(end, start) > 0)
+            {
+                SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnGetGMOperateByTime(
+                    start.ToString("yyyy-MM-dd HH:mm:ss"), end.ToString("yyyy-MM-dd HH:mm:ss")));
+            }
+            else
+            {
+                MessageBox.Show("the end time must be later than the start time!");
+            }
+        }
+
+        public void OnGetOperateRecordOK(OperateInfoList the_OperateRecordList, short sessionID)
+        {
+            DataTable table = new DataTable("OperateTable");
+            table.Columns.Add("GM", typeof(string));
+            table.Columns.Add("level", typeof(int));
+            table.Columns.Add("type", typeof(string));
+            table.Columns.Add("target", typeof(string));
+            table.Columns.Add("parameter", typeof(string));
+            table.Columns.Add("time", typeof(string));
+            foreach (OperateInfos operate in the_OperateRecordList)
+            {
+                table.Rows.Add(operate.m_strGMName, operate.m_iLevel, operate.OperaterType,
+                    operate.OperaterTarget, operate.OperaterParam, operate.OperaterTime);
+            }
+            DGVOperate.DataSource = table;
         }
 
         #region ILinkDele
@@ -39,6 +83,7 @@ namespace VelroRex
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("connect GM server fail!");
         }
         #endregion
 
@@ -112,10 +157,6 @@ namespace VelroRex
         }
 
         public void OnAddOperateRecordFail(string Reason, short sessionID)
-        {
-        }
-
-        public void OnGetOperateRecordOK(FengShenProtocolClient.OperateInfoList the_OperateRecordList, short sessionID)
         {
         }
 

@@ -38,6 +38,12 @@ namespace GameServer
             _handlers[METHOD.RequestID_GetRechageRecord] = OnGetRechageRecord;
             _handlers[METHOD.RequestID_GetPlayerBuyRecord] = OnGetPlayerBuyRecord;
             _handlers[METHOD.RequestID_AddGMOperate] = OnAddGMOperate;
+            _handlers[METHOD.RequestID_AddGM] = OnAddGM;
+            _handlers[METHOD.RequestID_SearchGMList] = OnSearchGMList;
+            _handlers[METHOD.RequestID_UpdateGMLevel] = OnUpdateGMLevel;
+            _handlers[METHOD.RequestID_DeleteGM] = OnDeleteGM;
+            _handlers[METHOD.RequestID_GetGMOperate] = OnGetGMOperate;
+            _handlers[METHOD.RequestID_GetGMOperateByTime] = OnGetGMOperateByTime;
         }
 
         /// <summary>Listens for the GM server's links on gmPort and the game server's on gamePort.</summary>
