@@ -508,7 +508,8 @@ namespace VelroRex
             m_ArmyTable = new DataTable("ArmyTable");
             // Column names are the localized statics. Two equal texts make Columns.Add throw
             // DuplicateNameException. An empty string gets a default name from the DataTable, so
-            // rows must address the columns through the same statics.
+            // rows must address the columns through the same statics, or, for the five general
+            // columns after the ID, by position.
             m_ArmyTable.Columns.Add(WUJIANGBIANHAO, System.Type.GetType("System.String"));
             m_ArmyTable.Columns.Add(JIANGLING0, System.Type.GetType("System.String"));
             m_ArmyTable.Columns.Add(JIANGLING1, System.Type.GetType("System.String"));
@@ -531,13 +532,13 @@ namespace VelroRex
                 int indexGeneral = 0;
                 for (; (indexGeneral < army.GeneralLeadList.Count); indexGeneral++)
                 {
-                    curColumn = ("hero" + indexGeneral.ToString());
+                    curColumn = m_ArmyTable.Columns[1 + indexGeneral].ColumnName;
                     PtArmyGeneralLeadInfo gen = ((PtArmyGeneralLeadInfo)(army.GeneralLeadList[indexGeneral]));
                     dr[curColumn] = gen.GeneralShowName;
                 }
                 for (; (indexGeneral < 5); indexGeneral++)
                 {
-                    curColumn = ("hero" + indexGeneral.ToString());
+                    curColumn = m_ArmyTable.Columns[1 + indexGeneral].ColumnName;
                     dr[curColumn] = "";
                 }
                 EnumArmyTask taskEnum = army.Task;

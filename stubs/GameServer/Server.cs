@@ -6,6 +6,7 @@ using System.Threading;
 using ServerUtility;
 using VirtualWorld;
 using METHOD = FengShenProtocolClient.METHOD;
+using GmMETHOD = GmProtocolClient.METHOD;
 
 namespace GameServer
 {
@@ -44,6 +45,12 @@ namespace GameServer
             _handlers[METHOD.RequestID_DeleteGM] = OnDeleteGM;
             _handlers[METHOD.RequestID_GetGMOperate] = OnGetGMOperate;
             _handlers[METHOD.RequestID_GetGMOperateByTime] = OnGetGMOperateByTime;
+            _handlers[METHOD.RequestID_PlayerLogin] = OnPlayerLogin;
+            _handlers[METHOD.RequestID_SearchBulletinRequest] = OnSearchBulletinRequest;
+            _handlers[GmMETHOD.RequestID_RemoveBulletin] = OnRemoveBulletin;
+            _handlers[METHOD.RequestID_GetGuildInfo] = OnGetGuildInfo;
+            _handlers[GmMETHOD.RequestID_GmQueryArmy] = OnGmQueryArmy;
+            _handlers[GmMETHOD.RequestID_GmCallbackArmy] = OnGmCallbackArmy;
         }
 
         /// <summary>Listens for the GM server's links on gmPort and the game server's on gamePort.</summary>
