@@ -1,14 +1,98 @@
 using System;
 using System.Windows.Forms;
+using DalriTra;
+using FengShenProtocolClient;
 using ManageTool;
+using VelroRex.Data;
+using VelroRex.Func;
+using GMDeelRequest = FengShenProtocolClient.GMDeelRequest;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {
+    /// <summary>
+    /// Writes a bulletin: a front-page one goes to the GM server (link 0), an in-game one to the
+    /// game server on the GM player's session.
+    /// </summary>
     public partial class frmAffiche : Form, ILinkDele, GmProtocolClient.GmCallback.IReceiveCallback, FengShenProtocolClient.LoginCallback.IReceiveCallback, FengShenProtocolClient.GMDeelCallback.IReceiveCallback
     {
+        /// <summary>The type that front-page bulletins are stored with.</summary>
+        private const int FRONT_PAGE_TYPE = 0;
+
         public frmAffiche()
         {
             InitializeComponent();
+        }
+
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            if (tbContent.Text.Trim() == string.Empty)
+            {
+                MessageBox.Show("please input the bulletin's content!");
+                return;
+            }
+            string start = DTPStart.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            string end = DTPEnd.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            int interval = (int)nudInterval.Value;
+            if (rbFrontPage.Checked)
+            {
+                SocketLink.Instance.SendMsg(0, GMDeelRequest.SendRequest.OnAddBulletinInfo(GMWork.Instance.GMName,
+                    tbContent.Text, start, end, FRONT_PAGE_TYPE, interval));
+            }
+            else
+            {
+                SocketLink.Instance.SendMsg(PlayerManager.Instance.SessionID,
+                    GmRequest.SendRequest.OnSendBulletin(tbContent.Text, start, end, interval));
+            }
+        }
+
+        /// <summary>Logs the bulletin sent and clears the content for the next one.</summary>
+        private void BulletinSent(string kind)
+        {
+            OperateInfos operate = new OperateInfos();
+            operate.m_iLevel = int.Parse(GMWork.Instance.GMLvl);
+            operate.m_strGMName = GMWork.Instance.GMName;
+            operate.OperaterType = "send " + kind + " bulletin";
+            operate.OperaterTarget = "";
+            operate.OperaterParam = tbContent.Text;
+            operate.OperaterTime = "0001-01-01 00:00:00";
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnAddGMOperate(operate));
+            tbContent.Text = "";
+        }
+
+        public void OnAddBulletinOK(short sessionID)
+        {
+            BulletinSent("front-page");
+        }
+
+        public void OnAddBulletinFail(string Reason, short sessionID)
+        {
+            MessageBox.Show(Reason);
+        }
+
+        public void OnSendBulletinOK(GmProtocolClient.PtBulletinInfo bulletin, short sessionID)
+        {
+            BulletinSent("in-game");
+        }
+
+        public void OnSendBulletinFail(int errCode, string errMsg, short sessionID)
+        {
+            MessageBox.Show(errMsg);
+        }
+
+        /// <summary>Later game-server requests go on this session.</summary>
+        public void OnPlayerLoginOK(PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
+        {
+            PlayerManager.Instance.SessionID = sessionID;
+            PlayerManager.Instance.LoginedPlayer = playerInfo;
+            this.btnSend.Enabled = true;
+        }
+
+        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
+        {
+            MessageBox.Show("Login fail,please try again!");
         }
 
         #region ILinkDele
@@ -35,10 +119,13 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
+            SocketLink.Instance.SendMsg(sid, LoginRequest.SendRequest.OnPlayerLogin(DbAccess.Instance.g_strGMPlayerName,
+                                                                                 DbAccess.Instance.g_strGMPlayerPass, 1));
         }
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -64,14 +151,6 @@ namespace VelroRex
         }
 
         public void OnSendBulletinList(GmProtocolClient.PtBulletinList bulletinList, short sessionID)
-        {
-        }
-
-        public void OnSendBulletinOK(GmProtocolClient.PtBulletinInfo bulletin, short sessionID)
-        {
-        }
-
-        public void OnSendBulletinFail(int errCode, string errMsg, short sessionID)
         {
         }
 
@@ -265,14 +344,6 @@ namespace VelroRex
         {
         }
 
-        public void OnPlayerLoginOK(DalriTra.PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
-        {
-        }
-
         public void NeedInitEmperor(byte initType, string emperorName, byte gender, int icon, byte camp, string flagName, DalriTra.PtAreaList areaList, short sessionID)
         {
         }
@@ -307,10 +378,6 @@ namespace VelroRex
         {
         }
 
-        public void OnAddBulletinOK(short sessionID)
-        {
-        }
-
         public void OnGetGoodsInMallOK(FengShenProtocolClient.MallItemInfoList the_GoodsList, int the_Type, short sessionID)
         {
         }
@@ -332,10 +399,6 @@ namespace VelroRex
         }
 
         public void OnChangeGoodsInfoFail(string Reason, short sessionID)
-        {
-        }
-
-        public void OnAddBulletinFail(string Reason, short sessionID)
         {
         }
 

@@ -1,14 +1,87 @@
 using System;
 using System.Windows.Forms;
+using DalriTra;
+using FengShenProtocolClient;
 using ManageTool;
+using VelroRex.Data;
+using VelroRex.Func;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {
+    /// <summary>
+    /// Writes a system mail: the game server sends it (to one player, or to the whole server when
+    /// the receiver is empty), then the GM server records it for the system mail records.
+    /// </summary>
     public partial class frmMill : Form, ILinkDele, GmProtocolClient.GmCallback.IReceiveCallback, FengShenProtocolClient.LoginCallback.IReceiveCallback, FengShenProtocolClient.SearchCallback.IReceiveCallback
     {
+        /// <summary>The GMSendMailResult of a mail that was sent.</summary>
+        private const int SEND_MAIL_OK = 0;
+
+        /// <summary>The mail last sent, recorded once the game server has sent it.</summary>
+        private MailInfos m_Mail = new MailInfos();
+
         public frmMill()
         {
             InitializeComponent();
+        }
+
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            m_Mail = new MailInfos();
+            m_Mail.m_strGMName = GMWork.Instance.GMName;
+            m_Mail.m_strReceiver = tbReceiver.Text.Trim();
+            m_Mail.m_strTitle = tbTitle.Text;
+            m_Mail.m_strContents = tbContent.Text;
+            m_Mail.m_strStartTime = DTPStart.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            m_Mail.m_strEndTime = DTPEnd.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            m_Mail.m_strSendTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            SocketLink.Instance.SendMsg(PlayerManager.Instance.SessionID, GmRequest.SendRequest.OnGMSendMail(
+                m_Mail.m_strGMName, m_Mail.m_strReceiver, m_Mail.m_strTitle, m_Mail.m_strContents));
+        }
+
+        public void GMSendMailResult(int result, short sessionID)
+        {
+            if (result != SEND_MAIL_OK)
+            {
+                MessageBox.Show("send mail fail, result: " + result);
+                return;
+            }
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnAddSystemMail(m_Mail));
+            OperateInfos operate = new OperateInfos();
+            operate.m_iLevel = int.Parse(GMWork.Instance.GMLvl);
+            operate.m_strGMName = GMWork.Instance.GMName;
+            operate.OperaterType = "send system mail";
+            operate.OperaterTarget = m_Mail.m_strReceiver;
+            operate.OperaterParam = m_Mail.m_strTitle;
+            operate.OperaterTime = "0001-01-01 00:00:00";
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnAddGMOperate(operate));
+        }
+
+        public void OnAddSystemMailOK(short sessionID)
+        {
+            tbTitle.Text = "";
+            tbContent.Text = "";
+        }
+
+        public void OnAddSystemMailFail(string Reason, short sessionID)
+        {
+            MessageBox.Show(Reason);
+        }
+
+        /// <summary>Later game-server requests go on this session.</summary>
+        public void OnPlayerLoginOK(PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
+        {
+            PlayerManager.Instance.SessionID = sessionID;
+            PlayerManager.Instance.LoginedPlayer = playerInfo;
+            this.btnSend.Enabled = true;
+        }
+
+        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
+        {
+            MessageBox.Show("Login fail,please try again!");
         }
 
         #region ILinkDele
@@ -35,10 +108,13 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
+            SocketLink.Instance.SendMsg(sid, LoginRequest.SendRequest.OnPlayerLogin(DbAccess.Instance.g_strGMPlayerName,
+                                                                                 DbAccess.Instance.g_strGMPlayerPass, 1));
         }
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -108,10 +184,6 @@ namespace VelroRex
         }
 
         public void OnCancelForbidChatFail(int errCode, string errMsg, string emperorName, short sessionID)
-        {
-        }
-
-        public void GMSendMailResult(int Result, short sessionID)
         {
         }
 
@@ -265,14 +337,6 @@ namespace VelroRex
         {
         }
 
-        public void OnPlayerLoginOK(DalriTra.PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
-        {
-        }
-
         public void NeedInitEmperor(byte initType, string emperorName, byte gender, int icon, byte camp, string flagName, DalriTra.PtAreaList areaList, short sessionID)
         {
         }
@@ -336,14 +400,6 @@ namespace VelroRex
         }
 
         public void OnUpdatePlayerGoodsInfoFail(string Reason, short sessionID)
-        {
-        }
-
-        public void OnAddSystemMailOK(short sessionID)
-        {
-        }
-
-        public void OnAddSystemMailFail(string Reason, short sessionID)
         {
         }
 

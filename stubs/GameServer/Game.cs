@@ -27,6 +27,7 @@ namespace GameServer
                 });
                 return;
             }
+            _gamePlayer = name;
             PtPlayerInfo info = new PtPlayerInfo { UserID = Int(player, "UserID"), LoginName = name };
             session.Reply(METHOD.CallbackID_OnPlayerLoginOK, r =>
             {

@@ -51,6 +51,10 @@ namespace GameServer
             _handlers[METHOD.RequestID_GetGuildInfo] = OnGetGuildInfo;
             _handlers[GmMETHOD.RequestID_GmQueryArmy] = OnGmQueryArmy;
             _handlers[GmMETHOD.RequestID_GmCallbackArmy] = OnGmCallbackArmy;
+            _handlers[METHOD.RequestID_AddBulletinInfo] = OnAddBulletinInfo;
+            _handlers[GmMETHOD.RequestID_SendBulletin] = OnSendBulletin;
+            _handlers[GmMETHOD.RequestID_GMSendMail] = OnGMSendMail;
+            _handlers[METHOD.RequestID_AddSystemMail] = OnAddSystemMail;
         }
 
         /// <summary>Listens for the GM server's links on gmPort and the game server's on gamePort.</summary>
