@@ -1,14 +1,86 @@
 using System;
+using System.Collections;
+using System.Data;
 using System.Windows.Forms;
+using FengShenProtocolClient;
 using ManageTool;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {
+    /// <summary>
+    /// A player's game data by account: the summary values and a grid for each of its lists
+    /// (soldiers, city resources, generals, bag goods, equipment).
+    /// </summary>
     public partial class PlayerGeneralInfo : Form, ILinkDele, FengShenProtocolClient.SearchCallback.IReceiveCallback
     {
         public PlayerGeneralInfo()
         {
             InitializeComponent();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            if (tbLoginName.Text.Trim() == string.Empty)
+            {
+                MessageBox.Show("please input the player's account!");
+                return;
+            }
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnGetPlayeraAllInfo(tbLoginName.Text.Trim()));
+        }
+
+        /// <summary>A table of the given columns with a row of values for each item of the list.</summary>
+        private static DataTable Table(ICollection list, string[] columns, Func<object, object[]> row)
+        {
+            DataTable table = new DataTable();
+            foreach (string column in columns)
+            {
+                table.Columns.Add(column, typeof(string));
+            }
+            foreach (object item in list)
+            {
+                table.Rows.Add(row(item));
+            }
+            return table;
+        }
+
+        public void OnGetPlayerAllInfoRecord(PlayerAllInfo the_PlayerAllInfo, short sessionID)
+        {
+            PlayerAllInfo info = the_PlayerAllInfo;
+            DGVSummary.DataSource = Table(new object[] { info },
+                new string[] { "user ID", "prestige", "office", "league", "league post", "cities", "fields", "territories",
+                    "generals", "people", "money", "gift", "soldiers", "enslaved" },
+                i => new object[] { info.m_iUserID, info.m_iShengWang, info.m_strOfficePos, info.m_strLMName, info.m_strLMPos,
+                    info.m_iCityNum, info.m_iFieldNum, info.m_iLingDiNum, info.m_iSXNum, info.m_iPeople, info.m_iMoney,
+                    info.m_iGift, info.m_iSoilderNum, info.m_iEnslaveNum });
+            DGVSoldiers.DataSource = Table(info.m_SoilderInfoList, new string[] { "soldier", "number" },
+                i => new object[] { ((SoliderInfo)i).m_strName, ((SoliderInfo)i).m_iNum });
+            DGVCities.DataSource = Table(info.m_CityResInfoList, new string[] { "city", "people", "gold", "rice", "wood", "stone", "copper" },
+                i =>
+                {
+                    CityResourceInfo city = (CityResourceInfo)i;
+                    return new object[] { city.m_strCityName, city.m_iPeople, city.m_iGold, city.m_iRice, city.m_iWold, city.m_iStone, city.m_iTong };
+                });
+            DGVGenerals.DataSource = Table(info.m_GeneralInfoList, new string[] { "general", "city", "level", "force", "brains", "interior", "soldiers" },
+                i =>
+                {
+                    GeneralInfo general = (GeneralInfo)i;
+                    return new object[] { general.m_strShowName, general.m_strCityName, general.m_iLevel, general.m_iForce,
+                        general.m_iBrains, general.m_iInterior, general.m_iLeadSoldierNum };
+                });
+            DGVBag.DataSource = Table(info.m_BagGoodsInfoList, new string[] { "goods", "number" },
+                i => new object[] { ((BagGoodsInfo)i).m_strName, ((BagGoodsInfo)i).m_strNum });
+            DGVEquips.DataSource = Table(info.m_EquipInfoList, new string[] { "equipment", "level", "endure", "max endure" },
+                i =>
+                {
+                    EquipInfo equip = (EquipInfo)i;
+                    return new object[] { equip.m_strame, equip.m_iLevel, equip.m_iEndure, equip.m_iCurrMaxEndure };
+                });
+        }
+
+        public void OnGetPlayerAllInfoRecordFail(short sessionID)
+        {
+            MessageBox.Show("cannot find the player's game data!");
         }
 
         #region ILinkDele
@@ -39,6 +111,7 @@ namespace VelroRex
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("connect GM server fail!");
         }
         #endregion
 
@@ -164,14 +237,6 @@ namespace VelroRex
         }
 
         public void OnGetPlayerBuyRecord(FengShenProtocolClient.PlayerBuyInfoList the_PlayerBuyRecordList, short sessionID)
-        {
-        }
-
-        public void OnGetPlayerAllInfoRecord(FengShenProtocolClient.PlayerAllInfo the_PlayerAllInfo, short sessionID)
-        {
-        }
-
-        public void OnGetPlayerAllInfoRecordFail(short sessionID)
         {
         }
 

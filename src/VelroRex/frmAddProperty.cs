@@ -1,14 +1,49 @@
 using System;
 using System.Windows.Forms;
+using FengShenProtocolClient;
 using ManageTool;
+using VelroRex.Func;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {
+    /// <summary>
+    /// Compensation goods: adds a number of one goods to the bag of one player (by user ID) or of
+    /// every player whose prestige lies within a range.
+    /// </summary>
     public partial class frmAddProperty : Form, ILinkDele, FengShenProtocolClient.SearchCallback.IReceiveCallback
     {
+        /// <summary>The ModeChoose values of OnUpdatePlayerGoodsInfo.</summary>
+        private const int MODE_ONE_PLAYER = 0, MODE_PRESTIGE_RANGE = 1;
+
         public frmAddProperty()
         {
             InitializeComponent();
+        }
+
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnUpdatePlayerGoodsInfo((int)nudUserID.Value,
+                (int)nudGoodsID.Value, (int)nudNum.Value, rbOnePlayer.Checked ? MODE_ONE_PLAYER : MODE_PRESTIGE_RANGE,
+                (long)nudLowerRepu.Value, (long)nudUpperRepu.Value));
+        }
+
+        public void OnUpdatePlayerGoodsInfoOK(short sessionID)
+        {
+            OperateInfos operate = new OperateInfos();
+            operate.m_iLevel = int.Parse(GMWork.Instance.GMLvl);
+            operate.m_strGMName = GMWork.Instance.GMName;
+            operate.OperaterType = "compensation goods";
+            operate.OperaterTarget = rbOnePlayer.Checked ? nudUserID.Value.ToString() : nudLowerRepu.Value + "-" + nudUpperRepu.Value;
+            operate.OperaterParam = nudGoodsID.Value + " x " + nudNum.Value;
+            operate.OperaterTime = "0001-01-01 00:00:00";
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnAddGMOperate(operate));
+            MessageBox.Show("send goods success!");
+        }
+
+        public void OnUpdatePlayerGoodsInfoFail(string Reason, short sessionID)
+        {
+            MessageBox.Show(Reason);
         }
 
         #region ILinkDele
@@ -39,6 +74,7 @@ namespace VelroRex
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -72,14 +108,6 @@ namespace VelroRex
         }
 
         public void OnUpdatePriceFail(string Reason, short sessionID)
-        {
-        }
-
-        public void OnUpdatePlayerGoodsInfoOK(short sessionID)
-        {
-        }
-
-        public void OnUpdatePlayerGoodsInfoFail(string Reason, short sessionID)
         {
         }
 

@@ -1,14 +1,134 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using DalriTra;
+using FengShenProtocolClient;
 using ManageTool;
+using VelroRex.Data;
+using VelroRex.Func;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {
+    /// <summary>
+    /// Looks a player up by login name, user ID or nickname on the GM server, blocks the account
+    /// or lifts the block there, and kicks the player's emperor off the game server.
+    /// </summary>
     public partial class frmPlayerInfo : Form, ILinkDele, GmProtocolClient.GmCallback.IReceiveCallback, FengShenProtocolClient.LoginCallback.IReceiveCallback, FengShenProtocolClient.SearchCallback.IReceiveCallback
     {
+        /// <summary>The player last found; the buttons act on it.</summary>
+        private PlayerInfos m_Player = new PlayerInfos();
+
         public frmPlayerInfo()
         {
             InitializeComponent();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            if (tbLoginName.Text.Trim() == string.Empty && tbUserID.Text.Trim() == string.Empty && tbNickName.Text.Trim() == string.Empty)
+            {
+                MessageBox.Show("please input a login name, user ID or nickname!");
+                return;
+            }
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnSearchPlayerInfo(tbLoginName.Text.Trim(), tbUserID.Text.Trim(), tbNickName.Text.Trim()));
+        }
+
+        private void btnBlock_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnBlockUser(m_Player.m_ID, cbForever.Checked ? 1 : 0,
+                (int)nudMinutes.Value, tbReason.Text, GMWork.Instance.GMName));
+        }
+
+        private void btnStopBlock_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnStopBlockUser(m_Player.m_ID));
+        }
+
+        private void btnKickOff_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(PlayerManager.Instance.SessionID, GmRequest.SendRequest.OnKickOff(m_Player.m_strNickName));
+        }
+
+        /// <summary>Logs an operation on the player found and shows that it is done.</summary>
+        private void Done(string operation, string param)
+        {
+            OperateInfos operate = new OperateInfos();
+            operate.m_iLevel = int.Parse(GMWork.Instance.GMLvl);
+            operate.m_strGMName = GMWork.Instance.GMName;
+            operate.OperaterType = operation;
+            operate.OperaterTarget = m_Player.m_strLoginName;
+            operate.OperaterParam = param;
+            operate.OperaterTime = "0001-01-01 00:00:00";
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnAddGMOperate(operate));
+            MessageBox.Show(operation + " success!");
+        }
+
+        public void OnSearchPlayerInfoOK(PlayerInfos the_PlayerInfo, short sessionID)
+        {
+            m_Player = the_PlayerInfo;
+            DataTable table = new DataTable("PlayerTable");
+            foreach (string column in new string[] { "user ID", "login name", "nickname", "level", "online", "prestige",
+                "money", "league", "blocked", "block reason", "block end", "IP" })
+            {
+                table.Columns.Add(column, typeof(string));
+            }
+            table.Rows.Add(m_Player.m_ID, m_Player.m_strLoginName, m_Player.m_strNickName, m_Player.m_iLevel,
+                m_Player.m_iOnLine == 1 ? "yes" : "no", m_Player.m_iPrestige, m_Player.m_iMoney, m_Player.m_strLeague,
+                m_Player.m_Blocks.m_iState == 1 ? "yes" : "no", m_Player.m_Blocks.m_strReason, m_Player.m_Blocks.m_strEndTime, m_Player.m_CurIP);
+            DGVPlayer.DataSource = table;
+            btnBlock.Enabled = true;
+            btnStopBlock.Enabled = true;
+            btnKickOff.Enabled = true;
+        }
+
+        public void OnSearchPlayerInfoFail(string the_Mession, short sessionID)
+        {
+            MessageBox.Show(the_Mession);
+        }
+
+        public void OnBlockUserOK(short sessionID)
+        {
+            Done("block user", cbForever.Checked ? "forever" : nudMinutes.Value + " minutes");
+        }
+
+        public void OnBlockUserFail(string Reason, short sessionID)
+        {
+            MessageBox.Show(Reason);
+        }
+
+        public void OnStopBlockUserOK(short sessionID)
+        {
+            Done("stop block user", "");
+        }
+
+        public void OnStopBlockUserFail(string Reason, short sessionID)
+        {
+            MessageBox.Show(Reason);
+        }
+
+        public void OnKickOffOK(string emperorName, short sessionID)
+        {
+            Done("kick off", emperorName);
+        }
+
+        public void OnKickOffFail(int errCode, string errMsg, string emperorName, short sessionID)
+        {
+            MessageBox.Show(errMsg);
+        }
+
+        /// <summary>Later game-server requests go on this session.</summary>
+        public void OnPlayerLoginOK(PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
+        {
+            PlayerManager.Instance.SessionID = sessionID;
+            PlayerManager.Instance.LoginedPlayer = playerInfo;
+        }
+
+        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
+        {
+            MessageBox.Show("Login fail,please try again!");
         }
 
         #region ILinkDele
@@ -35,10 +155,13 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
+            SocketLink.Instance.SendMsg(sid, LoginRequest.SendRequest.OnPlayerLogin(DbAccess.Instance.g_strGMPlayerName,
+                                                                                 DbAccess.Instance.g_strGMPlayerPass, 1));
         }
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -115,15 +238,7 @@ namespace VelroRex
         {
         }
 
-        public void OnKickOffOK(string emperorName, short sessionID)
-        {
-        }
-
         public void OnKickedOff(short sessionID)
-        {
-        }
-
-        public void OnKickOffFail(int errCode, string errMsg, string emperorName, short sessionID)
         {
         }
 
@@ -265,14 +380,6 @@ namespace VelroRex
         {
         }
 
-        public void OnPlayerLoginOK(DalriTra.PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
-        {
-        }
-
         public void NeedInitEmperor(byte initType, string emperorName, byte gender, int icon, byte camp, string flagName, DalriTra.PtAreaList areaList, short sessionID)
         {
         }
@@ -299,14 +406,6 @@ namespace VelroRex
         #endregion
 
         #region FengShenProtocolClient.SearchCallback.IReceiveCallback
-        public void OnSearchPlayerInfoOK(FengShenProtocolClient.PlayerInfos the_PlayerInfo, short sessionID)
-        {
-        }
-
-        public void OnSearchPlayerInfoFail(string the_Mession, short sessionID)
-        {
-        }
-
         public void OnSearchBulletinListOK(FengShenProtocolClient.BulletinInfoList the_BulletinList, FengShenProtocolClient.BulletinInfoList the_LoopBulletinList, short sessionID)
         {
         }
@@ -355,14 +454,6 @@ namespace VelroRex
         {
         }
 
-        public void OnBlockUserOK(short sessionID)
-        {
-        }
-
-        public void OnBlockUserFail(string Reason, short sessionID)
-        {
-        }
-
         public void OnAddOperateRecordOK(short sessionID)
         {
         }
@@ -388,14 +479,6 @@ namespace VelroRex
         }
 
         public void OnDeleteFail(string Reason, short sessionID)
-        {
-        }
-
-        public void OnStopBlockUserOK(short sessionID)
-        {
-        }
-
-        public void OnStopBlockUserFail(string Reason, short sessionID)
         {
         }
 

@@ -55,6 +55,12 @@ namespace GameServer
             _handlers[GmMETHOD.RequestID_SendBulletin] = OnSendBulletin;
             _handlers[GmMETHOD.RequestID_GMSendMail] = OnGMSendMail;
             _handlers[METHOD.RequestID_AddSystemMail] = OnAddSystemMail;
+            _handlers[METHOD.RequestID_SearchPlayerInfo] = OnSearchPlayerInfo;
+            _handlers[METHOD.RequestID_BlockUser] = OnBlockUser;
+            _handlers[METHOD.RequestID_StopBlockUser] = OnStopBlockUser;
+            _handlers[GmMETHOD.RequestID_KickOff] = OnKickOff;
+            _handlers[METHOD.RequestID_UpdatePlayerGoodsInfo] = OnUpdatePlayerGoodsInfo;
+            _handlers[METHOD.RequestID_GetPlayeraAllInfo] = OnGetPlayeraAllInfo;
         }
 
         /// <summary>Listens for the GM server's links on gmPort and the game server's on gamePort.</summary>
