@@ -1,14 +1,63 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using DalriTra;
 using ManageTool;
+using VelroRex.Data;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
 
 namespace VelroRex
 {
+    /// <summary>An emperor's generals, from the game server.</summary>
     public partial class BanGeneral : Form, ILinkDele, GmProtocolClient.GmCallback.IReceiveCallback, FengShenProtocolClient.LoginCallback.IReceiveCallback
     {
         public BanGeneral()
         {
             InitializeComponent();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            if (tbEmperorName.Text.Trim() == string.Empty)
+            {
+                MessageBox.Show("please input emperor name!");
+                return;
+            }
+            SocketLink.Instance.SendMsg(PlayerManager.Instance.SessionID, GmRequest.SendRequest.OnGmQueryGeneral(tbEmperorName.Text.Trim()));
+        }
+
+        public void OnGmQueryGeneralOK(string emperorName, PtGeneralList generalList, short sessionID)
+        {
+            DataTable table = new DataTable("GeneralTable");
+            foreach (string column in new string[] { "name", "show name", "level", "force", "brains", "interior", "soldiers", "state" })
+            {
+                table.Columns.Add(column, typeof(string));
+            }
+            foreach (PtGeneralInfo general in generalList)
+            {
+                table.Rows.Add(general.Name, general.ShowName, general.Level, general.Force, general.Brains,
+                    general.Interior, general.LeadSoldierNum, general.State);
+            }
+            DGVGenerals.DataSource = table;
+        }
+
+        public void OnGmQueryGeneralFail(int errCode, string errMsg, string emperorName, short sessionID)
+        {
+            MessageBox.Show(errMsg);
+        }
+
+        /// <summary>Later game-server requests go on this session.</summary>
+        public void OnPlayerLoginOK(PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
+        {
+            PlayerManager.Instance.SessionID = sessionID;
+            PlayerManager.Instance.LoginedPlayer = playerInfo;
+            this.btnSearch.Enabled = true;
+        }
+
+        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
+        {
+            MessageBox.Show("Login fail,please try again!");
         }
 
         #region ILinkDele
@@ -35,10 +84,13 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
+            SocketLink.Instance.SendMsg(sid, LoginRequest.SendRequest.OnPlayerLogin(DbAccess.Instance.g_strGMPlayerName,
+                                                                                 DbAccess.Instance.g_strGMPlayerPass, 1));
         }
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -195,14 +247,6 @@ namespace VelroRex
         {
         }
 
-        public void OnGmQueryGeneralOK(string emperorName, DalriTra.PtGeneralList generalList, short sessionID)
-        {
-        }
-
-        public void OnGmQueryGeneralFail(int errCode, string errMsg, string emperorName, short sessionID)
-        {
-        }
-
         public void OnGmQueryEmperorOK(DalriTra.PtEmperorInfoV2 emperor, DalriTra.PtCityListV2 cityList, short sessionID)
         {
         }
@@ -262,14 +306,6 @@ namespace VelroRex
         }
 
         public void OnPlayerRegisterFail(int errCode, string errMsg, string loginName, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginOK(DalriTra.PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
         {
         }
 

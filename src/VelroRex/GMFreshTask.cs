@@ -1,14 +1,49 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using DalriTra;
 using ManageTool;
+using VelroRex.Data;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
+using VelroRex.Func;
 
 namespace VelroRex
 {
+    /// <summary>Has the game server refresh the quests, in the GM's name.</summary>
     public partial class GMFreshTask : Form, ILinkDele, GmProtocolClient.GmCallback.IReceiveCallback, FengShenProtocolClient.LoginCallback.IReceiveCallback
     {
         public GMFreshTask()
         {
             InitializeComponent();
+        }
+
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(PlayerManager.Instance.SessionID, GmRequest.SendRequest.OnGmUpdateQuest(GMWork.Instance.GMName));
+        }
+
+        public void OnGmUpdateQuestOK(short sessionID)
+        {
+            MessageBox.Show("refresh quests success!");
+        }
+
+        public void OnGmUpdateQuestFail(int errCode, string errMsg, short sessionID)
+        {
+            MessageBox.Show(errMsg);
+        }
+
+        /// <summary>Later game-server requests go on this session.</summary>
+        public void OnPlayerLoginOK(PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
+        {
+            PlayerManager.Instance.SessionID = sessionID;
+            PlayerManager.Instance.LoginedPlayer = playerInfo;
+            this.btnRefresh.Enabled = true;
+        }
+
+        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
+        {
+            MessageBox.Show("Login fail,please try again!");
         }
 
         #region ILinkDele
@@ -35,10 +70,13 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
+            SocketLink.Instance.SendMsg(sid, LoginRequest.SendRequest.OnPlayerLogin(DbAccess.Instance.g_strGMPlayerName,
+                                                                                 DbAccess.Instance.g_strGMPlayerPass, 1));
         }
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -211,14 +249,6 @@ namespace VelroRex
         {
         }
 
-        public void OnGmUpdateQuestOK(short sessionID)
-        {
-        }
-
-        public void OnGmUpdateQuestFail(int errCode, string errMsg, short sessionID)
-        {
-        }
-
         public void OnGmReleaseCaptiveGeneralOK(short sessionID)
         {
         }
@@ -262,14 +292,6 @@ namespace VelroRex
         }
 
         public void OnPlayerRegisterFail(int errCode, string errMsg, string loginName, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginOK(DalriTra.PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
         {
         }
 

@@ -1,14 +1,178 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using DalriTra;
 using ManageTool;
+using VelroRex.Data;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
+using FengShenProtocolClient;
+using VelroRex.Func;
+using GMDeelRequest = FengShenProtocolClient.GMDeelRequest;
+using SearchRequest = FengShenProtocolClient.SearchRequest;
 
 namespace VelroRex
 {
+    /// <summary>
+    /// The mall: lists its goods by class and availability (GM server), edits an item, puts it on
+    /// or off sale, and has the game server reload the goods.
+    /// </summary>
     public partial class Market : Form, ILinkDele, FengShenProtocolClient.GMDeelCallback.IReceiveCallback, GmProtocolClient.GmCallback.IReceiveCallback, FengShenProtocolClient.LoginCallback.IReceiveCallback
     {
+        /// <summary>The goods of the last list, and the one picked in the grid (ID 0: none).</summary>
+        private MallItemInfoList m_Goods = new MallItemInfoList();
+        private MallItemInfos m_Item = new MallItemInfos();
+
         public Market()
         {
             InitializeComponent();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(0, GMDeelRequest.SendRequest.OnGetGoodsInMallByType(tbQueryClass.Text.Trim(), cbQueryAvailable.Checked ? 1 : 0));
+        }
+
+        private void DGVGoods_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            m_Item = (MallItemInfos)m_Goods[e.RowIndex];
+            nudPrice.Value = m_Item.m_iPrice;
+            nudDiscountPrice.Value = m_Item.m_iDiscountPrice;
+            tbClass.Text = m_Item.m_strMallClass;
+            tbAvailableTime.Text = m_Item.m_strAvailableTime;
+            nudAvailableNum.Value = m_Item.m_iAvailableNum;
+            nudUserLimit.Value = m_Item.m_iUserBuyLimitNumPerDay;
+            nudAllLimit.Value = m_Item.m_iAllBuyLimitNumPerDay;
+            cbHotSell.Checked = m_Item.m_IsHotSell == 1;
+        }
+
+        private void btnChange_Click(object sender, EventArgs e)
+        {
+            if (m_Item.m_iGoodsID == 0)
+            {
+                MessageBox.Show("please choose a goods!");
+                return;
+            }
+            MallItemInfos item = m_Item;
+            item.m_iPrice = (int)nudPrice.Value;
+            item.m_iDiscountPrice = (int)nudDiscountPrice.Value;
+            item.m_strMallClass = tbClass.Text.Trim();
+            item.m_strAvailableTime = tbAvailableTime.Text.Trim();
+            item.m_iAvailableNum = (int)nudAvailableNum.Value;
+            item.m_iUserBuyLimitNumPerDay = (int)nudUserLimit.Value;
+            item.m_iAllBuyLimitNumPerDay = (int)nudAllLimit.Value;
+            item.m_IsHotSell = cbHotSell.Checked ? 1 : 0;
+            SocketLink.Instance.SendMsg(0, GMDeelRequest.SendRequest.OnChangeGoodsInfo(item));
+        }
+
+        private void btnOnSale_Click(object sender, EventArgs e)
+        {
+            SetAvailable(1);
+        }
+
+        private void btnOffSale_Click(object sender, EventArgs e)
+        {
+            SetAvailable(0);
+        }
+
+        private void SetAvailable(int state)
+        {
+            if (m_Item.m_iGoodsID == 0)
+            {
+                MessageBox.Show("please choose a goods!");
+                return;
+            }
+            SocketLink.Instance.SendMsg(0, GMDeelRequest.SendRequest.OnGoodsAvailableAction(m_Item.m_iGoodsID, state));
+        }
+
+        private void btnReload_Click(object sender, EventArgs e)
+        {
+            SocketLink.Instance.SendMsg(PlayerManager.Instance.SessionID, GmRequest.SendRequest.OnReloadGoods());
+        }
+
+        /// <summary>Logs the change of the goods picked and lists the goods again.</summary>
+        private void Changed(string operation, string param)
+        {
+            OperateInfos operate = new OperateInfos();
+            operate.m_iLevel = int.Parse(GMWork.Instance.GMLvl);
+            operate.m_strGMName = GMWork.Instance.GMName;
+            operate.OperaterType = operation;
+            operate.OperaterTarget = m_Item.m_strGoodsName;
+            operate.OperaterParam = param;
+            operate.OperaterTime = "0001-01-01 00:00:00";
+            SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnAddGMOperate(operate));
+            m_Item = new MallItemInfos();
+            btnSearch.PerformClick();
+        }
+
+        public void OnGetGoodsInMallOK(MallItemInfoList the_GoodsList, int the_Type, short sessionID)
+        {
+            m_Goods = the_GoodsList;
+            DataTable table = new DataTable("MallTable");
+            foreach (string column in new string[] { "goods ID", "goods", "price", "discount price", "class", "on sale",
+                "available time", "available number", "limit per player a day", "limit a day", "hot sell" })
+            {
+                table.Columns.Add(column, typeof(string));
+            }
+            foreach (MallItemInfos item in the_GoodsList)
+            {
+                table.Rows.Add(item.m_iGoodsID, item.m_strGoodsName, item.m_iPrice, item.m_iDiscountPrice, item.m_strMallClass,
+                    item.m_IsAvailable == 1 ? "yes" : "no", item.m_strAvailableTime, item.m_iAvailableNum,
+                    item.m_iUserBuyLimitNumPerDay, item.m_iAllBuyLimitNumPerDay, item.m_IsHotSell == 1 ? "yes" : "no");
+            }
+            DGVGoods.DataSource = table;
+        }
+
+        public void OnGetGoodsInMallFail(string Reason, int the_Type, short sessionID)
+        {
+            MessageBox.Show(Reason);
+        }
+
+        public void OnChangeGoodsInfoOK(short sessionID)
+        {
+            Changed("change mall goods", nudPrice.Value + " / " + nudDiscountPrice.Value);
+        }
+
+        public void OnChangeGoodsInfoFail(string Reason, short sessionID)
+        {
+            MessageBox.Show(Reason);
+        }
+
+        public void OnGoodsAvailableActionOK(short sessionID)
+        {
+            Changed("mall goods on or off sale", "");
+        }
+
+        public void OnGoodsAvailableActionFail(string Reason, short sessionID)
+        {
+            MessageBox.Show(Reason);
+        }
+
+        public void OnReloadGoodsOK(short sessionID)
+        {
+            MessageBox.Show("reload goods success!");
+        }
+
+        public void OnReloadGoodsFail(int errCode, string errMsg, short sessionID)
+        {
+            MessageBox.Show(errMsg);
+        }
+
+        /// <summary>Later game-server requests go on this session.</summary>
+        public void OnPlayerLoginOK(PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
+        {
+            PlayerManager.Instance.SessionID = sessionID;
+            PlayerManager.Instance.LoginedPlayer = playerInfo;
+            this.btnReload.Enabled = true;
+        }
+
+        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
+        {
+            MessageBox.Show("Login fail,please try again!");
         }
 
         #region ILinkDele
@@ -35,10 +199,13 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
+            SocketLink.Instance.SendMsg(sid, LoginRequest.SendRequest.OnPlayerLogin(DbAccess.Instance.g_strGMPlayerName,
+                                                                                 DbAccess.Instance.g_strGMPlayerPass, 1));
         }
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -52,30 +219,6 @@ namespace VelroRex
         }
 
         public void OnAddBulletinOK(short sessionID)
-        {
-        }
-
-        public void OnGetGoodsInMallOK(FengShenProtocolClient.MallItemInfoList the_GoodsList, int the_Type, short sessionID)
-        {
-        }
-
-        public void OnGetGoodsInMallFail(string Reason, int the_Type, short sessionID)
-        {
-        }
-
-        public void OnGoodsAvailableActionOK(short sessionID)
-        {
-        }
-
-        public void OnGoodsAvailableActionFail(string Reason, short sessionID)
-        {
-        }
-
-        public void OnChangeGoodsInfoOK(short sessionID)
-        {
-        }
-
-        public void OnChangeGoodsInfoFail(string Reason, short sessionID)
         {
         }
 
@@ -201,14 +344,6 @@ namespace VelroRex
         {
         }
 
-        public void OnReloadGoodsOK(short sessionID)
-        {
-        }
-
-        public void OnReloadGoodsFail(int errCode, string errMsg, short sessionID)
-        {
-        }
-
         public void OnReloadDirtyWordsOK(short sessionID)
         {
         }
@@ -312,14 +447,6 @@ namespace VelroRex
         }
 
         public void OnPlayerRegisterFail(int errCode, string errMsg, string loginName, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginOK(DalriTra.PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
         {
         }
 

@@ -1,14 +1,71 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using DalriTra;
 using ManageTool;
+using VelroRex.Data;
+using GmRequest = GmProtocolClient.GmRequest;
+using LoginRequest = FengShenProtocolClient.LoginRequest;
 
 namespace VelroRex
 {
+    /// <summary>An online emperor and its cities, from the game server.</summary>
     public partial class OnlineEmperorInfo : Form, ILinkDele, GmProtocolClient.GmCallback.IReceiveCallback, FengShenProtocolClient.LoginCallback.IReceiveCallback
     {
         public OnlineEmperorInfo()
         {
             InitializeComponent();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            if (tbEmperorName.Text.Trim() == string.Empty)
+            {
+                MessageBox.Show("please input emperor name!");
+                return;
+            }
+            SocketLink.Instance.SendMsg(PlayerManager.Instance.SessionID, GmRequest.SendRequest.OnGmQueryEmperor(tbEmperorName.Text.Trim()));
+        }
+
+        public void OnGmQueryEmperorOK(PtEmperorInfoV2 emperor, PtCityListV2 cityList, short sessionID)
+        {
+            DataTable info = new DataTable("EmperorTable");
+            foreach (string column in new string[] { "user ID", "emperor", "flag", "reputation", "office", "duke", "league", "league post", "status" })
+            {
+                info.Columns.Add(column, typeof(string));
+            }
+            info.Rows.Add(emperor.UserID, emperor.EmperorName, emperor.FlagName, emperor.Repute, emperor.OfficialPos,
+                emperor.DukePos, emperor.League, emperor.LeagueOfficialPos, emperor.PlayerStatus);
+            DGVEmperor.DataSource = info;
+            DataTable cities = new DataTable("CityTable");
+            foreach (string column in new string[] { "city ID", "city", "x", "y", "main city", "gold", "morale", "tax rate" })
+            {
+                cities.Columns.Add(column, typeof(string));
+            }
+            foreach (PtCityInfoV2 city in cityList)
+            {
+                cities.Rows.Add(city.CityID, city.CityName, city.PosX, city.PosY, city.IsMainCity ? "yes" : "no",
+                    city.Gold, city.Morale, city.TaxRate);
+            }
+            DGVCities.DataSource = cities;
+        }
+
+        public void OnGmQueryEmperorFail(int errCode, string errMsg, string emperorName, short sessionID)
+        {
+            MessageBox.Show(errMsg);
+        }
+
+        /// <summary>Later game-server requests go on this session.</summary>
+        public void OnPlayerLoginOK(PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
+        {
+            PlayerManager.Instance.SessionID = sessionID;
+            PlayerManager.Instance.LoginedPlayer = playerInfo;
+            this.btnSearch.Enabled = true;
+        }
+
+        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
+        {
+            MessageBox.Show("Login fail,please try again!");
         }
 
         #region ILinkDele
@@ -35,10 +92,13 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
+            SocketLink.Instance.SendMsg(sid, LoginRequest.SendRequest.OnPlayerLogin(DbAccess.Instance.g_strGMPlayerName,
+                                                                                 DbAccess.Instance.g_strGMPlayerPass, 1));
         }
 
         public void OnConnectFailed(ref byte Act)
         {
+            MessageBox.Show("Connect Game Server Fail,please check!");
         }
         #endregion
 
@@ -203,14 +263,6 @@ namespace VelroRex
         {
         }
 
-        public void OnGmQueryEmperorOK(DalriTra.PtEmperorInfoV2 emperor, DalriTra.PtCityListV2 cityList, short sessionID)
-        {
-        }
-
-        public void OnGmQueryEmperorFail(int errCode, string errMsg, string emperorName, short sessionID)
-        {
-        }
-
         public void OnGmUpdateQuestOK(short sessionID)
         {
         }
@@ -262,14 +314,6 @@ namespace VelroRex
         }
 
         public void OnPlayerRegisterFail(int errCode, string errMsg, string loginName, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginOK(DalriTra.PtPlayerInfo playerInfo, string chatServerAddress, int chatServerPort, string serverTime, short sessionID)
-        {
-        }
-
-        public void OnPlayerLoginFail(int errCode, string errMsg, string loginName, short sessionID)
         {
         }
 

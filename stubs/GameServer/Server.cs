@@ -61,6 +61,13 @@ namespace GameServer
             _handlers[GmMETHOD.RequestID_KickOff] = OnKickOff;
             _handlers[METHOD.RequestID_UpdatePlayerGoodsInfo] = OnUpdatePlayerGoodsInfo;
             _handlers[METHOD.RequestID_GetPlayeraAllInfo] = OnGetPlayeraAllInfo;
+            _handlers[METHOD.RequestID_GetGoodsInMallByType] = OnGetGoodsInMallByType;
+            _handlers[METHOD.RequestID_ChangeGoodsInfo] = OnChangeGoodsInfo;
+            _handlers[METHOD.RequestID_GoodsAvailableAction] = OnGoodsAvailableAction;
+            _handlers[GmMETHOD.RequestID_ReloadGoods] = OnReloadGoods;
+            _handlers[GmMETHOD.RequestID_GmQueryGeneral] = OnGmQueryGeneral;
+            _handlers[GmMETHOD.RequestID_GmQueryEmperor] = OnGmQueryEmperor;
+            _handlers[GmMETHOD.RequestID_GmUpdateQuest] = OnGmUpdateQuest;
         }
 
         /// <summary>Listens for the GM server's links on gmPort and the game server's on gamePort.</summary>
