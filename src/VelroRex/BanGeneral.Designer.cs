@@ -62,14 +62,14 @@ namespace VelroRex
             this.DGVGenerals.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVGenerals.Location = new System.Drawing.Point(20, 50);
             this.DGVGenerals.Name = "DGVGenerals";
-            this.DGVGenerals.Size = new System.Drawing.Size(720, 440);
+            this.DGVGenerals.Size = new System.Drawing.Size(680, 440);
             this.DGVGenerals.TabIndex = 3;
             // 
             // BanGeneral
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 520);
+            this.ClientSize = new System.Drawing.Size(720, 510);
             this.Controls.Add(this.DGVGenerals);
             this.Controls.Add(this.btnSearch);
             this.Controls.Add(this.tbEmperorName);

@@ -107,7 +107,7 @@ namespace VelroRex
             this.DGVGoods.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVGoods.Location = new System.Drawing.Point(20, 50);
             this.DGVGoods.Name = "DGVGoods";
-            this.DGVGoods.Size = new System.Drawing.Size(860, 250);
+            this.DGVGoods.Size = new System.Drawing.Size(680, 250);
             this.DGVGoods.TabIndex = 5;
             this.DGVGoods.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGVGoods_CellClick);
             // 
@@ -124,14 +124,14 @@ namespace VelroRex
             // 
             this.nudPrice.Location = new System.Drawing.Point(130, 316);
             this.nudPrice.Name = "nudPrice";
-            this.nudPrice.Size = new System.Drawing.Size(100, 21);
+            this.nudPrice.Size = new System.Drawing.Size(90, 21);
             this.nudPrice.TabIndex = 7;
             this.nudPrice.Maximum = new decimal(new int[] { 2147483647, 0, 0, 0 });
             // 
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(250, 320);
+            this.label3.Location = new System.Drawing.Point(240, 320);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(95, 12);
             this.label3.TabIndex = 8;
@@ -139,16 +139,16 @@ namespace VelroRex
             // 
             // nudDiscountPrice
             // 
-            this.nudDiscountPrice.Location = new System.Drawing.Point(350, 316);
+            this.nudDiscountPrice.Location = new System.Drawing.Point(340, 316);
             this.nudDiscountPrice.Name = "nudDiscountPrice";
-            this.nudDiscountPrice.Size = new System.Drawing.Size(100, 21);
+            this.nudDiscountPrice.Size = new System.Drawing.Size(90, 21);
             this.nudDiscountPrice.TabIndex = 9;
             this.nudDiscountPrice.Maximum = new decimal(new int[] { 2147483647, 0, 0, 0 });
             // 
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(470, 320);
+            this.label4.Location = new System.Drawing.Point(450, 320);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(41, 12);
             this.label4.TabIndex = 10;
@@ -156,9 +156,9 @@ namespace VelroRex
             // 
             // tbClass
             // 
-            this.tbClass.Location = new System.Drawing.Point(520, 316);
+            this.tbClass.Location = new System.Drawing.Point(500, 316);
             this.tbClass.Name = "tbClass";
-            this.tbClass.Size = new System.Drawing.Size(120, 21);
+            this.tbClass.Size = new System.Drawing.Size(110, 21);
             this.tbClass.TabIndex = 11;
             // 
             // label5
@@ -271,7 +271,7 @@ namespace VelroRex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(900, 470);
+            this.ClientSize = new System.Drawing.Size(720, 470);
             this.Controls.Add(this.btnOffSale);
             this.Controls.Add(this.btnOnSale);
             this.Controls.Add(this.btnChange);

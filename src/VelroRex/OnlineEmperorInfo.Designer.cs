@@ -64,7 +64,7 @@ namespace VelroRex
             this.DGVEmperor.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVEmperor.Location = new System.Drawing.Point(20, 50);
             this.DGVEmperor.Name = "DGVEmperor";
-            this.DGVEmperor.Size = new System.Drawing.Size(720, 60);
+            this.DGVEmperor.Size = new System.Drawing.Size(680, 60);
             this.DGVEmperor.TabIndex = 3;
             // 
             // DGVCities
@@ -78,14 +78,14 @@ namespace VelroRex
             this.DGVCities.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVCities.Location = new System.Drawing.Point(20, 125);
             this.DGVCities.Name = "DGVCities";
-            this.DGVCities.Size = new System.Drawing.Size(720, 365);
+            this.DGVCities.Size = new System.Drawing.Size(680, 365);
             this.DGVCities.TabIndex = 4;
             // 
             // OnlineEmperorInfo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 520);
+            this.ClientSize = new System.Drawing.Size(720, 510);
             this.Controls.Add(this.DGVCities);
             this.Controls.Add(this.DGVEmperor);
             this.Controls.Add(this.btnSearch);

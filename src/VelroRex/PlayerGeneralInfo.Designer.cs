@@ -71,7 +71,7 @@ namespace VelroRex
             this.DGVSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVSummary.Location = new System.Drawing.Point(20, 50);
             this.DGVSummary.Name = "DGVSummary";
-            this.DGVSummary.Size = new System.Drawing.Size(900, 60);
+            this.DGVSummary.Size = new System.Drawing.Size(680, 60);
             this.DGVSummary.TabIndex = 3;
             // 
             // DGVSoldiers
@@ -85,7 +85,7 @@ namespace VelroRex
             this.DGVSoldiers.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVSoldiers.Location = new System.Drawing.Point(20, 125);
             this.DGVSoldiers.Name = "DGVSoldiers";
-            this.DGVSoldiers.Size = new System.Drawing.Size(250, 150);
+            this.DGVSoldiers.Size = new System.Drawing.Size(200, 150);
             this.DGVSoldiers.TabIndex = 4;
             // 
             // DGVCities
@@ -97,9 +97,9 @@ namespace VelroRex
             this.DGVCities.RowHeadersVisible = false;
             this.DGVCities.RowTemplate.Height = 23;
             this.DGVCities.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.DGVCities.Location = new System.Drawing.Point(290, 125);
+            this.DGVCities.Location = new System.Drawing.Point(235, 125);
             this.DGVCities.Name = "DGVCities";
-            this.DGVCities.Size = new System.Drawing.Size(630, 150);
+            this.DGVCities.Size = new System.Drawing.Size(465, 150);
             this.DGVCities.TabIndex = 5;
             // 
             // DGVGenerals
@@ -113,7 +113,7 @@ namespace VelroRex
             this.DGVGenerals.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVGenerals.Location = new System.Drawing.Point(20, 290);
             this.DGVGenerals.Name = "DGVGenerals";
-            this.DGVGenerals.Size = new System.Drawing.Size(560, 200);
+            this.DGVGenerals.Size = new System.Drawing.Size(440, 200);
             this.DGVGenerals.TabIndex = 6;
             // 
             // DGVBag
@@ -125,9 +125,9 @@ namespace VelroRex
             this.DGVBag.RowHeadersVisible = false;
             this.DGVBag.RowTemplate.Height = 23;
             this.DGVBag.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.DGVBag.Location = new System.Drawing.Point(600, 290);
+            this.DGVBag.Location = new System.Drawing.Point(475, 290);
             this.DGVBag.Name = "DGVBag";
-            this.DGVBag.Size = new System.Drawing.Size(320, 95);
+            this.DGVBag.Size = new System.Drawing.Size(225, 95);
             this.DGVBag.TabIndex = 7;
             // 
             // DGVEquips
@@ -139,16 +139,16 @@ namespace VelroRex
             this.DGVEquips.RowHeadersVisible = false;
             this.DGVEquips.RowTemplate.Height = 23;
             this.DGVEquips.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.DGVEquips.Location = new System.Drawing.Point(600, 395);
+            this.DGVEquips.Location = new System.Drawing.Point(475, 395);
             this.DGVEquips.Name = "DGVEquips";
-            this.DGVEquips.Size = new System.Drawing.Size(320, 95);
+            this.DGVEquips.Size = new System.Drawing.Size(225, 95);
             this.DGVEquips.TabIndex = 8;
             // 
             // PlayerGeneralInfo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(940, 510);
+            this.ClientSize = new System.Drawing.Size(720, 510);
             this.Controls.Add(this.DGVEquips);
             this.Controls.Add(this.DGVBag);
             this.Controls.Add(this.DGVGenerals);

@@ -87,6 +87,7 @@ namespace VelroRex
             this.DTPStart.Location = new System.Drawing.Point(60, 51);
             this.DTPStart.Name = "DTPStart";
             this.DTPStart.Size = new System.Drawing.Size(120, 21);
+            this.DTPStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DTPStart.TabIndex = 6;
             // 
             // label4
@@ -103,6 +104,7 @@ namespace VelroRex
             this.DTPEnd.Location = new System.Drawing.Point(240, 51);
             this.DTPEnd.Name = "DTPEnd";
             this.DTPEnd.Size = new System.Drawing.Size(120, 21);
+            this.DTPEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DTPEnd.TabIndex = 8;
             // 
             // btnSearchByTime
@@ -126,14 +128,14 @@ namespace VelroRex
             this.DGVOperate.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVOperate.Location = new System.Drawing.Point(20, 90);
             this.DGVOperate.Name = "DGVOperate";
-            this.DGVOperate.Size = new System.Drawing.Size(720, 410);
+            this.DGVOperate.Size = new System.Drawing.Size(680, 410);
             this.DGVOperate.TabIndex = 10;
             // 
             // frmOperate
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 520);
+            this.ClientSize = new System.Drawing.Size(720, 520);
             this.Controls.Add(this.DGVOperate);
             this.Controls.Add(this.btnSearchByTime);
             this.Controls.Add(this.DTPEnd);

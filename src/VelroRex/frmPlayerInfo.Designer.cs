@@ -48,15 +48,15 @@ namespace VelroRex
             // 
             // tbLoginName
             // 
-            this.tbLoginName.Location = new System.Drawing.Point(100, 16);
+            this.tbLoginName.Location = new System.Drawing.Point(95, 16);
             this.tbLoginName.Name = "tbLoginName";
-            this.tbLoginName.Size = new System.Drawing.Size(120, 21);
+            this.tbLoginName.Size = new System.Drawing.Size(100, 21);
             this.tbLoginName.TabIndex = 1;
             // 
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(240, 20);
+            this.label2.Location = new System.Drawing.Point(205, 20);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(53, 12);
             this.label2.TabIndex = 2;
@@ -64,15 +64,15 @@ namespace VelroRex
             // 
             // tbUserID
             // 
-            this.tbUserID.Location = new System.Drawing.Point(300, 16);
+            this.tbUserID.Location = new System.Drawing.Point(260, 16);
             this.tbUserID.Name = "tbUserID";
-            this.tbUserID.Size = new System.Drawing.Size(80, 21);
+            this.tbUserID.Size = new System.Drawing.Size(70, 21);
             this.tbUserID.TabIndex = 3;
             // 
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(400, 20);
+            this.label3.Location = new System.Drawing.Point(340, 20);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(59, 12);
             this.label3.TabIndex = 4;
@@ -80,14 +80,14 @@ namespace VelroRex
             // 
             // tbNickName
             // 
-            this.tbNickName.Location = new System.Drawing.Point(465, 16);
+            this.tbNickName.Location = new System.Drawing.Point(400, 16);
             this.tbNickName.Name = "tbNickName";
-            this.tbNickName.Size = new System.Drawing.Size(120, 21);
+            this.tbNickName.Size = new System.Drawing.Size(100, 21);
             this.tbNickName.TabIndex = 5;
             // 
             // btnSearch
             // 
-            this.btnSearch.Location = new System.Drawing.Point(600, 15);
+            this.btnSearch.Location = new System.Drawing.Point(515, 15);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(75, 23);
             this.btnSearch.TabIndex = 6;
@@ -106,7 +106,7 @@ namespace VelroRex
             this.DGVPlayer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVPlayer.Location = new System.Drawing.Point(20, 50);
             this.DGVPlayer.Name = "DGVPlayer";
-            this.DGVPlayer.Size = new System.Drawing.Size(860, 80);
+            this.DGVPlayer.Size = new System.Drawing.Size(680, 80);
             this.DGVPlayer.TabIndex = 7;
             // 
             // cbForever
@@ -121,7 +121,7 @@ namespace VelroRex
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(110, 152);
+            this.label4.Location = new System.Drawing.Point(95, 152);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(53, 12);
             this.label4.TabIndex = 9;
@@ -129,16 +129,16 @@ namespace VelroRex
             // 
             // nudMinutes
             // 
-            this.nudMinutes.Location = new System.Drawing.Point(170, 148);
+            this.nudMinutes.Location = new System.Drawing.Point(150, 148);
             this.nudMinutes.Name = "nudMinutes";
-            this.nudMinutes.Size = new System.Drawing.Size(80, 21);
+            this.nudMinutes.Size = new System.Drawing.Size(70, 21);
             this.nudMinutes.TabIndex = 10;
             this.nudMinutes.Maximum = new decimal(new int[] { 525600, 0, 0, 0 });
             // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(270, 152);
+            this.label5.Location = new System.Drawing.Point(230, 152);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(47, 12);
             this.label5.TabIndex = 11;
@@ -146,14 +146,14 @@ namespace VelroRex
             // 
             // tbReason
             // 
-            this.tbReason.Location = new System.Drawing.Point(325, 148);
+            this.tbReason.Location = new System.Drawing.Point(280, 148);
             this.tbReason.Name = "tbReason";
-            this.tbReason.Size = new System.Drawing.Size(260, 21);
+            this.tbReason.Size = new System.Drawing.Size(220, 21);
             this.tbReason.TabIndex = 12;
             // 
             // btnBlock
             // 
-            this.btnBlock.Location = new System.Drawing.Point(600, 147);
+            this.btnBlock.Location = new System.Drawing.Point(515, 147);
             this.btnBlock.Name = "btnBlock";
             this.btnBlock.Size = new System.Drawing.Size(75, 23);
             this.btnBlock.TabIndex = 13;
@@ -164,7 +164,7 @@ namespace VelroRex
             // 
             // btnStopBlock
             // 
-            this.btnStopBlock.Location = new System.Drawing.Point(690, 147);
+            this.btnStopBlock.Location = new System.Drawing.Point(600, 147);
             this.btnStopBlock.Name = "btnStopBlock";
             this.btnStopBlock.Size = new System.Drawing.Size(90, 23);
             this.btnStopBlock.TabIndex = 14;
@@ -175,7 +175,7 @@ namespace VelroRex
             // 
             // btnKickOff
             // 
-            this.btnKickOff.Location = new System.Drawing.Point(600, 185);
+            this.btnKickOff.Location = new System.Drawing.Point(515, 185);
             this.btnKickOff.Name = "btnKickOff";
             this.btnKickOff.Size = new System.Drawing.Size(75, 23);
             this.btnKickOff.TabIndex = 15;
@@ -188,7 +188,7 @@ namespace VelroRex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(900, 230);
+            this.ClientSize = new System.Drawing.Size(720, 230);
             this.Controls.Add(this.btnKickOff);
             this.Controls.Add(this.btnStopBlock);
             this.Controls.Add(this.btnBlock);
