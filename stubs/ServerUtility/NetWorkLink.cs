@@ -25,15 +25,14 @@ namespace ServerUtility
         private int _maxLinks;
 
         /// <summary>Listens on ip:port when port is above 0; with port 0 it only prepares for Connect.</summary>
-        public bool Create(string ip, ushort port, int maxLinks)
+        public void Create(string ip, ushort port, int maxLinks)
         {
             _maxLinks = maxLinks;
             if (port == 0)
-                return true;
+                return;
             _listener = new TcpListener(IPAddress.Parse(ip), port);
             _listener.Start();
             new Thread(AcceptLoop) { IsBackground = true }.Start();
-            return true;
         }
 
         /// <summary>Opens one more outgoing link; OnConnect or OnConnectFailed follows in Update.</summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 using System.Text;
-using System.Windows.Forms;
 
 namespace VelroRex.Func
 {
@@ -14,7 +13,7 @@ namespace VelroRex.Func
     {
         public static void MsgError(string message)
         {
-            MessageBox.Show(message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            ServerUtility.HTBaseFunc.MsgError(message);
         }
 
         /// <summary>Text of a value; null and DBNull give "".</summary>
