@@ -38,7 +38,8 @@ namespace Tests
             Tool.Text(mall, "tbQueryClass", "weapons");
             Tool.Click(mall, "btnSearch");
             Pump.Until("replies", () => Dialogs.Shown.Count == 2);
-            Assert.Equal(new[] { "reload goods success!", "No mall class weapons" }, Dialogs.Shown);
+            // The two replies come on different links, in either order.
+            Assert.Equal(new[] { "No mall class weapons", "reload goods success!" }, Dialogs.Shown.OrderBy(m => m));
         }
 
         [Fact]
