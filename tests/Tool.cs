@@ -16,20 +16,14 @@ namespace Tests
     /// </summary>
     public static class Tool
     {
-        private static GameServer.Server _server;
+        public static readonly GameServer.Server Server =
+            new GameServer.Server(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
 
-        public static GameServer.Server Server
+        /// <summary>Starts the stand-in when the tests first use the tool.</summary>
+        static Tool()
         {
-            get
-            {
-                if (_server == null)
-                {
-                    _server = new GameServer.Server(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
-                    _server.Listen("127.0.0.1", DbAccess.Instance.g_GMPort, DbAccess.Instance.g_GamePort);
-                    new Thread(_server.Run) { IsBackground = true }.Start();
-                }
-                return _server;
-            }
+            Server.Listen("127.0.0.1", DbAccess.Instance.g_GMPort, DbAccess.Instance.g_GamePort);
+            new Thread(Server.Run) { IsBackground = true }.Start();
         }
 
         /// <summary>A column of the stand-in's stored row whose key column has the value ("" when there is none).</summary>
@@ -52,7 +46,6 @@ namespace Tests
         /// <summary>Program.Main's joining: a new SocketLink and the log-in window as link and login parser.</summary>
         public static VelroRex.frmLogin NewLogin()
         {
-            Server.ToString();
             if (SocketLink.Instance != null)
                 SocketLink.Instance.Destroy();
             SocketLink.Instance = new SocketLink();
