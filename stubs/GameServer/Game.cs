@@ -115,12 +115,7 @@ namespace GameServer
             string emperor = request.ReadString();
             if (Find("Player", "Emperor", emperor) == null)
             {
-                session.Reply(GmMETHOD.CallbackID_OnGmQueryArmyFail, r =>
-                {
-                    r.WriteInt(1);
-                    r.WriteString("No emperor " + emperor);
-                    r.WriteString(emperor);
-                });
+                NameFail(session, GmMETHOD.CallbackID_OnGmQueryArmyFail, "No emperor " + emperor, emperor);
                 return;
             }
             PtArmyList armies = new PtArmyList();
@@ -155,12 +150,7 @@ namespace GameServer
             DataRow army = Find("Army", "ID", id);
             if (army == null || Text(army, "Task") == "Idle")
             {
-                session.Reply(GmMETHOD.CallbackID_OnGmCallbackArmyFail, r =>
-                {
-                    r.WriteInt(1);
-                    r.WriteString("No army " + id + " on a task");
-                    r.WriteString(id);
-                });
+                NameFail(session, GmMETHOD.CallbackID_OnGmCallbackArmyFail, "No army " + id + " on a task", id);
                 return;
             }
             army["Task"] = "Idle";

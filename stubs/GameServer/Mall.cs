@@ -86,16 +86,6 @@ namespace GameServer
             session.Reply(GmMETHOD.CallbackID_OnReloadGoodsOK, r => { });
         }
 
-        private void EmperorFail(Session session, int reply, string emperor, string reason)
-        {
-            session.Reply(reply, r =>
-            {
-                r.WriteInt(1);
-                r.WriteString(reason);
-                r.WriteString(emperor);
-            });
-        }
-
         /// <summary>Emperor name: that player's generals.</summary>
         private void OnGmQueryGeneral(Session session, OutStream request)
         {
@@ -103,7 +93,7 @@ namespace GameServer
             DataRow player = Find("Player", "Emperor", emperor);
             if (player == null)
             {
-                EmperorFail(session, GmMETHOD.CallbackID_OnGmQueryGeneralFail, emperor, "No emperor " + emperor);
+                NameFail(session, GmMETHOD.CallbackID_OnGmQueryGeneralFail, "No emperor " + emperor, emperor);
                 return;
             }
             PtGeneralList generals = new PtGeneralList();
@@ -128,7 +118,7 @@ namespace GameServer
             DataRow player = Find("Player", "Emperor", emperor);
             if (player == null || Int(player, "Online") != 1)
             {
-                EmperorFail(session, GmMETHOD.CallbackID_OnGmQueryEmperorFail, emperor, "No emperor " + emperor + " online");
+                NameFail(session, GmMETHOD.CallbackID_OnGmQueryEmperorFail, "No emperor " + emperor + " online", emperor);
                 return;
             }
             PtEmperorInfoV2 info = new PtEmperorInfoV2

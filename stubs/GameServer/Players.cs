@@ -97,12 +97,7 @@ namespace GameServer
             DataRow player = Find("Player", "Emperor", emperor);
             if (player == null || Int(player, "Online") != 1)
             {
-                session.Reply(GmMETHOD.CallbackID_OnKickOffFail, r =>
-                {
-                    r.WriteInt(1);
-                    r.WriteString(emperor + " is not online");
-                    r.WriteString(emperor);
-                });
+                NameFail(session, GmMETHOD.CallbackID_OnKickOffFail, emperor + " is not online", emperor);
                 return;
             }
             player["Online"] = "0";

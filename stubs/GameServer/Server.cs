@@ -107,6 +107,17 @@ namespace GameServer
             return null;
         }
 
+        /// <summary>The game server's fail reply of an error code, the reason and the name it concerns.</summary>
+        private static void NameFail(Session session, int reply, string reason, string name)
+        {
+            session.Reply(reply, r =>
+            {
+                r.WriteInt(1);
+                r.WriteString(reason);
+                r.WriteString(name);
+            });
+        }
+
         /// <summary>A column's whole number; 0 where the seed leaves it out or empty.</summary>
         private static int Int(DataRow row, string column)
         {
