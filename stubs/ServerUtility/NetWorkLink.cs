@@ -169,8 +169,8 @@ namespace ServerUtility
             byte[] header = new byte[4];
             while (ReadFull(link.Stream, header))
             {
-                byte[] data = new byte[Math.Max(1, BitConverter.ToInt32(header, 0))];
                 int len = BitConverter.ToInt32(header, 0);
+                byte[] data = new byte[Math.Max(1, len)];
                 if (!ReadFull(link.Stream, data, len))
                     break;
                 Raise(delegate { OnRecv(id, ref data[0], len); });
