@@ -24,11 +24,7 @@ namespace Tests
         /// <summary>Logs in, opens frmMain as Program does, reads its tree and closes it (the GM logs out).</summary>
         private static TreeView MainTree(string name, string password)
         {
-            VelroRex.frmLogin login = Tool.Login(name, password);
-            Pump.Until("log-in of " + name, () => login.DialogResult == DialogResult.Yes);
-            login.Close();
-            VelroRex.frmMain main = new VelroRex.frmMain();
-            main.Show();
+            VelroRex.frmMain main = Tool.ShowMain(name, password);
             Application.DoEvents();
             TreeView tree = Tool.Field<TreeView>(main, "mainTreev");
             Assert.Equal("1", Tool.Stored("GM", "Name", name, "Online"));

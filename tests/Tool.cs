@@ -72,18 +72,25 @@ namespace Tests
         /// </summary>
         public static T Open<T>(string name, string password, int tag, string field) where T : Form
         {
-            VelroRex.frmLogin login = Login(name, password);
-            Pump.Until("log-in of " + name, () => login.DialogResult == DialogResult.Yes);
-            login.Close();
             if (Main != null)
                 Main.Dispose();
-            Main = new VelroRex.frmMain();
-            Main.Show();
+            Main = ShowMain(name, password);
             Main.GetType().GetMethod("SeachWindows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Main, new object[] { tag });
             return Field<T>(Main, field);
         }
 
         public static VelroRex.frmMain Main;
+
+        /// <summary>Logs the GM in and shows frmMain, as Program.Main does after a log-in.</summary>
+        public static VelroRex.frmMain ShowMain(string name, string password)
+        {
+            VelroRex.frmLogin login = Login(name, password);
+            Pump.Until("log-in of " + name, () => login.DialogResult == DialogResult.Yes);
+            login.Close();
+            VelroRex.frmMain main = new VelroRex.frmMain();
+            main.Show();
+            return main;
+        }
 
         /// <summary>The rows a grid shows, each as its cells' texts.</summary>
         public static List<string[]> Rows(DataGridView grid)
