@@ -11,14 +11,15 @@ namespace Tests
     public class GameServerWindowTests
     {
         [Fact]
-        public void BulletinsAreListedAndAnInGameOneDeleted()
+        public void BulletinsAreListedShownOnAClickAndAnInGameOneDeleted()
         {
             Tool.Store(s => s.Tables["Bulletin"].Rows.Add("50", "game", "root", "Rain of arrows at noon.", "2026-12-13 11:00:00", "2026-12-13 13:00:00", "2026-12-13 10:00:00", "15", "1"));
             PlayerManager.Instance.SessionID = -1;
             frmAfficheManage bulletins = Tool.Open<frmAfficheManage>("root", "root-pass", 110, "frmAfficehManages");
             DataGridView front = Tool.Field<DataGridView>(bulletins, "DataViewBefore"), game = Tool.Field<DataGridView>(bulletins, "DataViewBack");
             Pump.Until("bulletins and GM player log-in", () => Tool.Rows(game).Any(r => r[0] == "50") && PlayerManager.Instance.SessionID > 0);
-            Assert.Contains(Tool.Rows(front), r => r[0] == "1" && r[2] == "Welcome to the new season!");
+            Tool.ClickRow(front, Tool.Rows(front).FindIndex(r => r[0] == "1"));
+            Assert.Equal("Welcome to the new season!", Tool.Field<TextBox>(bulletins, "tbBeforeInfo").Text);
 
             Tool.Field<TabControl>(bulletins, "tabControl1").SelectedIndex = 1;
             int row = Tool.Rows(game).FindIndex(r => r[0] == "50");

@@ -110,12 +110,16 @@ namespace Tests
             Field<Button>(form, name).PerformClick();
         }
 
-        /// <summary>Clicks a grid row as a user does (selects it and raises CellClick).</summary>
+        /// <summary>
+        /// Clicks a grid row as a user does under Mono: CellClick is raised before the clicked cell
+        /// is selected (here with no cell selected), and the cell is selected after it.
+        /// </summary>
         public static void ClickRow(DataGridView grid, int row)
         {
-            grid.CurrentCell = grid.Rows[row].Cells[0];
+            grid.ClearSelection();
             grid.GetType().GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+            grid.CurrentCell = grid.Rows[row].Cells[0];
         }
 
         /// <summary>A private field of a window, such as frmMain's tree or one of its child windows.</summary>

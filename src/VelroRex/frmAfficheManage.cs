@@ -222,9 +222,9 @@ namespace VelroRex
             if (e.RowIndex >= 0)
             {
                 this.DataViewBefore.Enabled = false;
-                // The ID is taken from column 0 of the first selected cell's row, not from
-                // e.RowIndex. The grid is disabled only while the value is read.
-                int rowID = this.DataViewBefore.SelectedCells[0].RowIndex;
+                // The ID is taken from column 0 of the clicked row (e.RowIndex). The grid is
+                // disabled only while the value is read.
+                int rowID = e.RowIndex;
                 int ID = int.Parse(DataViewBefore.Rows[rowID].Cells[0].Value.ToString());
                 this.DataViewBefore.Enabled = true;
 
@@ -258,7 +258,7 @@ namespace VelroRex
             if (e.RowIndex >= 0)
             {
                 this.DataViewBack.Enabled = false;
-                int rowID = this.DataViewBack.SelectedCells[0].RowIndex;
+                int rowID = e.RowIndex;
                 int ID = int.Parse(DataViewBack.Rows[rowID].Cells[0].Value.ToString());
                 this.DataViewBack.Enabled = true;
 
