@@ -87,9 +87,11 @@ namespace Tests
             Pump.Until("recharges", () => grid.Rows.Count > 0);
             Assert.Equal(new[] { "2", "Local test server", "alice", "500", "60", "2026-12-03 08:15:00" }, Tool.Rows(grid).Single());
 
-            Tool.Text(recharges, "tbLoginName", "carol");
+            Tool.Text(recharges, "tbLoginName", "dora");
             Tool.Click(recharges, "btnSearch");
             Pump.Until("no recharges", () => grid.Rows.Count == 0);
+            Pump.Until("search logged", () => Tool.Stored("Operate", "Target", "dora", "Type") != "");
+            Assert.Equal("充值记录查询", Tool.Stored("Operate", "Target", "dora", "Type"));
         }
 
         [Fact]
@@ -97,17 +99,17 @@ namespace Tests
         {
             BuyRecord purchases = Tool.Open<BuyRecord>("root", "root-pass", 232, "frmBuyRecord");
             DataGridView grid = Tool.Field<DataGridView>(purchases, "DGVBuyRecord");
-            Tool.Field<DateTimePicker>(purchases, "DTPBuyStartTime").Value = new DateTime(2026, 12, 1);
+            Tool.Field<DateTimePicker>(purchases, "DTPBuyStartTime").Value = new DateTime(2026, 11, 1);
             Tool.Field<DateTimePicker>(purchases, "DTPEndBuyTime").Value = new DateTime(2026, 12, 31);
             Tool.Text(purchases, "tbBuyLoginName", "alice");
             Tool.Click(purchases, "btnBuySearch");
-            Pump.Until("purchases", () => grid.Rows.Count == 2);
-            Assert.Equal(new[] { "1", "2" }, Tool.Rows(grid).Select(r => r[0]));
+            Pump.Until("purchases", () => grid.Rows.Count == 3);
+            Assert.Equal(new[] { "1", "2", "3" }, Tool.Rows(grid).Select(r => r[0]));
 
             Tool.Text(purchases, "textBox1", "Healing Herb");
             Tool.Click(purchases, "btnBuySearch");
-            Pump.Until("one item", () => grid.Rows.Count == 2 && Tool.Rows(grid)[1][1] == "Total");
-            Assert.Equal(new[] { "99999", "Total", "Healing Herb", "1", "money/gift", "100", "1999-00-00 00:00:00" }, Tool.Rows(grid)[1]);
+            Pump.Until("one item", () => grid.Rows.Count == 3 && Tool.Rows(grid)[2][1] == "Total");
+            Assert.Equal(new[] { "99999", "Total", "Healing Herb", "7", "money/gift", "140", "1999-00-00 00:00:00" }, Tool.Rows(grid)[2]);
         }
     }
 }

@@ -40,6 +40,24 @@ namespace Tests
         }
 
         [Fact]
+        public void MailWithoutATitleIsRefusedBeforeItIsSent()
+        {
+            Dialogs.Watch();
+            frmMill edit = Tool.Open<frmMill>("root", "root-pass", 208, "frmMills");
+            Pump.Until("GM player log-in", () => Tool.Field<Button>(edit, "btnSend").Enabled);
+            Tool.Text(edit, "tbReceiver", "Lord Zhou");
+            Tool.Text(edit, "tbContent", "A mail with no title.");
+            Tool.Click(edit, "btnSend");
+            Assert.Equal("please input the mail's title!", Dialogs.Shown.Single());
+
+            // A titled mail after it: once it is recorded, the untitled one would have been too.
+            Tool.Text(edit, "tbTitle", "Border news");
+            Send(edit, "A mail with a title.");
+            Assert.Equal("Border news", Tool.Stored("Mail", "Receiver", "Lord Zhou", "Title"));
+            Assert.Equal("Border news", Tool.Stored("Operate", "Target", "Lord Zhou", "Param"));
+        }
+
+        [Fact]
         public void MailToTheWholeServerShowsInTheMailRecordsAndAnUnknownReceiverIsRefused()
         {
             Dialogs.Watch();

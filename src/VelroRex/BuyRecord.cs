@@ -358,17 +358,17 @@ namespace VelroRex
                     dataTable.Rows.Add(row);
                     if (flag)
                     {
-                        // num counts matching purchases; it does not add up their quantities. For
-                        // example, two matches with quantities 3 and 5 and amounts 10 and 20 give
-                        // a total row with quantity 2 and amount 30. num2 is an int, so in an
-                        // unchecked context a very large sum wraps around instead of failing.
-                        num++;
+                        // num adds up the matching purchases' quantities. For example, two
+                        // matches with quantities 3 and 5 and amounts 10 and 20 give a total row
+                        // with quantity 8 and amount 30. num2 is an int, so in an unchecked
+                        // context a very large sum wraps around instead of failing.
+                        num += info.m_iGoodsNum;
                         num2 += info.m_iBuyNum;
                     }
                 }
             }
-            // A total row is added only when a filter is set and at least one row matches. num
-            // stays 0 whenever the filter is empty.
+            // A total row is added only when a filter is set and the matching rows' quantities
+            // add up to more than 0. num stays 0 whenever the filter is empty.
             if (num > 0)
             {
                 DataRow row2 = dataTable.NewRow();

@@ -436,8 +436,8 @@ namespace VelroRex
 				 // int.Parse throws and the query goes out without a log entry.
 				 operateInfo.m_iLevel=int.Parse(GMWork.Instance.GMLvl);
 				 operateInfo.m_strGMName=GMWork.Instance.GMName;
-				 // The action name comes from language entry 29, not the recharge caption.
-				 operateInfo.OperaterType=XIAOFEIBIAOTI;
+				 // The action name is the recharge caption.
+				 operateInfo.OperaterType=CHONGZHIBIAOTI;
 				 operateInfo.OperaterTarget=tbLoginName.Text;
 				 operateInfo.OperaterParam="";
 				 // This is local time in the current culture's format, so logs from machines with

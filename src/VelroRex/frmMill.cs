@@ -30,6 +30,11 @@ namespace VelroRex
 
         private void btnSend_Click(object sender, EventArgs e)
         {
+            if (tbTitle.Text.Trim() == string.Empty)
+            {
+                MessageBox.Show("please input the mail's title!");
+                return;
+            }
             m_Mail = new MailInfos();
             m_Mail.m_strGMName = GMWork.Instance.GMName;
             m_Mail.m_strReceiver = tbReceiver.Text.Trim();
