@@ -41,7 +41,6 @@ namespace VelroRex
 			CHONGZHILIQUAN = DbAccess.Instance.m_languageList[434];
 			CHONGZHISHIJIAN = DbAccess.Instance.m_languageList[435];
 			CHONGZHIBIAOTI = DbAccess.Instance.m_languageList[436];
-			XIAOFEIBIAOTI = DbAccess.Instance.m_languageList[29];
 		} 
 
 	    /// <summary>
@@ -55,7 +54,6 @@ namespace VelroRex
 	    public static string CHONGZHIYUANBAO = "充值元宝数";
 	    public static string CHONGZHILIQUAN = "充值礼券数";
 	    public static string CHONGZHISHIJIAN = "充值时间";	
-        public static string XIAOFEIBIAOTI = "消费记录查询";
 		public static string CHONGZHIZHANGHAO="玩家账号：";
   		public static string CHAXUNKAISHISJ="起始时间：";
 		public static string CHAXUNJIESHUSJ="终止时间：";
