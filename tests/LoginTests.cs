@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using VelroRex.Func;
 using Xunit;
@@ -29,8 +30,6 @@ namespace Tests
             TreeView tree = Tool.Field<TreeView>(main, "mainTreev");
             Assert.Equal("1", Tool.Stored("GM", "Name", name, "Online"));
             main.Close();
-            // What Program.Main does once Application.Run(frm) returns.
-            ManageTool.SocketLink.Instance.SetLinkDele(main);
             Pump.Until("log-out of " + name, () => Tool.Stored("GM", "Name", name, "Online") == "0");
             return tree;
         }
@@ -51,6 +50,41 @@ namespace Tests
 
             Assert.Equal(new[] { "110", "111", "113", "238", "207", "208", "231", "232", "233", "236" },
                 Tags(MainTree("helper", "helper-pass").Nodes));
+        }
+
+        [Fact]
+        public void ProgramHandsTheLinkAndChatToTheMainWindowItRuns()
+        {
+            object linkDele = null, chatParser = null;
+            int ticks = 0;
+            Timer user = new Timer { Interval = 50 };
+            user.Tick += delegate
+            {
+                // The user logs in at Program's modal log-in window, then the main window is read and closed.
+                VelroRex.frmLogin login = Application.OpenForms.OfType<VelroRex.frmLogin>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (login != null && Tool.Field<TextBox>(login, "tbName").Text == "")
+                {
+                    Tool.Text(login, "tbName", "root");
+                    Tool.Text(login, "tbPassword", "root-pass");
+                    Tool.Click(login, "btnLogin");
+                }
+                if (++ticks > 400 && login != null)
+                    login.DialogResult = DialogResult.Cancel;
+                VelroRex.frmMain main = Application.OpenForms.OfType<VelroRex.frmMain>().FirstOrDefault(f => f != Tool.Main && f.Visible);
+                if (main != null)
+                {
+                    user.Stop();
+                    linkDele = Tool.Field<object>(ManageTool.SocketLink.Instance, "_linkDele");
+                    chatParser = Tool.Field<object>(ManageTool.ProtocolParse.Instance, "_ChatParser");
+                    main.Close();
+                }
+            };
+            if (ManageTool.SocketLink.Instance != null)
+                ManageTool.SocketLink.Instance.Destroy();
+            user.Start();
+            typeof(VelroRex.frmMain).Assembly.GetType("VelroRex.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            Assert.IsType<VelroRex.frmMain>(linkDele);
+            Assert.Same(linkDele, chatParser);
         }
 
         [Fact]

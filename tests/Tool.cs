@@ -88,6 +88,8 @@ namespace Tests
             Pump.Until("log-in of " + name, () => login.DialogResult == DialogResult.Yes);
             login.Close();
             VelroRex.frmMain main = new VelroRex.frmMain();
+            SocketLink.Instance.SetLinkDele(main);
+            ProtocolParse.Instance.ChatParser = main;
             main.Show();
             return main;
         }

@@ -21,9 +21,9 @@ namespace VelroRex
             if (login.ShowDialog() == DialogResult.Yes)
             {
                 frmMain frm = new frmMain();
-                Application.Run(frm);
                 SocketLink.Instance.SetLinkDele(frm);
                 ProtocolParse.Instance.ChatParser = frm;
+                Application.Run(frm);
             }
         }
     }
