@@ -76,9 +76,12 @@ namespace Tests
             Pump.Until("task changed", () => Tool.Rows(grid).Single(r => r[0] == "A-9")[6] == GeneralCallBack.KONGXIAN);
             Assert.Equal(GeneralCallBack.BUDUIFANHUI, Tool.Rows(grid).Single(r => r[0] == "A-9")[7]);
 
+            // A row chosen before a search of another ruler cannot be recalled after it.
+            Tool.ClickRow(grid, Tool.Rows(grid).FindIndex(r => r[0] == "A-9"));
             Tool.Text(armies, "tbEmperorName", "Nobody");
             Tool.Click(armies, "btnSearch");
             Pump.Until("unknown emperor", () => Dialogs.Shown.Contains("No emperor Nobody"));
+            Assert.False(Tool.Field<Button>(armies, "btnCallBackNow").Enabled);
         }
 
         [Fact]

@@ -76,8 +76,8 @@ namespace VelroRex
         /// </summary>
         private int m_iRowIndex = -1;
         /// <summary>
-        /// Army ID of the last data row clicked. Stays "" until a row is clicked, and the recall
-        /// handlers refuse to send while it is "".
+        /// Army ID of the last data row clicked. Stays "" until a row is clicked, is "" again from
+        /// each search, and the recall handlers refuse to send while it is "".
         /// </summary>
         private string m_strArmyID = "";
 
@@ -155,6 +155,11 @@ namespace VelroRex
                 param.OperaterTarget = this.tbEmperorName.Text;
                 param.OperaterParam = this.tbEmperorName.Text;
                 param.OperaterTime = "0001-01-01 00:00:00";
+                // The army chosen from the previous ruler's rows is dropped, so a recall needs a
+                // row click after this search.
+                this.m_strArmyID = "";
+                this.btnCallBack.Enabled = false;
+                this.btnCallBackNow.Enabled = false;
                 // The log record goes out on session 0, before the query. It is recorded even if
                 // the query later fails.
                 SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnAddGMOperate(param));
@@ -605,8 +610,8 @@ namespace VelroRex
                 dr[SHENGYUSHIJIAN] = army.TaskTimeSpendLeft;
                 m_ArmyTable.Rows.Add(dr);
             }
-            // Rebinding replaces the rows, but m_iRowIndex and m_strArmyID keep their old values
-            // until the next row click.
+            // Rebinding replaces the rows. m_strArmyID was cleared by btnSearch_Click, while
+            // m_iRowIndex keeps its old value until the next row click.
             this.dataGridView1.DataSource = m_ArmyTable;
             // Re-enabled only now, after the table is built.
             this.btnSearch.Enabled = true;
@@ -836,8 +841,8 @@ namespace VelroRex
         /// </summary>
         private void btnCallBack_Click(object sender, System.EventArgs e)
         {
-            // m_strArmyID is "" only before the first data-row click. It is not cleared when a
-            // header is clicked or the grid is rebound.
+            // m_strArmyID is "" until a data row is clicked after the last search. A header click
+            // does not clear it.
             if (this.m_strArmyID == "")
             {
                 System.Windows.Forms.MessageBox.Show("please choose an army!");
