@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using VelroRex;
 using VelroRex.Func;
@@ -29,6 +30,13 @@ namespace Tests
             Tool.Click(add, "btn_addgm2");
             Pump.Until("refusal shown", () => Dialogs.Shown.Count == 1);
             Assert.Equal("The GM account newgm exists", Dialogs.Shown[0]);
+
+            // The toolbar's GM account button opens the window anew.
+            ToolStrip toolbar = Tool.Field<ToolStrip>(Tool.Main, "toolStrip1");
+            toolbar.GetType().GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(toolbar, new object[] { new ToolStripItemClickedEventArgs(Tool.Field<ToolStripButton>(Tool.Main, "tsbgGMAdd")) });
+            Assert.NotSame(add, Tool.Field<frmAddGMAccount>(Tool.Main, "frmAGA"));
+            Assert.True(Tool.Field<frmAddGMAccount>(Tool.Main, "frmAGA").Visible);
 
             VelroRex.frmLogin login = Tool.Login("newgm", "newgm-pass");
             Pump.Until("log-in of newgm", () => login.DialogResult == DialogResult.Yes);

@@ -424,6 +424,8 @@ namespace VelroRex {
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frmMills);
             break;
+          case 31://高级GM帐号开设 (toolbar)
+          case 32://普通GM帐号开设 (toolbar)
           case 210:/*添加GM账号*/
             this.frmAGA = new frmAddGMAccount();
             ManageTool.SocketLink.Instance.SetLinkDele(this.frmAGA);
