@@ -518,7 +518,7 @@ namespace VelroRex.Func
         /// <returns>成功返回1(true)，否则返回0(false)</returns>
         public bool ConnectDatabase(ConnectionTypeEnum connType, string dbServerName, string dbName, bool integratedSecurity)
         {
-            return ConnectDatabase(connType, dbServerName, dbName, "", "", true);
+            return ConnectDatabase(connType, dbServerName, dbName, "", "", integratedSecurity);
         }
 
         /// <summary>

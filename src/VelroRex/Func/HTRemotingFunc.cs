@@ -44,7 +44,7 @@ namespace VelroRex.Func
                 //first get providers
                 BinaryServerFormatterSinkProvider provider = new BinaryServerFormatterSinkProvider();
                 BinaryClientFormatterSinkProvider provider2 = new BinaryClientFormatterSinkProvider();
-                provider.TypeFilterLevel = TypeFilterLevel.Full;
+                provider.TypeFilterLevel = TypeFilterLevel.Low;
                 //then dictionary properties, with same name
                 IDictionary params1 = new Hashtable();
                 if (channelName != null && channelName != "") 
@@ -106,11 +106,7 @@ namespace VelroRex.Func
         {
             try
             {
-                ObjRef objref = RemotingServices.GetObjRefForProxy(mbr);
-                if (objref != null)
-                {
-                    RemotingServices.Unmarshal(objref);
-                }
+                RemotingServices.Disconnect(mbr);
             }
             catch (System.Exception)
             {
