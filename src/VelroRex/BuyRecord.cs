@@ -60,10 +60,10 @@ namespace VelroRex
             else
             {
                 DateTime time = this.DTPBuyStartTime.Value.Date;
-                DateTime date = this.DTPEndBuyTime.Value.Date;
-                // Both values are cut to midnight, and the end must be strictly later than the
-                // start. Picking the same day in both pickers is rejected, and both sent bounds
-                // carry 00:00:00.
+                DateTime date = this.DTPEndBuyTime.Value.Date.AddDays(1);
+                // Both values are cut to midnight, and the end is the midnight after the end day,
+                // so that day is searched too. Picking the same day in both pickers searches that
+                // day, and both sent bounds carry 00:00:00.
                 if (DateTime.Compare(date, time) > 0)
                 {
                     // The grid is not filled here. Rows appear only when OnGetPlayerBuyRecord is

@@ -850,8 +850,9 @@ namespace VelroRex
 			// Scrolls the matched row to the top, then clears any earlier selection so only its
 			// first cell stays selected.
 			DGVGoodsList.FirstDisplayedScrollingRowIndex=the_Index;
-			int i = 0;
-			for(; i < DGVGoodsList.SelectedCells.Count; i++)
+			// From the last selected cell down, because each deselect shrinks SelectedCells.
+			int i = DGVGoodsList.SelectedCells.Count - 1;
+			for(; i >= 0; i--)
 			{
 				DGVGoodsList.SelectedCells[i].Selected = false;
 			}
@@ -1071,7 +1072,7 @@ namespace VelroRex
 			UpdataGoodsInfoListFromDB();
 
 			int iIndex = 0;
-			for(iIndex=0; iIndex < DGVGoodsList.SelectedCells.Count; iIndex++)
+			for(iIndex=DGVGoodsList.SelectedCells.Count - 1; iIndex >= 0; iIndex--)
 			{
 				DGVGoodsList.SelectedCells[iIndex].Selected = false;
 			}
@@ -1089,7 +1090,13 @@ namespace VelroRex
 		{
 			if(tbPrice.Text != string.Empty)
 			{
-				int iTemp = int.Parse(tbPrice.Text);
+				int iTemp;
+				// The key filter lets through more digits than an int holds.
+				if(!int.TryParse(tbPrice.Text, out iTemp))
+				{
+					MessageBox.Show("please input the goods's price!");
+					return;
+				}
 				// m_GoodsInfo starts as an empty record, so an ID of 0 is read as no item chosen
 				// yet.
 				if(m_GoodsInfo.m_ID == 0)

@@ -413,18 +413,18 @@ namespace VelroRex
 			OperateInfos operateInfo;
             tmpStart=(DateTime)DTPStartRecharge.Value;
 			// Both pickers are cut to midnight, so the time of day chosen is ignored. The sent
-			// strings always end in "00:00:00".
+			// strings always end in "00:00:00". The end is the midnight after the end day, so that
+			// day is searched too.
 			tmpStart = tmpStart.Date;
             tmpEnd = (DateTime)DTPEndRecharge.Value;
-			tmpEnd = tmpEnd.Date;
+			tmpEnd = tmpEnd.Date.AddDays(1);
 			
 			
-			// The end day must be strictly after the start day. For example, a start of 14:00 and
-			// an end of 18:00 on the same day both become that day's 00:00, so the search is
-			// refused.
+			// The end day must not be before the start day. For example, a start of 14:00 and an
+			// end of 18:00 on the same day search that whole day.
 			if (DateTime.Compare(tmpEnd,tmpStart)> 0)
 			{
-				 // The range sent runs from the start day's midnight to the end day's midnight.
+				 // The range sent runs from the start day's midnight to the end day's next midnight.
 				 SocketLink.Instance.SendMsg(0,SearchRequest.SendRequest.OnGetRechageRecord(tbLoginName.Text,tmpStart.ToString("yyyy-MM-dd HH:mm:ss"),tmpEnd.ToString("yyyy-MM-dd HH:mm:ss")));
 				
 				 // The staff action is logged only when the query was sent. Nothing here waits for

@@ -26,7 +26,7 @@ namespace VelroRex
         private void btnSearchByTime_Click(object sender, EventArgs e)
         {
             DateTime start = DTPStart.Value.Date;
-            DateTime end = DTPEnd.Value.Date;
+            DateTime end = DTPEnd.Value.Date.AddDays(1);
             if (DateTime.Compare(end, start) > 0)
             {
                 SocketLink.Instance.SendMsg(0, SearchRequest.SendRequest.OnGetGMOperateByTime(
