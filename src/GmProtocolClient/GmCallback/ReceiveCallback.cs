@@ -13,31 +13,31 @@ namespace GmProtocolClient.GmCallback
     public sealed class ReceiveCallback
     {
         /// <summary>
-        /// Body holds a single string, which is passed on unchanged as openTime.
+        /// Body holds a single string, which is passed on unchanged as the message.
         /// </summary>
         public static void __parseOnGMUpdatePointFightTimeOk(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string openTime;
-            openTime = os.ReadString();
+            string msg;
+            msg = os.ReadString();
 
-            callbacker.OnGMUpdatePointFightTimeOk(openTime, sessionID);
+            callbacker.OnGMUpdatePointFightTimeOk(msg, sessionID);
             return;
         }
 
         /// <summary>
-        /// Failure bodies in this class mostly lead with an int reason, then a string reason text,
+        /// Failure bodies in this class mostly lead with an int error code, then the error text,
         /// then any echoed request fields. Read order has to match the server's write order,
         /// because OutStream has no field markers.
         /// </summary>
         public static void __parseOnGMUpdatePointFightTimeFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnGMUpdatePointFightTimeFail(reason, reasonText, sessionID);
+            callbacker.OnGMUpdatePointFightTimeFail(errCode, errMsg, sessionID);
             return;
         }
 
@@ -47,48 +47,48 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnGetServerShutDownTimeOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string openTime;
-            openTime = os.ReadString();
+            string shutdownTime;
+            shutdownTime = os.ReadString();
 
-            int durTime;
-            durTime = os.ReadInt();
+            int leftSeconds;
+            leftSeconds = os.ReadInt();
 
-            callbacker.OnGetServerShutDownTimeOK(openTime, durTime, sessionID);
+            callbacker.OnGetServerShutDownTimeOK(shutdownTime, leftSeconds, sessionID);
             return;
         }
 
         /// <summary>
-        /// Same layout as the get reply, string openTime then int durTime, so both can share one
+        /// Same layout as the get reply, string shutdownTime then int leftSeconds, so both can share one
         /// display path.
         /// </summary>
         public static void __parseOnSetServerShutDownTimeOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string openTime;
-            openTime = os.ReadString();
+            string shutdownTime;
+            shutdownTime = os.ReadString();
 
-            int durTime;
-            durTime = os.ReadInt();
+            int leftSeconds;
+            leftSeconds = os.ReadInt();
 
-            callbacker.OnSetServerShutDownTimeOK(openTime, durTime, sessionID);
+            callbacker.OnSetServerShutDownTimeOK(shutdownTime, leftSeconds, sessionID);
             return;
         }
 
         /// <summary>
-        /// Unlike most failures, the echoed openTime sits between reason and reasonText, so this
-        /// handler reads int, string, string, in that order.
+        /// Unlike most failures, the echoed shutdownTime follows the error text, so this handler
+        /// reads int, string, string, in that order.
         /// </summary>
         public static void __parseOnSetServerShutDownTimeFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string openTime;
-            openTime = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string shutdownTime;
+            shutdownTime = os.ReadString();
 
-            callbacker.OnSetServerShutDownTimeFail(reason, openTime, reasonText, sessionID);
+            callbacker.OnSetServerShutDownTimeFail(errCode, errMsg, shutdownTime, sessionID);
             return;
         }
 
@@ -98,10 +98,10 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnSendBulletinList(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            PtBulletinList infoList;
-            PtBulletinList.Read(os, out infoList);
+            PtBulletinList bulletinList;
+            PtBulletinList.Read(os, out bulletinList);
 
-            callbacker.OnSendBulletinList(infoList, sessionID);
+            callbacker.OnSendBulletinList(bulletinList, sessionID);
             return;
         }
 
@@ -110,22 +110,22 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnSendBulletinOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            PtBulletinInfo info;
-            PtBulletinInfo.Read(os, out info);
+            PtBulletinInfo bulletin;
+            PtBulletinInfo.Read(os, out bulletin);
 
-            callbacker.OnSendBulletinOK(info, sessionID);
+            callbacker.OnSendBulletinOK(bulletin, sessionID);
             return;
         }
 
         public static void __parseOnSendBulletinFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnSendBulletinFail(reason, reasonText, sessionID);
+            callbacker.OnSendBulletinFail(errCode, errMsg, sessionID);
             return;
         }
 
@@ -142,20 +142,20 @@ namespace GmProtocolClient.GmCallback
         }
 
         /// <summary>
-        /// The echoed bulletinID comes after the reason text, not first as in the OK reply.
+        /// The echoed bulletinID comes after the error text, not first as in the OK reply.
         /// </summary>
         public static void __parseOnRemoveBulletinFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
             int bulletinID;
             bulletinID = os.ReadInt();
 
-            callbacker.OnRemoveBulletinFail(reason, reasonText, bulletinID, sessionID);
+            callbacker.OnRemoveBulletinFail(errCode, errMsg, bulletinID, sessionID);
             return;
         }
 
@@ -171,91 +171,91 @@ namespace GmProtocolClient.GmCallback
 
         public static void __parseOnSendInstantBulletinFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnSendInstantBulletinFail(reason, reasonText, sessionID);
+            callbacker.OnSendInstantBulletinFail(errCode, errMsg, sessionID);
             return;
         }
 
         /// <summary>
-        /// The body is the user name and then the ban length. The name says seconds, but this code
-        /// does not check or convert the value.
+        /// The body is the emperor name and then the ban length in minutes. This code does not
+        /// check or convert the value.
         /// </summary>
         public static void __parseOnForbidChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            int intervalSeconds;
-            intervalSeconds = os.ReadInt();
+            int forbidMinutes;
+            forbidMinutes = os.ReadInt();
 
-            callbacker.OnForbidChatOK(userName, intervalSeconds, sessionID);
+            callbacker.OnForbidChatOK(emperorName, forbidMinutes, sessionID);
             return;
         }
 
         /// <summary>
-        /// Only the interval is sent, with no user name.
+        /// Only the ban length is sent, with no emperor name.
         /// </summary>
         public static void __parseOnForbidedChat(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int intervalSeconds;
-            intervalSeconds = os.ReadInt();
+            int forbidMinutes;
+            forbidMinutes = os.ReadInt();
 
-            callbacker.OnForbidedChat(intervalSeconds, sessionID);
+            callbacker.OnForbidedChat(forbidMinutes, sessionID);
             return;
         }
 
         /// <summary>
-        /// The echoed userName and intervalSeconds come after the reason pair, so a changed ban
+        /// The echoed emperorName and forbidMinutes come after the error pair, so a changed ban
         /// request changes the tail of this reply as well.
         /// </summary>
         public static void __parseOnForbidChatFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            int intervalSeconds;
-            intervalSeconds = os.ReadInt();
+            int forbidMinutes;
+            forbidMinutes = os.ReadInt();
 
-            callbacker.OnForbidChatFail(reason, reasonText, userName, intervalSeconds, sessionID);
+            callbacker.OnForbidChatFail(errCode, errMsg, emperorName, forbidMinutes, sessionID);
             return;
         }
 
         public static void __parseOnCancelForbidChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            callbacker.OnCancelForbidChatOK(userName, sessionID);
+            callbacker.OnCancelForbidChatOK(emperorName, sessionID);
             return;
         }
 
         /// <summary>
-        /// The layout is reason, then text, then userName, the same order used by the kick and army
+        /// The layout is error code, then text, then emperorName, the same order used by the kick and army
         /// failures.
         /// </summary>
         public static void __parseOnCancelForbidChatFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            callbacker.OnCancelForbidChatFail(reason, reasonText, userName, sessionID);
+            callbacker.OnCancelForbidChatFail(errCode, errMsg, emperorName, sessionID);
             return;
         }
 
@@ -274,10 +274,10 @@ namespace GmProtocolClient.GmCallback
 
         public static void __parseOnKickOffOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            callbacker.OnKickOffOK(userName, sessionID);
+            callbacker.OnKickOffOK(emperorName, sessionID);
             return;
         }
 
@@ -292,71 +292,71 @@ namespace GmProtocolClient.GmCallback
 
         public static void __parseOnKickOffFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            callbacker.OnKickOffFail(reason, reasonText, userName, sessionID);
+            callbacker.OnKickOffFail(errCode, errMsg, emperorName, sessionID);
             return;
         }
 
         /// <summary>
-        /// The userName string must be read before the army list, because PtArmyList.Read starts
+        /// The emperorName string must be read before the army list, because PtArmyList.Read starts
         /// where the name ends.
         /// </summary>
         public static void __parseOnGmQueryArmyOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
             PtArmyList armyList;
             PtArmyList.Read(os, out armyList);
 
-            callbacker.OnGmQueryArmyOK(userName, armyList, sessionID);
+            callbacker.OnGmQueryArmyOK(emperorName, armyList, sessionID);
             return;
         }
 
         public static void __parseOnGmQueryArmyFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            callbacker.OnGmQueryArmyFail(reason, reasonText, userName, sessionID);
+            callbacker.OnGmQueryArmyFail(errCode, errMsg, emperorName, sessionID);
             return;
         }
 
         public static void __parseOnGmCallbackArmyOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string armyID;
+            armyID = os.ReadString();
 
-            callbacker.OnGmCallbackArmyOK(userName, sessionID);
+            callbacker.OnGmCallbackArmyOK(armyID, sessionID);
             return;
         }
 
         public static void __parseOnGmCallbackArmyFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string armyID;
+            armyID = os.ReadString();
 
-            callbacker.OnGmCallbackArmyFail(reason, reasonText, userName, sessionID);
+            callbacker.OnGmCallbackArmyFail(errCode, errMsg, armyID, sessionID);
             return;
         }
 
@@ -365,34 +365,34 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnGmCallbackGeneralOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
             string generalName;
             generalName = os.ReadString();
 
-            callbacker.OnGmCallbackGeneralOK(userName, generalName, sessionID);
+            callbacker.OnGmCallbackGeneralOK(emperorName, generalName, sessionID);
             return;
         }
 
         /// <summary>
-        /// The reason pair comes first, then the same two names in the order used by the OK reply.
+        /// The error pair comes first, then the same two names in the order used by the OK reply.
         /// </summary>
         public static void __parseOnGmCallbackGeneralFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
             string generalName;
             generalName = os.ReadString();
 
-            callbacker.OnGmCallbackGeneralFail(reason, reasonText, userName, generalName, sessionID);
+            callbacker.OnGmCallbackGeneralFail(errCode, errMsg, emperorName, generalName, sessionID);
             return;
         }
 
@@ -404,13 +404,13 @@ namespace GmProtocolClient.GmCallback
 
         public static void __parseOnReloadGoodsFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnReloadGoodsFail(reason, reasonText, sessionID);
+            callbacker.OnReloadGoodsFail(errCode, errMsg, sessionID);
             return;
         }
 
@@ -422,53 +422,53 @@ namespace GmProtocolClient.GmCallback
 
         public static void __parseOnReloadDirtyWordsFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnReloadDirtyWordsFail(reason, reasonText, sessionID);
+            callbacker.OnReloadDirtyWordsFail(errCode, errMsg, sessionID);
             return;
         }
 
         /// <summary>
-        /// The int goodsId comes before goodsCnt. Both are plain ints read in order, so reversing
+        /// The int presentGoodsID comes before presentNum. Both are plain ints read in order, so reversing
         /// the reads would silently swap the id and the count.
         /// </summary>
         public static void __parseOnPresendGoodsOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string accountName;
+            accountName = os.ReadString();
 
-            int goodsId;
-            goodsId = os.ReadInt();
+            int presentGoodsID;
+            presentGoodsID = os.ReadInt();
 
-            int goodsCnt;
-            goodsCnt = os.ReadInt();
+            int presentNum;
+            presentNum = os.ReadInt();
 
-            callbacker.OnPresendGoodsOK(userName, goodsId, goodsCnt, sessionID);
+            callbacker.OnPresendGoodsOK(accountName, presentGoodsID, presentNum, sessionID);
             return;
         }
 
         public static void __parseOnPresendGoodsFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string accountName;
+            accountName = os.ReadString();
 
-            int goodsId;
-            goodsId = os.ReadInt();
+            int presentGoodsID;
+            presentGoodsID = os.ReadInt();
 
-            int goodsCnt;
-            goodsCnt = os.ReadInt();
+            int presentNum;
+            presentNum = os.ReadInt();
 
-            callbacker.OnPresendGoodsFail(reason, reasonText, userName, goodsId, goodsCnt, sessionID);
+            callbacker.OnPresendGoodsFail(errCode, errMsg, accountName, presentGoodsID, presentNum, sessionID);
             return;
         }
 
@@ -478,16 +478,16 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnPresendGoods2OK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string accountName;
+            accountName = os.ReadString();
 
-            int goodsId;
-            goodsId = os.ReadInt();
+            int presentGoodsID;
+            presentGoodsID = os.ReadInt();
 
-            int goodsCnt;
-            goodsCnt = os.ReadInt();
+            int presentNum;
+            presentNum = os.ReadInt();
 
-            callbacker.OnPresendGoods2OK(userName, goodsId, goodsCnt, sessionID);
+            callbacker.OnPresendGoods2OK(accountName, presentGoodsID, presentNum, sessionID);
             return;
         }
 
@@ -496,22 +496,22 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnPresendGoods2Fail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string accountName;
+            accountName = os.ReadString();
 
-            int goodsId;
-            goodsId = os.ReadInt();
+            int presentGoodsID;
+            presentGoodsID = os.ReadInt();
 
-            int goodsCnt;
-            goodsCnt = os.ReadInt();
+            int presentNum;
+            presentNum = os.ReadInt();
 
-            callbacker.OnPresendGoods2Fail(reason, reasonText, userName, goodsId, goodsCnt, sessionID);
+            callbacker.OnPresendGoods2Fail(errCode, errMsg, accountName, presentGoodsID, presentNum, sessionID);
             return;
         }
 
@@ -520,37 +520,37 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnQueryConsumeGoodsInWorldChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            bool allow;
-            allow = os.ReadBool();
+            bool consumeGoods;
+            consumeGoods = os.ReadBool();
 
-            callbacker.OnQueryConsumeGoodsInWorldChatOK(allow, sessionID);
+            callbacker.OnQueryConsumeGoodsInWorldChatOK(consumeGoods, sessionID);
             return;
         }
 
         public static void __parseOnSetConsumeGoodsInWorldChatOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            bool allow;
-            allow = os.ReadBool();
+            bool consumeGoods;
+            consumeGoods = os.ReadBool();
 
-            callbacker.OnSetConsumeGoodsInWorldChatOK(allow, sessionID);
+            callbacker.OnSetConsumeGoodsInWorldChatOK(consumeGoods, sessionID);
             return;
         }
 
         /// <summary>
-        /// The echoed allow flag is the last field, after the reason text.
+        /// The echoed consumeGoods flag is the last field, after the error text.
         /// </summary>
         public static void __parseOnSetConsumeGoodsInWorldChatFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            bool allow;
-            allow = os.ReadBool();
+            bool consumeGoods;
+            consumeGoods = os.ReadBool();
 
-            callbacker.OnSetConsumeGoodsInWorldChatFail(reason, reasonText, allow, sessionID);
+            callbacker.OnSetConsumeGoodsInWorldChatFail(errCode, errMsg, consumeGoods, sessionID);
             return;
         }
 
@@ -559,28 +559,28 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnGmQueryGeneralOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
             PtGeneralList generalList;
             PtGeneralList.Read(os, out generalList);
 
-            callbacker.OnGmQueryGeneralOK(userName, generalList, sessionID);
+            callbacker.OnGmQueryGeneralOK(emperorName, generalList, sessionID);
             return;
         }
 
         public static void __parseOnGmQueryGeneralFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            callbacker.OnGmQueryGeneralFail(reason, reasonText, userName, sessionID);
+            callbacker.OnGmQueryGeneralFail(errCode, errMsg, emperorName, sessionID);
             return;
         }
 
@@ -601,20 +601,20 @@ namespace GmProtocolClient.GmCallback
         }
 
         /// <summary>
-        /// Although the OK reply has no userName, the failure sends one after the reason pair.
+        /// Although the OK reply has no emperorName, the failure sends one after the error pair.
         /// </summary>
         public static void __parseOnGmQueryEmperorFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int reason;
-            reason = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string reasonText;
-            reasonText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            string userName;
-            userName = os.ReadString();
+            string emperorName;
+            emperorName = os.ReadString();
 
-            callbacker.OnGmQueryEmperorFail(reason, reasonText, userName, sessionID);
+            callbacker.OnGmQueryEmperorFail(errCode, errMsg, emperorName, sessionID);
             return;
         }
 
@@ -624,19 +624,15 @@ namespace GmProtocolClient.GmCallback
             return;
         }
 
-        /// <summary>
-        /// Fields are named result and resultText here, but they sit in the same place as reason
-        /// and reasonText in the other failures.
-        /// </summary>
         public static void __parseOnGmUpdateQuestFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int result;
-            result = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string resultText;
-            resultText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnGmUpdateQuestFail(result, resultText, sessionID);
+            callbacker.OnGmUpdateQuestFail(errCode, errMsg, sessionID);
             return;
         }
 
@@ -647,14 +643,14 @@ namespace GmProtocolClient.GmCallback
         }
 
         /// <summary>
-        /// The only failure here with no int code: its body is just the user name string.
+        /// The only failure here with no int code: its body is just the error text.
         /// </summary>
         public static void __parseOnGmReleaseCaptiveGeneralFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            string userName;
-            userName = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnGmReleaseCaptiveGeneralFail(userName, sessionID);
+            callbacker.OnGmReleaseCaptiveGeneralFail(errMsg, sessionID);
             return;
         }
 
@@ -664,13 +660,13 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnGMChangePlayerCityNameFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int result;
-            result = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string resultText;
-            resultText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnGMChangePlayerCityNameFail(result, resultText, sessionID);
+            callbacker.OnGMChangePlayerCityNameFail(errCode, errMsg, sessionID);
             return;
         }
 
@@ -682,13 +678,13 @@ namespace GmProtocolClient.GmCallback
         
         public static void __parseOnGMChangePlayerFlagNameFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int result;
-            result = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string resultText;
-            resultText = os.ReadString();
+            string errMsg;
+            errMsg = os.ReadString();
 
-            callbacker.OnGMChangePlayerFlagNameFail(result, resultText, sessionID);
+            callbacker.OnGMChangePlayerFlagNameFail(errCode, errMsg, sessionID);
             return;
         }
 
@@ -703,12 +699,12 @@ namespace GmProtocolClient.GmCallback
         /// </summary>
         public static void __parseOnGMChangeGeneralShowNameFail(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
         {
-            int result;
-            result = os.ReadInt();
+            int errCode;
+            errCode = os.ReadInt();
 
-            string resultText;
-            resultText = os.ReadString();
-            callbacker.OnGMChangeGeneralShowNameFail(result, resultText, sessionID);
+            string errMsg;
+            errMsg = os.ReadString();
+            callbacker.OnGMChangeGeneralShowNameFail(errCode, errMsg, sessionID);
             return;
         }
         public static void __parseOnGMChangeGeneralShowNameOK(IReceiveCallback callbacker, OutStream os, Int16 sessionID)
