@@ -14,27 +14,27 @@ using DalriTra;
         /// below, so swapping ReadByte for ReadInt would misread the list that follows.
         /// </summary>
         public static void __parseOnSendArmyList(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            byte emperorId = os.ReadByte();
-            PtArmyList armys;
-            DalriTra.PtArmyList.Read(os, out armys);
-            callbacker.OnSendArmyList(emperorId, armys, sessionID);
+            byte armyType = os.ReadByte();
+            PtArmyList armyList;
+            DalriTra.PtArmyList.Read(os, out armyList);
+            callbacker.OnSendArmyList(armyType, armyList, sessionID);
         }
 
         public static void __parseOnSendArmyInfo(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            byte emperorId = os.ReadByte();
+            byte armyInfoType = os.ReadByte();
             PtArmyInfo armyInfo;
             DalriTra.PtArmyInfo.Read(os, out armyInfo);
-            callbacker.OnSendArmyInfo(emperorId, armyInfo, sessionID);
+            callbacker.OnSendArmyInfo(armyInfoType, armyInfo, sessionID);
         }
 
         /// <summary>
         /// OK replies share one layout: an int emperor id followed by a PtArmyInfo.
         /// </summary>
         public static void __parseOnCallbackArmyOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int emperorId = os.ReadInt();
-            PtArmyInfo armyInfo;
-            DalriTra.PtArmyInfo.Read(os, out armyInfo);
-            callbacker.OnCallbackArmyOK(emperorId, armyInfo, sessionID);
+            int cityID = os.ReadInt();
+            PtArmyInfo army;
+            DalriTra.PtArmyInfo.Read(os, out army);
+            callbacker.OnCallbackArmyOK(cityID, army, sessionID);
         }
 
         /// <summary>
@@ -43,16 +43,16 @@ using DalriTra;
         /// </summary>
         public static void __parseOnCallbackArmyFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
             int errCode = os.ReadInt();
-            string armyName = os.ReadString();
-            string leaderName = os.ReadString();
-            callbacker.OnCallbackArmyFail(errCode, armyName, leaderName, sessionID);
+            string errMsg = os.ReadString();
+            string armyID = os.ReadString();
+            callbacker.OnCallbackArmyFail(errCode, errMsg, armyID, sessionID);
         }
 
         public static void __parseOnRequestSpyOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int emperorId = os.ReadInt();
-            PtArmyInfo armyInfo;
-            DalriTra.PtArmyInfo.Read(os, out armyInfo);
-            callbacker.OnRequestSpyOK(emperorId, armyInfo, sessionID);
+            int cityID = os.ReadInt();
+            PtArmyInfo army;
+            DalriTra.PtArmyInfo.Read(os, out army);
+            callbacker.OnRequestSpyOK(cityID, army, sessionID);
         }
 
         /// <summary>
@@ -61,109 +61,109 @@ using DalriTra;
         /// </summary>
         public static void __parseOnRequestSpyFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
             int errCode = os.ReadInt();
-            string armyName = os.ReadString();
-            int armyType = os.ReadInt();
-            int targetEmperorId = os.ReadInt();
-            int targetCityId = os.ReadInt();
-            callbacker.OnRequestSpyFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+            string errMsg = os.ReadString();
+            int cityID = os.ReadInt();
+            int targetPosX = os.ReadInt();
+            int targetPosY = os.ReadInt();
+            callbacker.OnRequestSpyFail(errCode, errMsg, cityID, targetPosX, targetPosY, sessionID);
         }
 
         public static void __parseOnRequestTransitOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int emperorId = os.ReadInt();
-            PtArmyInfo armyInfo;
-            DalriTra.PtArmyInfo.Read(os, out armyInfo);
-            callbacker.OnRequestTransitOK(emperorId, armyInfo, sessionID);
+            int cityID = os.ReadInt();
+            PtArmyInfo army;
+            DalriTra.PtArmyInfo.Read(os, out army);
+            callbacker.OnRequestTransitOK(cityID, army, sessionID);
         }
 
         public static void __parseOnRequestTransitFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
             int errCode = os.ReadInt();
-            string armyName = os.ReadString();
-            int armyType = os.ReadInt();
-            int targetEmperorId = os.ReadInt();
-            int targetCityId = os.ReadInt();
-            callbacker.OnRequestTransitFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+            string errMsg = os.ReadString();
+            int cityID = os.ReadInt();
+            int targetPosX = os.ReadInt();
+            int targetPosY = os.ReadInt();
+            callbacker.OnRequestTransitFail(errCode, errMsg, cityID, targetPosX, targetPosY, sessionID);
         }
 
         public static void __parseOnRequestDispatchOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int emperorId = os.ReadInt();
-            PtArmyInfo armyInfo;
-            DalriTra.PtArmyInfo.Read(os, out armyInfo);
-            callbacker.OnRequestDispatchOK(emperorId, armyInfo, sessionID);
+            int cityID = os.ReadInt();
+            PtArmyInfo army;
+            DalriTra.PtArmyInfo.Read(os, out army);
+            callbacker.OnRequestDispatchOK(cityID, army, sessionID);
         }
 
         public static void __parseOnRequestDispatchFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
             int errCode = os.ReadInt();
-            string armyName = os.ReadString();
-            int armyType = os.ReadInt();
-            int targetEmperorId = os.ReadInt();
-            int targetCityId = os.ReadInt();
-            callbacker.OnRequestDispatchFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+            string errMsg = os.ReadString();
+            int cityID = os.ReadInt();
+            int targetPosX = os.ReadInt();
+            int targetPosY = os.ReadInt();
+            callbacker.OnRequestDispatchFail(errCode, errMsg, cityID, targetPosX, targetPosY, sessionID);
         }
 
         public static void __parseOnRequestRobOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int emperorId = os.ReadInt();
-            PtArmyInfo armyInfo;
-            DalriTra.PtArmyInfo.Read(os, out armyInfo);
-            callbacker.OnRequestRobOK(emperorId, armyInfo, sessionID);
+            int cityID = os.ReadInt();
+            PtArmyInfo army;
+            DalriTra.PtArmyInfo.Read(os, out army);
+            callbacker.OnRequestRobOK(cityID, army, sessionID);
         }
 
         public static void __parseOnRequestRobFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
             int errCode = os.ReadInt();
-            string armyName = os.ReadString();
-            int armyType = os.ReadInt();
-            int targetEmperorId = os.ReadInt();
-            int targetCityId = os.ReadInt();
-            callbacker.OnRequestRobFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+            string errMsg = os.ReadString();
+            int cityID = os.ReadInt();
+            int targetPosX = os.ReadInt();
+            int targetPosY = os.ReadInt();
+            callbacker.OnRequestRobFail(errCode, errMsg, cityID, targetPosX, targetPosY, sessionID);
         }
 
         public static void __parseOnRequestOccupyOK(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int emperorId = os.ReadInt();
-            PtArmyInfo armyInfo;
-            DalriTra.PtArmyInfo.Read(os, out armyInfo);
-            callbacker.OnRequestOccupyOK(emperorId, armyInfo, sessionID);
+            int cityID = os.ReadInt();
+            PtArmyInfo army;
+            DalriTra.PtArmyInfo.Read(os, out army);
+            callbacker.OnRequestOccupyOK(cityID, army, sessionID);
         }
 
         public static void __parseOnRequestOccupyFail(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
             int errCode = os.ReadInt();
-            string armyName = os.ReadString();
-            int armyType = os.ReadInt();
-            int targetEmperorId = os.ReadInt();
-            int targetCityId = os.ReadInt();
-            callbacker.OnRequestOccupyFail(errCode, armyName, armyType, targetEmperorId, targetCityId, sessionID);
+            string errMsg = os.ReadString();
+            int cityID = os.ReadInt();
+            int targetPosX = os.ReadInt();
+            int targetPosY = os.ReadInt();
+            callbacker.OnRequestOccupyFail(errCode, errMsg, cityID, targetPosX, targetPosY, sessionID);
         }
 
         /// <summary>
         /// This reply has no leading id; the emperor block must be read before the city block.
         /// </summary>
         public static void __parseRefreshEmperorAndCityInfoAfterFight(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            PtEmperorInfo requesterEmperor;
-            DalriTra.PtEmperorInfo.Read(os, out requesterEmperor);
+            PtEmperorInfo emperor;
+            DalriTra.PtEmperorInfo.Read(os, out emperor);
             PtCityInfo requesterCity;
             DalriTra.PtCityInfo.Read(os, out requesterCity);
-            callbacker.RefreshEmperorAndCityInfoAfterFight(requesterEmperor, requesterCity, sessionID);
+            callbacker.RefreshEmperorAndCityInfoAfterFight(emperor, requesterCity, sessionID);
         }
 
         public static void __parseOnCityOwnerChange(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int cityId = os.ReadInt();
-            PtCityInfo requesterCity;
-            DalriTra.PtCityInfo.Read(os, out requesterCity);
-            // The message string comes after the city info, so it can only be read once
+            int lastOwnerID = os.ReadInt();
+            PtCityInfo newCityInfo;
+            DalriTra.PtCityInfo.Read(os, out newCityInfo);
+            // The army id string comes after the city info, so it can only be read once
             // PtCityInfo.Read has consumed its bytes.
-            string msg = os.ReadString();
-            callbacker.OnCityOwnerChange(cityId, requesterCity, msg, sessionID);
+            string occupyArmyID = os.ReadString();
+            callbacker.OnCityOwnerChange(lastOwnerID, newCityInfo, occupyArmyID, sessionID);
         }
 
         public static void __parseOnLairdOwnerChange(IReceiveCallback callbacker, VirtualWorld.OutStream os, short sessionID) {
-            int lairdId = os.ReadInt();
-            int oldCityId = os.ReadInt();
-            int newCityId = os.ReadInt();
-            // msgType is passed along as it stands, and the enslave info and trailing string are
+            int targetUserID = os.ReadInt();
+            int targetCityID = os.ReadInt();
+            int lastLairdUserID = os.ReadInt();
+            // lastLairdCityID is passed along as it stands, and the enslave info and trailing string are
             // always read whatever its value.
-            int msgType = os.ReadInt();
-            PtCityEnslaveInfo msg;
-            DalriTra.PtCityEnslaveInfo.Read(os, out msg);
-            string msg1 = os.ReadString();
-            callbacker.OnLairdOwnerChange(lairdId, oldCityId, newCityId, msgType, msg, msg1, sessionID);
+            int lastLairdCityID = os.ReadInt();
+            PtCityEnslaveInfo newCityEnslaveInfo;
+            DalriTra.PtCityEnslaveInfo.Read(os, out newCityEnslaveInfo);
+            string occupyArmyID = os.ReadString();
+            callbacker.OnLairdOwnerChange(targetUserID, targetCityID, lastLairdUserID, lastLairdCityID, newCityEnslaveInfo, occupyArmyID, sessionID);
         }
 
         /// <summary>

@@ -16,10 +16,10 @@ namespace FengShenProtocolClient.BuildCallback
         {
 			// The struct's own Read consumes its bytes from the stream. Later reads rely on the
 			// stream position it leaves behind.
-			PtCityRefreshInfo actRefreshInfo;
-			PtCityRefreshInfo.Read(os, out actRefreshInfo);
+			PtCityRefreshInfo cityRefreshInfo;
+			PtCityRefreshInfo.Read(os, out cityRefreshInfo);
 			
-			callbacker.OnRefreshResource(actRefreshInfo, sessionID);
+			callbacker.OnRefreshResource(cityRefreshInfo, sessionID);
         }
         
         public static void __parseOnBuildUpgradeQueryDone(IReceiveCallback callbacker, OutStream os, short sessionID)
@@ -27,26 +27,26 @@ namespace FengShenProtocolClient.BuildCallback
 			// The query-done messages (building, research, recruit, defence) share one layout: an
 			// int, then one or two byte ids, then a PtUpgradeQueryResultList. The list is last, so
 			// its variable length does not shift the fixed fields.
-			int currentSpace = os.ReadInt();
-			byte buildingID = os.ReadByte();
-			PtUpgradeQueryResultList actUpgradeResults;
-			PtUpgradeQueryResultList.Read(os, out actUpgradeResults);
+			int cityID = os.ReadInt();
+			byte result = os.ReadByte();
+			PtUpgradeQueryResultList upgradeQueryResultList;
+			PtUpgradeQueryResultList.Read(os, out upgradeQueryResultList);
 			
-			callbacker.OnBuildUpgradeQueryDone(currentSpace, buildingID, actUpgradeResults, sessionID);
+			callbacker.OnBuildUpgradeQueryDone(cityID, result, upgradeQueryResultList, sessionID);
         }
         
         public static void __parseOnRequestBuildUpgradeOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
-			byte levelTo = os.ReadByte();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			byte targetLevel = os.ReadByte();
 			// PtTimeSpend is read between fixed fields, so any change to its wire size moves every
 			// field read after it in this message.
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
+			PtTimeSpend timeSpend;
+			PtTimeSpend.Read(os, out timeSpend);
 			
-			callbacker.OnRequestBuildUpgradeOK(nobility, lordID, buildingDataID, levelTo, actTimeSpend, sessionID);
+			callbacker.OnRequestBuildUpgradeOK(cityID, buildNamedID, buildPos, targetLevel, timeSpend, sessionID);
         }
         
         public static void __parseOnRequestBuildUpgradeFail(IReceiveCallback callbacker, OutStream os, short sessionID)
@@ -54,444 +54,444 @@ namespace FengShenProtocolClient.BuildCallback
 			// Fail messages begin with the same header: result code, a name string, then one or
 			// two ints. Only the trailing fields differ per message. Keep the header reads in this
 			// order when adding a new fail parser.
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
-			byte levelTo = os.ReadByte();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			byte doubleNum = os.ReadByte();
 			
 			// The handler receives the fields unchanged. No range checks are made here, so the
 			// byte fields arrive as 0..255 and the ints as whatever the server sent.
-			callbacker.OnRequestBuildUpgradeFail(result, nobilityName, xguodiDollar, wootin, buildingDataID, levelTo, sessionID);
+			callbacker.OnRequestBuildUpgradeFail(errCode, errMsg, cityID, buildNamedID, buildPos, doubleNum, sessionID);
         }
         
         public static void __parseOnBuildUpgradeDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int targetLordID = os.ReadInt();
-			int soliderCount = os.ReadInt();
-			byte buildDataID = os.ReadByte();
-			byte level = os.ReadByte();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			byte doneLevel = os.ReadByte();
 			
-			callbacker.OnBuildUpgradeDone(targetLordID, soliderCount, buildDataID, level, sessionID);
+			callbacker.OnBuildUpgradeDone(cityID, buildNamedID, buildPos, doneLevel, sessionID);
         }
         
         public static void __parseOnRequestCancelBuildUpgradeOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte buildingID = os.ReadByte();
-			byte levelTo = os.ReadByte();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			byte level = os.ReadByte();
 			
-			callbacker.OnRequestCancelBuildUpgradeOK(nobility, lordID, buildingID, levelTo, sessionID);
+			callbacker.OnRequestCancelBuildUpgradeOK(cityID, buildNamedID, buildPos, level, sessionID);
         }
         
         public static void __parseOnRequestCancelBuildUpgradeFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			byte buildingID = os.ReadByte();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
 			
-			callbacker.OnRequestCancelBuildUpgradeFail(result, nobilityName, xguodiDollar, wootin, buildingID, sessionID);
+			callbacker.OnRequestCancelBuildUpgradeFail(errCode, errMsg, cityID, buildNamedID, buildPos, sessionID);
         }
         
         public static void __parseOnRequestBackoutBuildOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
-			// The bool sits between buildingDataID and levelTo. Moving it breaks the decode of
-			// levelTo and the PtTimeSpend that follows.
-			bool needFreeSpace = os.ReadBool();
-			byte levelTo = os.ReadByte();
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			// The bool sits between buildPos and targetLevel. Moving it breaks the decode of
+			// targetLevel and the PtTimeSpend that follows.
+			bool directBackout = os.ReadBool();
+			byte targetLevel = os.ReadByte();
+			PtTimeSpend timeSpend;
+			PtTimeSpend.Read(os, out timeSpend);
 			
-			callbacker.OnRequestBackoutBuildOK(nobility, lordID, buildingDataID, needFreeSpace, levelTo, actTimeSpend, sessionID);
+			callbacker.OnRequestBackoutBuildOK(cityID, buildNamedID, buildPos, directBackout, targetLevel, timeSpend, sessionID);
         }
         
         public static void __parseOnRequestBackoutBuildFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
 			// This is the only backout-fail field that the cancel-backout fail message lacks; the
 			// two layouts differ only in this trailing bool.
-			bool isbyOthers = os.ReadBool();
+			bool directBackout = os.ReadBool();
 			
-			callbacker.OnRequestBackoutBuildFail(result, nobilityName, xguodiDollar, wootin, buildingDataID, isbyOthers, sessionID);
+			callbacker.OnRequestBackoutBuildFail(errCode, errMsg, cityID, buildNamedID, buildPos, directBackout, sessionID);
         }
         
         public static void __parseOnBuildBackoutDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int targetLordID = os.ReadInt();
-			int soliderCount = os.ReadInt();
-			byte buildDataID = os.ReadByte();
-			byte level = os.ReadByte();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			byte doneLevel = os.ReadByte();
 			
-			callbacker.OnBuildBackoutDone(targetLordID, soliderCount, buildDataID, level, sessionID);
+			callbacker.OnBuildBackoutDone(cityID, buildNamedID, buildPos, doneLevel, sessionID);
         }
         
         public static void __parseOnRequestCancelBackoutBuildOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
-			byte levelTo = os.ReadByte();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			byte level = os.ReadByte();
 			
-			callbacker.OnRequestCancelBackoutBuildOK(nobility, lordID, buildingDataID, levelTo, sessionID);
+			callbacker.OnRequestCancelBackoutBuildOK(cityID, buildNamedID, buildPos, level, sessionID);
         }
         
         public static void __parseOnRequestCancelBackoutBuildFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
 			
-			callbacker.OnRequestCancelBackoutBuildFail(result, nobilityName, xguodiDollar, wootin, buildingDataID, sessionID);
+			callbacker.OnRequestCancelBackoutBuildFail(errCode, errMsg, cityID, buildNamedID, buildPos, sessionID);
         }
         
         public static void __parseOnRequestBuildAccelerateOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte accelerateType = os.ReadByte();
-			// cardID is an int here, while accelerateType is a single byte; the byte must be read
-			// first or the card id picks up a wrong offset.
-			int cardID = os.ReadInt();
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
-			// needWootinOrPoint follows the PtTimeSpend, so it can only be read correctly after
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			// cimeliaID is an int here, while buildPos is a single byte; the byte must be read
+			// first or the cimelia id picks up a wrong offset.
+			int cimeliaID = os.ReadInt();
+			PtTimeSpend newTimeSpend;
+			PtTimeSpend.Read(os, out newTimeSpend);
+			// prolongTime follows the PtTimeSpend, so it can only be read correctly after
 			// the struct has consumed its full length.
-			int needWootinOrPoint = os.ReadInt();
+			int prolongTime = os.ReadInt();
 			
-			callbacker.OnRequestBuildAccelerateOK(nobility, lordID, accelerateType, cardID, actTimeSpend, needWootinOrPoint, sessionID);
+			callbacker.OnRequestBuildAccelerateOK(cityID, buildNamedID, buildPos, cimeliaID, newTimeSpend, prolongTime, sessionID);
         }
         
         public static void __parseOnRequestBuildAccelerateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			byte accelerateType = os.ReadByte();
-			int cardID = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int buildNamedID = os.ReadInt();
+			byte buildPos = os.ReadByte();
+			int cimeliaID = os.ReadInt();
 			
-			callbacker.OnRequestBuildAccelerateFail(result, nobilityName, xguodiDollar, wootin, accelerateType, cardID, sessionID);
+			callbacker.OnRequestBuildAccelerateFail(errCode, errMsg, cityID, buildNamedID, buildPos, cimeliaID, sessionID);
         }
         
         public static void __parseOnTechnologyResearchQueryDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int currentSpace = os.ReadInt();
-			byte researchID = os.ReadByte();
-			PtUpgradeQueryResultList actUpgradeResults;
-			PtUpgradeQueryResultList.Read(os, out actUpgradeResults);
+			int cityID = os.ReadInt();
+			byte result = os.ReadByte();
+			PtUpgradeQueryResultList upgradeQueryResultList;
+			PtUpgradeQueryResultList.Read(os, out upgradeQueryResultList);
 			
-			callbacker.OnTechnologyResearchQueryDone(currentSpace, researchID, actUpgradeResults, sessionID);
+			callbacker.OnTechnologyResearchQueryDone(cityID, result, upgradeQueryResultList, sessionID);
         }
         
         public static void __parseOnRequestTechnologyResearchOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
+			int cityID = os.ReadInt();
+			int techNamedID = os.ReadInt();
+			byte targetLevel = os.ReadByte();
+			PtTimeSpend timeSpend;
+			PtTimeSpend.Read(os, out timeSpend);
 			
-			callbacker.OnRequestTechnologyResearchOK(nobility, lordID, buildingDataID, actTimeSpend, sessionID);
+			callbacker.OnRequestTechnologyResearchOK(cityID, techNamedID, targetLevel, timeSpend, sessionID);
         }
         
         public static void __parseOnRequestTechnologyResearchFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			byte researchID = os.ReadByte();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int techNamedID = os.ReadInt();
+			byte doubleNum = os.ReadByte();
 			
-			callbacker.OnRequestTechnologyResearchFail(result, nobilityName, xguodiDollar, wootin, researchID, sessionID);
+			callbacker.OnRequestTechnologyResearchFail(errCode, errMsg, cityID, techNamedID, doubleNum, sessionID);
         }
         
         public static void __parseOnTechnologyResearchDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte researchID = os.ReadByte();
+			int userID = os.ReadInt();
+			int techNamedID = os.ReadInt();
+			byte doneLevel = os.ReadByte();
 			
 			// This message carries no PtTimeSpend; it ends after the research byte id.
-			callbacker.OnTechnologyResearchDone(nobility, lordID, researchID,sessionID);
+			callbacker.OnTechnologyResearchDone(userID, techNamedID, doneLevel,sessionID);
         }
         
         public static void __parseOnRequestCancelTechnologyResearchOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
+			int cityID = os.ReadInt();
+			int techNamedID = os.ReadInt();
+			byte level = os.ReadByte();
 			
-			callbacker.OnRequestCancelTechnologyResearchOK(nobility, lordID, buildingDataID, sessionID);
+			callbacker.OnRequestCancelTechnologyResearchOK(cityID, techNamedID, level, sessionID);
         }
         
         public static void __parseOnRequestCancelTechnologyResearchFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int techNamedID = os.ReadInt();
 			
-			callbacker.OnRequestCancelTechnologyResearchFail(result, nobilityName, xguodiDollar, wootin, sessionID);
+			callbacker.OnRequestCancelTechnologyResearchFail(errCode, errMsg, cityID, techNamedID, sessionID);
         }
         
         public static void __parseOnRequestTechnologyResearchAccelerateOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
-			int cardID = os.ReadInt();
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
-			int needWootinOrPoint = os.ReadInt();
+			int cityID = os.ReadInt();
+			int techNamedID = os.ReadInt();
+			int cimeliaID = os.ReadInt();
+			PtTimeSpend newTimeSpend;
+			PtTimeSpend.Read(os, out newTimeSpend);
+			int prolongTime = os.ReadInt();
 			
-			callbacker.OnRequestTechnologyResearchAccelerateOK(nobility, lordID, cardID, actTimeSpend, needWootinOrPoint, sessionID);
+			callbacker.OnRequestTechnologyResearchAccelerateOK(cityID, techNamedID, cimeliaID, newTimeSpend, prolongTime, sessionID);
         }
         
         public static void __parseOnRequestTechnologyResearchAccelerateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			int cardID = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int techNamedID = os.ReadInt();
+			int cimeliaID = os.ReadInt();
 			
-			callbacker.OnRequestTechnologyResearchAccelerateFail(result, nobilityName, xguodiDollar, wootin, cardID, sessionID);
+			callbacker.OnRequestTechnologyResearchAccelerateFail(errCode, errMsg, cityID, techNamedID, cimeliaID, sessionID);
         }
         
         public static void __parseOnSoliderRecruitQueryDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int currentSpace = os.ReadInt();
-			byte soliderType = os.ReadByte();
+			int cityID = os.ReadInt();
+			byte barrackPos = os.ReadByte();
 			// Recruit queries carry two byte keys, type and level, before the result list, unlike
 			// the single-id building and research queries.
-			byte soliderLevel = os.ReadByte();
-			PtUpgradeQueryResultList actSoliderResults;
-			PtUpgradeQueryResultList.Read(os, out actSoliderResults);
+			byte result = os.ReadByte();
+			PtUpgradeQueryResultList upgradeQueryResultList;
+			PtUpgradeQueryResultList.Read(os, out upgradeQueryResultList);
 			
-			callbacker.OnSoliderRecruitQueryDone(currentSpace, soliderType, soliderLevel, actSoliderResults, sessionID);
+			callbacker.OnSoliderRecruitQueryDone(cityID, barrackPos, result, upgradeQueryResultList, sessionID);
         }
         
         public static void __parseOnRequestRecruitSoliderOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			byte soliderType = os.ReadByte();
-			int soliderCount = os.ReadInt();
 			int cityID = os.ReadInt();
-			string cityName = os.ReadString();
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
-			// isLast is the final field and is passed through as received.
-			bool isLast = os.ReadBool();
+			byte barrackPos = os.ReadByte();
+			int soldierID = os.ReadInt();
+			int recruitNum = os.ReadInt();
+			string recruitID = os.ReadString();
+			PtTimeSpend timeSpend;
+			PtTimeSpend.Read(os, out timeSpend);
+			// waitSequence is the final field and is passed through as received.
+			bool waitSequence = os.ReadBool();
 			
-			callbacker.OnRequestRecruitSoliderOK(nobility, soliderType, soliderCount, cityID, cityName, actTimeSpend, isLast, sessionID);
+			callbacker.OnRequestRecruitSoliderOK(cityID, barrackPos, soldierID, recruitNum, recruitID, timeSpend, waitSequence, sessionID);
         }
         
         public static void __parseOnRequestRecruitSoliderFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
 			// This fail layout has only one int after the name, then the soldier type byte, unlike
 			// the building fail messages that read two ints.
-			byte soliderType = os.ReadByte();
-			int soliderCount = os.ReadInt();
-			int surplusCount = os.ReadInt();
-			byte soliderLevel = os.ReadByte();
+			byte barrackPos = os.ReadByte();
+			int soldierID = os.ReadInt();
+			int recruitNum = os.ReadInt();
+			byte doubleNum = os.ReadByte();
 			
-			callbacker.OnRequestRecruitSoliderFail(result, nobilityName, xguodiDollar, soliderType, soliderCount, surplusCount, soliderLevel, sessionID);
+			callbacker.OnRequestRecruitSoliderFail(errCode, errMsg, cityID, barrackPos, soldierID, recruitNum, doubleNum, sessionID);
         }
         
         public static void __parseOnSoldierTrainDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int targetLordID = os.ReadInt();
-			byte soliderType = os.ReadByte();
-			int soliderCount = os.ReadInt();
-			string cityName = os.ReadString();
 			int cityID = os.ReadInt();
-			string lordOrFollowerName = os.ReadString();
+			byte barrackPos = os.ReadByte();
+			int soldierID = os.ReadInt();
+			string recruitID = os.ReadString();
+			int recruitNum = os.ReadInt();
+			string nextRecruitID = os.ReadString();
 			
-			callbacker.OnSoldierTrainDone(targetLordID, soliderType, soliderCount, cityName, cityID, lordOrFollowerName, sessionID);
+			callbacker.OnSoldierTrainDone(cityID, barrackPos, soldierID, recruitID, recruitNum, nextRecruitID, sessionID);
         }
         
         public static void __parseOnRequestCancelSoldierTrainOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			byte trainSoliderType = os.ReadByte();
-			string soliderName = os.ReadString();
-			string trainCityName = os.ReadString();
+			int cityID = os.ReadInt();
+			byte barrackPos = os.ReadByte();
+			string recruitID = os.ReadString();
+			string nextRecruitID = os.ReadString();
 			
-			callbacker.OnRequestCancelSoldierTrainOK(nobility, trainSoliderType, soliderName, trainCityName, sessionID);
+			callbacker.OnRequestCancelSoldierTrainOK(cityID, barrackPos, recruitID, nextRecruitID, sessionID);
         }
         
         public static void __parseOnRequestCancelSoldierTrainFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			byte trainSoliderType = os.ReadByte();
-			// surplusCount is read as a string here, not an int, and is handed to the callback as
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			byte barrackPos = os.ReadByte();
+			// recruitID is read as a string here, not an int, and is handed to the callback as
 			// a string. The read must stay ReadString or the stream desynchronises.
-			string surplusCount = os.ReadString();
+			string recruitID = os.ReadString();
 			
-			callbacker.OnRequestCancelSoldierTrainFail(result, nobilityName, xguodiDollar, trainSoliderType, surplusCount, sessionID);
+			callbacker.OnRequestCancelSoldierTrainFail(errCode, errMsg, cityID, barrackPos, recruitID, sessionID);
         }
         
         public static void __parseOnRequestRecruitSoliderAccelerateOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			byte trainSoliderType = os.ReadByte();
-			string trainCityName = os.ReadString();
-			int cardID = os.ReadInt();
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
-			int needWootinOrPoint = os.ReadInt();
+			int cityID = os.ReadInt();
+			byte barrackPos = os.ReadByte();
+			string recruitID = os.ReadString();
+			int cimeliaID = os.ReadInt();
+			PtTimeSpend newTimeSpend;
+			PtTimeSpend.Read(os, out newTimeSpend);
+			int prolongTime = os.ReadInt();
 			
-			callbacker.OnRequestRecruitSoliderAccelerateOK(nobility, trainSoliderType, trainCityName, cardID, actTimeSpend, needWootinOrPoint, sessionID);
+			callbacker.OnRequestRecruitSoliderAccelerateOK(cityID, barrackPos, recruitID, cimeliaID, newTimeSpend, prolongTime, sessionID);
         }
         
         public static void __parseOnRequestRecruitSoliderAccelerateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			byte trainSoliderType = os.ReadByte();
-			string trainCityName = os.ReadString();
-			int cardID = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			byte barrackPos = os.ReadByte();
+			string recruitID = os.ReadString();
+			int cimeliaID = os.ReadInt();
 			
-			callbacker.OnRequestRecruitSoliderAccelerateFail(result, nobilityName, xguodiDollar, trainSoliderType, trainCityName, cardID, sessionID);
+			callbacker.OnRequestRecruitSoliderAccelerateFail(errCode, errMsg, cityID, barrackPos, recruitID, cimeliaID, sessionID);
         }
         
         public static void __parseOnRequestDismissSoliderOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
+			int cityID = os.ReadInt();
+			int soldierID = os.ReadInt();
 			// In the dismiss messages soldierType is a four-byte int, whereas the recruit and
 			// train messages read it as one byte.
-			int soliderType = os.ReadInt();
-			int count = os.ReadInt();
+			int dismissNum = os.ReadInt();
+			int leftNum = os.ReadInt();
 			
-			callbacker.OnRequestDismissSoliderOK(nobility, lordID, soliderType, count, sessionID);
+			callbacker.OnRequestDismissSoliderOK(cityID, soldierID, dismissNum, leftNum, sessionID);
         }
         
         public static void __parseOnRequestDismissSoliderFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
-			int soliderType = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			int soldierID = os.ReadInt();
+			int dismissNum = os.ReadInt();
 			
-			callbacker.OnRequestDismissSoliderFail(result, nobilityName, xguodiDollar, wootin, soliderType, sessionID);
+			callbacker.OnRequestDismissSoliderFail(errCode, errMsg, cityID, soldierID, dismissNum, sessionID);
         }
         
         public static void __parseOnDefenceBuildQueryDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int currentSpace = os.ReadInt();
-			byte buildingID = os.ReadByte();
-			PtUpgradeQueryResultList actUpgradeResults;
-			PtUpgradeQueryResultList.Read(os, out actUpgradeResults);
+			int cityID = os.ReadInt();
+			byte result = os.ReadByte();
+			PtUpgradeQueryResultList upgradeQueryResultList;
+			PtUpgradeQueryResultList.Read(os, out upgradeQueryResultList);
 			
-			callbacker.OnDefenceBuildQueryDone(currentSpace, buildingID, actUpgradeResults, sessionID);
+			callbacker.OnDefenceBuildQueryDone(cityID, result, upgradeQueryResultList, sessionID);
         }
         
         public static void __parseOnRequestBuildDefenceOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
 			int cityID = os.ReadInt();
-			string cityName = os.ReadString();
-			PtTimeSpend actTimeSpend;
-			PtTimeSpend.Read(os, out actTimeSpend);
-			bool isLast = os.ReadBool();
+			int defenceID = os.ReadInt();
+			int buildNum = os.ReadInt();
+			string buildID = os.ReadString();
+			PtTimeSpend timeSpend;
+			PtTimeSpend.Read(os, out timeSpend);
+			bool waitSequence = os.ReadBool();
 			
-			callbacker.OnRequestBuildDefenceOK(nobility, lordID, cityID, cityName, actTimeSpend, isLast, sessionID);
+			callbacker.OnRequestBuildDefenceOK(cityID, defenceID, buildNum, buildID, timeSpend, waitSequence, sessionID);
         }
         
         public static void __parseOnRequestBuildDefenceFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			int wootin = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
 			int cityID = os.ReadInt();
-			byte buildingDataID = os.ReadByte();
+			int defenceID = os.ReadInt();
+			int buildNum = os.ReadInt();
+			byte doubleNum = os.ReadByte();
 			
-			callbacker.OnRequestBuildDefenceFail(result, nobilityName, xguodiDollar, wootin, cityID, buildingDataID, sessionID);
+			callbacker.OnRequestBuildDefenceFail(errCode, errMsg, cityID, defenceID, buildNum, doubleNum, sessionID);
         }
         
         public static void __parseOnDefenceBuildDone(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int targetLordID = os.ReadInt();
 			int cityID = os.ReadInt();
-			string cityName = os.ReadString();
+			int defenceID = os.ReadInt();
+			string buildID = os.ReadString();
 			// The defence-done id is read as an int, whereas the building-done messages read their
 			// data id as a byte.
-			int buildDataID = os.ReadInt();
-			string buildDefenceName = os.ReadString();
+			int buildNum = os.ReadInt();
+			string nextBuildID = os.ReadString();
 			
-			callbacker.OnDefenceBuildDone(targetLordID, cityID, cityName, buildDataID, buildDefenceName, sessionID);
+			callbacker.OnDefenceBuildDone(cityID, defenceID, buildID, buildNum, nextBuildID, sessionID);
         }
         
         public static void __parseOnRequestCancelBuildDefenceOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			string cityName = os.ReadString();
-			string buildDefenceName = os.ReadString();
+			int cityID = os.ReadInt();
+			string buildID = os.ReadString();
+			string nextBuildID = os.ReadString();
 			
-			callbacker.OnRequestCancelBuildDefenceOK(nobility, cityName, buildDefenceName, sessionID);
+			callbacker.OnRequestCancelBuildDefenceOK(cityID, buildID, nextBuildID, sessionID);
         }
         
         public static void __parseOnRequestCancelBuildDefenceFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
-			string cityName = os.ReadString();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
+			int cityID = os.ReadInt();
+			string buildID = os.ReadString();
 			
-			callbacker.OnRequestCancelBuildDefenceFail(result, nobilityName, xguodiDollar, cityName, sessionID);
+			callbacker.OnRequestCancelBuildDefenceFail(errCode, errMsg, cityID, buildID, sessionID);
         }
         
         public static void __parseOnRequestBackoutDefenceOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int nobility = os.ReadInt();
-			int lordID = os.ReadInt();
 			int cityID = os.ReadInt();
-			// In backout messages the defence data id is an int, while the build-defence fail
-			// message reads its buildingDataID as a byte.
-			int buildDefenceDataID = os.ReadInt();
+			int defenceID = os.ReadInt();
+			int backoutNum = os.ReadInt();
+			// In backout messages the left number is an int, while the build-defence fail
+			// message reads its doubleNum as a byte.
+			int leftNum = os.ReadInt();
 			
-			callbacker.OnRequestBackoutDefenceOK(nobility, lordID, cityID, buildDefenceDataID, sessionID);
+			callbacker.OnRequestBackoutDefenceOK(cityID, defenceID, backoutNum, leftNum, sessionID);
         }
         
         public static void __parseOnRequestBackoutDefenceFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-			int result = os.ReadInt();
-			string nobilityName = os.ReadString();
-			int xguodiDollar = os.ReadInt();
+			int errCode = os.ReadInt();
+			string errMsg = os.ReadString();
 			int cityID = os.ReadInt();
-			int buildDefenceDataID = os.ReadInt();
+			int defenceID = os.ReadInt();
+			int backoutNum = os.ReadInt();
 			
-			callbacker.OnRequestBackoutDefenceFail(result, nobilityName, xguodiDollar, cityID, buildDefenceDataID, sessionID);
+			callbacker.OnRequestBackoutDefenceFail(errCode, errMsg, cityID, defenceID, backoutNum, sessionID);
         }
         
         public static void __parseOnEmperorBreakAwayNewStatus(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
 			// The whole payload is a single byte passed through undecoded.
-			byte newStatus = os.ReadByte();
+			byte newPlayerStatus = os.ReadByte();
 			
-			callbacker.OnEmperorBreakAwayNewStatus(newStatus, sessionID);
+			callbacker.OnEmperorBreakAwayNewStatus(newPlayerStatus, sessionID);
         }
         //定义方法结束
         

@@ -11,41 +11,41 @@ namespace FengShenProtocolClient.ChatCallback
         public static void __parseOnChatInWorldOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
             // Two ints are read in order: the user ID, then the source ID.
-            int userID = os.ReadInt();
-            int sourceID = os.ReadInt();
-            callbacker.OnChatInWorldOK( userID, sourceID,sessionID);
+            int cimeliaID = os.ReadInt();
+            int cimeliaConsumeNum = os.ReadInt();
+            callbacker.OnChatInWorldOK( cimeliaID, cimeliaConsumeNum,sessionID);
         }
         public static void __parseOnChatInWorldFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
             // Failure replies carry the user ID followed by an error string.
-            int userID = os.ReadInt();
+            int errCode = os.ReadInt();
             string errMsg = os.ReadString();
-            callbacker.OnChatInWorldFail( userID, errMsg,sessionID);
+            callbacker.OnChatInWorldFail( errCode, errMsg,sessionID);
         }
         public static void __parseOnChatInLeagueFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int userID = os.ReadInt();
+            int errCode = os.ReadInt();
             string errMsg = os.ReadString();
-            callbacker.OnChatInLeagueFail( userID, errMsg,sessionID);
+            callbacker.OnChatInLeagueFail( errCode, errMsg,sessionID);
         }
         public static void __parseOnOneChatInLeague(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
             // Incoming chat carries the sender's nickname and the text, with no numeric ID.
-            string userNicName = os.ReadString();
-            string chatContent = os.ReadString();
-            callbacker.OnOneChatInLeague( userNicName, chatContent,sessionID);
+            string emperorName = os.ReadString();
+            string context = os.ReadString();
+            callbacker.OnOneChatInLeague( emperorName, context,sessionID);
         }
         public static void __parseOnChatInPrivateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int userID = os.ReadInt();
+            int errCode = os.ReadInt();
             string errMsg = os.ReadString();
-            callbacker.OnChatInPrivateFail( userID, errMsg,sessionID);
+            callbacker.OnChatInPrivateFail( errCode, errMsg,sessionID);
         }
         public static void __parseOnOneChatInPrivate(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            string userNicName = os.ReadString();
-            string chatContent = os.ReadString();
-            callbacker.OnOneChatInPrivate( userNicName, chatContent,sessionID);
+            string emperorName = os.ReadString();
+            string context = os.ReadString();
+            callbacker.OnOneChatInPrivate( emperorName, context,sessionID);
         }
         public static void __parseOnSendBulletin(IReceiveCallback callbacker, OutStream os, short sessionID)
         {

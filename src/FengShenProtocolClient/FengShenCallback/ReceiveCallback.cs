@@ -22,8 +22,8 @@ namespace FengShenProtocolClient.FengShenCallback
         public static void __parseOnPing(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
             // The int is forwarded unchanged; its unit is set by the sender.
-            int roundTripTime = os.ReadInt();
-            callbacker.OnPing(roundTripTime,sessionID);
+            int tick = os.ReadInt();
+            callbacker.OnPing(tick,sessionID);
         }
         public static void __parseOnErrorMsg(IReceiveCallback callbacker, OutStream os, short sessionID)
         {

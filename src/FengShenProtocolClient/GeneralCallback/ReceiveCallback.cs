@@ -18,132 +18,132 @@ namespace FengShenProtocolClient.GeneralCallback
         {
             // The id leads every general reply, so the handler can match the reply to its request
             // before the payload is read.
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralList in_hotel_general_list;
-            PtGeneralList.Read(os, out in_hotel_general_list);
-            callbacker.OnRequestGetGeneralsInHotelOK(generalIdentifyID, in_hotel_general_list, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralList generalList;
+            PtGeneralList.Read(os, out generalList);
+            callbacker.OnRequestGetGeneralsInHotelOK(cityID, generalList, sessionID);
         }
         /// <summary>
-        /// Failure layout here is id, reason, code, with no detail string, unlike most other
+        /// Failure layout here is errCode, errMsg, cityID, with no general name, unlike most other
         /// general failures.
         /// </summary>
         public static void __parseOnRequestGetGeneralsInHotelFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            callbacker.OnRequestGetGeneralsInHotelFail(generalIdentifyID, reason, code, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            callbacker.OnRequestGetGeneralsInHotelFail(errCode, errMsg, cityID, sessionID);
         }
         public static void __parseOnRequestRecruitInHotelGeneralOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralInfo new_general_info;
-            PtGeneralInfo.Read(os, out new_general_info);
-            callbacker.OnRequestRecruitInHotelGeneralOK(generalIdentifyID, new_general_info, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralInfo general;
+            PtGeneralInfo.Read(os, out general);
+            callbacker.OnRequestRecruitInHotelGeneralOK(cityID, general, sessionID);
         }
         /// <summary>
-        /// Failure layout is id, reason, code, detail; the detail string comes last and must still
+        /// Failure layout is errCode, errMsg, cityID, generalName; the name string comes last and must still
         /// be read to keep the stream aligned.
         /// </summary>
         public static void __parseOnRequestRecruitInHotelGeneralFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnRequestRecruitInHotelGeneralFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnRequestRecruitInHotelGeneralFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         public static void __parseOnRequestRecruitCaptivedGeneralOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralInfo new_general_info;
-            PtGeneralInfo.Read(os, out new_general_info);
-            callbacker.OnRequestRecruitCaptivedGeneralOK(generalIdentifyID, new_general_info, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralInfo general;
+            PtGeneralInfo.Read(os, out general);
+            callbacker.OnRequestRecruitCaptivedGeneralOK(cityID, general, sessionID);
         }
         public static void __parseOnRequestRecruitCaptivedGeneralFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnRequestRecruitCaptivedGeneralFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnRequestRecruitCaptivedGeneralFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         public static void __parseOnRequestFireGeneralOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string general_name;
-            general_name = os.ReadString();
-            callbacker.OnRequestFireGeneralOK(generalIdentifyID, general_name, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnRequestFireGeneralOK(cityID, generalName, sessionID);
         }
         public static void __parseOnRequestFireGeneralFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnRequestFireGeneralFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnRequestFireGeneralFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         public static void __parseOnRequestReleaseCaptivedGeneralOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string general_name;
-            general_name = os.ReadString();
-            callbacker.OnRequestReleaseCaptivedGeneralOK(generalIdentifyID, general_name, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnRequestReleaseCaptivedGeneralOK(cityID, generalName, sessionID);
         }
         public static void __parseOnRequestReleaseCaptivedGeneralFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnRequestReleaseCaptivedGeneralFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnRequestReleaseCaptivedGeneralFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         /// <summary>
-        /// The success reply also carries a string, read into reason, and the handler receives it.
+        /// The success reply also carries a string, the city guard's name, and the handler receives it.
         /// </summary>
         public static void __parseOnRequestSetCityGuardOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            callbacker.OnRequestSetCityGuardOK(generalIdentifyID, reason, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            string cityGuardName;
+            cityGuardName = os.ReadString();
+            callbacker.OnRequestSetCityGuardOK(cityID, cityGuardName, sessionID);
         }
         public static void __parseOnRequestSetCityGuardFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnRequestSetCityGuardFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string cityGuardName;
+            cityGuardName = os.ReadString();
+            callbacker.OnRequestSetCityGuardFail(errCode, errMsg, cityID, cityGuardName, sessionID);
         }
         /// <summary>
         /// The old name is read before the new one; swapping the reads would swap the names passed
@@ -151,184 +151,184 @@ namespace FengShenProtocolClient.GeneralCallback
         /// </summary>
         public static void __parseOnChangeGeneralNameOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string old_name;
-            old_name = os.ReadString();
-            string new_name;
-            new_name = os.ReadString();
-            callbacker.OnChangeGeneralNameOK(generalIdentifyID, old_name, new_name, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            string newShowName;
+            newShowName = os.ReadString();
+            callbacker.OnChangeGeneralNameOK(cityID, generalName, newShowName, sessionID);
         }
         /// <summary>
-        /// Failure layout is only id and reason, with no code.
+        /// Failure layout is only errCode and errMsg, with no city id.
         /// </summary>
         public static void __parseOnChangeGeneralNameFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            callbacker.OnChangeGeneralNameFail(generalIdentifyID, reason, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            callbacker.OnChangeGeneralNameFail(errCode, errMsg, sessionID);
         }
         public static void __parseOnRequestGetGeneralsOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralList general_list;
-            PtGeneralList.Read(os, out general_list);
-            callbacker.OnRequestGetGeneralsOK(generalIdentifyID, general_list, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralList generalList;
+            PtGeneralList.Read(os, out generalList);
+            callbacker.OnRequestGetGeneralsOK(cityID, generalList, sessionID);
         }
         public static void __parseOnRequestGetGeneralsFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            callbacker.OnRequestGetGeneralsFail(generalIdentifyID, reason, code, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            callbacker.OnRequestGetGeneralsFail(errCode, errMsg, cityID, sessionID);
         }
         public static void __parseOnGeneralUpgradeOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralInfo general_info;
-            PtGeneralInfo.Read(os, out general_info);
-            callbacker.OnGeneralUpgradeOK(generalIdentifyID, general_info, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralInfo generalInfo;
+            PtGeneralInfo.Read(os, out generalInfo);
+            callbacker.OnGeneralUpgradeOK(cityID, generalInfo, sessionID);
         }
         public static void __parseOnGeneralUpgradeFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnGeneralUpgradeFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnGeneralUpgradeFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         /// <summary>
-        /// The general info is read before the trailing cost and remain_point ints, because
+        /// The general info is read before the trailing cimeliaID and consumeNum ints, because
         /// PtGeneralInfo.Read consumes a variable amount of the stream and the ints follow it.
         /// </summary>
         public static void __parseOnGeneralWashPointOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralInfo new_general_info;
-            PtGeneralInfo.Read(os, out new_general_info);
-            int cost;
-            cost = os.ReadInt();
-            int remain_point;
-            remain_point = os.ReadInt();
-            callbacker.OnGeneralWashPointOK(generalIdentifyID, new_general_info, cost, remain_point, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralInfo generalInfo;
+            PtGeneralInfo.Read(os, out generalInfo);
+            int cimeliaID;
+            cimeliaID = os.ReadInt();
+            int consumeNum;
+            consumeNum = os.ReadInt();
+            callbacker.OnGeneralWashPointOK(cityID, generalInfo, cimeliaID, consumeNum, sessionID);
         }
         public static void __parseOnGeneralWashPointFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnGeneralWashPointFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnGeneralWashPointFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         public static void __parseOnGeneralSavePointOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralInfo new_general_info;
-            PtGeneralInfo.Read(os, out new_general_info);
-            callbacker.OnGeneralSavePointOK(generalIdentifyID, new_general_info, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralInfo generalInfo;
+            PtGeneralInfo.Read(os, out generalInfo);
+            callbacker.OnGeneralSavePointOK(cityID, generalInfo, sessionID);
         }
         public static void __parseOnGeneralSavePointFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnGeneralSavePointFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnGeneralSavePointFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         /// <summary>
         /// This is the only message in this class keyed by a string name instead of an int id.
         /// </summary>
         public static void __parseOnSendGeneralCumulateEffect(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            string identifyName;
-            identifyName = os.ReadString();
-            PtCumulateEffectList cumulate_list;
-            PtCumulateEffectList.Read(os, out cumulate_list);
-            callbacker.OnSendGeneralCumulateEffect(identifyName, cumulate_list, sessionID);
+            string generalName;
+            generalName = os.ReadString();
+            PtCumulateEffectList cumulateEffectList;
+            PtCumulateEffectList.Read(os, out cumulateEffectList);
+            callbacker.OnSendGeneralCumulateEffect(generalName, cumulateEffectList, sessionID);
         }
         /// <summary>
         /// The two effect ints follow the general info and are read after it.
         /// </summary>
         public static void __parseOnGeneralUseCimeliaOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralInfo new_general_info;
-            PtGeneralInfo.Read(os, out new_general_info);
-            int effect_type;
-            effect_type = os.ReadInt();
-            int effect_magnitude;
-            effect_magnitude = os.ReadInt();
-            callbacker.OnGeneralUseCimeliaOK(generalIdentifyID, new_general_info, effect_type, effect_magnitude, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralInfo generalInfo;
+            PtGeneralInfo.Read(os, out generalInfo);
+            int cimeliaID;
+            cimeliaID = os.ReadInt();
+            int consumeNum;
+            consumeNum = os.ReadInt();
+            callbacker.OnGeneralUseCimeliaOK(cityID, generalInfo, cimeliaID, consumeNum, sessionID);
         }
         /// <summary>
-        /// Item failures carry an extra trailing cimelia_type after the usual four fields.
+        /// Item failures carry an extra trailing cimeliaID after the usual four fields.
         /// </summary>
         public static void __parseOnGeneralUseCimeliaFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            int cimelia_type;
-            cimelia_type = os.ReadInt();
-            callbacker.OnGeneralUseCimeliaFail(generalIdentifyID, reason, code, detail, cimelia_type, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            int cimeliaID;
+            cimeliaID = os.ReadInt();
+            callbacker.OnGeneralUseCimeliaFail(errCode, errMsg, cityID, generalName, cimeliaID, sessionID);
         }
         /// <summary>
         /// Same layout as the item-use success, plus a trailing effect name string.
         /// </summary>
         public static void __parseOnGeneralLargessOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            PtGeneralInfo new_general_info;
-            PtGeneralInfo.Read(os, out new_general_info);
-            int effect_type;
-            effect_type = os.ReadInt();
-            int effect_magnitude;
-            effect_magnitude = os.ReadInt();
-            string effect_name;
-            effect_name = os.ReadString();
-            callbacker.OnGeneralLargessOK(generalIdentifyID, new_general_info, effect_type, effect_magnitude, effect_name, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtGeneralInfo generalInfo;
+            PtGeneralInfo.Read(os, out generalInfo);
+            int largessID;
+            largessID = os.ReadInt();
+            int consumeNum;
+            consumeNum = os.ReadInt();
+            string expireTime;
+            expireTime = os.ReadString();
+            callbacker.OnGeneralLargessOK(cityID, generalInfo, largessID, consumeNum, expireTime, sessionID);
         }
         public static void __parseOnGeneralLargessFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            int cimelia_type;
-            cimelia_type = os.ReadInt();
-            callbacker.OnGeneralLargessFail(generalIdentifyID, reason, code, detail, cimelia_type, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            int largessID;
+            largessID = os.ReadInt();
+            callbacker.OnGeneralLargessFail(errCode, errMsg, cityID, generalName, largessID, sessionID);
         }
         /// <summary>
         /// Reads seven fields after the id in a fixed order: string, int, int, bool, int, int, int.
@@ -337,35 +337,35 @@ namespace FengShenProtocolClient.GeneralCallback
         /// </summary>
         public static void __parseOnGeneralAllotSoldierOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int grow;
-            grow = os.ReadInt();
-            int clock_count;
-            clock_count = os.ReadInt();
-            bool morale_increased;
-            morale_increased = os.ReadBool();
-            int general_ucmd;
-            general_ucmd = os.ReadInt();
-            int new_faith;
-            new_faith = os.ReadInt();
-            int captive_money;
-            captive_money = os.ReadInt();
-            callbacker.OnGeneralAllotSoldierOK(generalIdentifyID, reason, grow, clock_count, morale_increased, general_ucmd, new_faith, captive_money, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            int leadSoldierID;
+            leadSoldierID = os.ReadInt();
+            int leadSoldierNum;
+            leadSoldierNum = os.ReadInt();
+            bool autoSupplySoldier;
+            autoSupplySoldier = os.ReadBool();
+            int lastLeadCitySoldierID;
+            lastLeadCitySoldierID = os.ReadInt();
+            int lastLeadCitySoldierCurrNum;
+            lastLeadCitySoldierCurrNum = os.ReadInt();
+            int newLeadCitySoldierCurrNum;
+            newLeadCitySoldierCurrNum = os.ReadInt();
+            callbacker.OnGeneralAllotSoldierOK(cityID, generalName, leadSoldierID, leadSoldierNum, autoSupplySoldier, lastLeadCitySoldierID, lastLeadCitySoldierCurrNum, newLeadCitySoldierCurrNum, sessionID);
         }
         public static void __parseOnGeneralAllotSoldierFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int generalIdentifyID;
-            generalIdentifyID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            string detail;
-            detail = os.ReadString();
-            callbacker.OnGeneralAllotSoldierFail(generalIdentifyID, reason, code, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            string generalName;
+            generalName = os.ReadString();
+            callbacker.OnGeneralAllotSoldierFail(errCode, errMsg, cityID, generalName, sessionID);
         }
         /// <summary>
         /// Reads the leading int message type and dispatches to the parser registered for it.

@@ -11,8 +11,8 @@ namespace FengShenProtocolClient.LoginCallback
     {
       string _nsLoginName = os.ReadString();
       // The existence flag arrives as an int, not a bool; the handler receives the raw value.
-      int _nIsExist = os.ReadInt();
-      callbacker.OnVerifyLoginName(_nsLoginName, _nIsExist, sessionID);
+      int _nResult = os.ReadInt();
+      callbacker.OnVerifyLoginName(_nsLoginName, _nResult, sessionID);
     }
     public static void __parseOnPlayerRegisterOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
@@ -21,44 +21,43 @@ namespace FengShenProtocolClient.LoginCallback
     }
     public static void __parseOnPlayerRegisterFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nRegisterType = os.ReadInt();
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
       string _nsLoginName = os.ReadString();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnPlayerRegisterFail(_nRegisterType, _nsLoginName, _nsErrorMsg, sessionID);
+      callbacker.OnPlayerRegisterFail(_nErrCode, _nsErrMsg, _nsLoginName, sessionID);
     }
     public static void __parseOnPlayerLoginOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      PtPlayerInfo _pBasePlayer;
-      // The player block is read first, before the login name, so its reader must consume exactly
+      PtPlayerInfo _npPlayerInfo;
+      // The player block is read first, before the chat server address, so its reader must consume exactly
       // its own bytes.
-      PtPlayerInfo.Read(os, out _pBasePlayer);
-      string _nsLoginName = os.ReadString();
-      int _nNickCount = os.ReadInt();
-      // The nickname list arrives as a single string next to a separate count; this method does
-      // not split it or check the count against it.
-      string _nsNickNameList = os.ReadString();
-      callbacker.OnPlayerLoginOK(_pBasePlayer, _nsLoginName, _nNickCount, _nsNickNameList, sessionID);
+      PtPlayerInfo.Read(os, out _npPlayerInfo);
+      string _nsChatServerAddress = os.ReadString();
+      int _nChatServerPort = os.ReadInt();
+      // The server time arrives as a string; this method does not parse it.
+      string _nsServerTime = os.ReadString();
+      callbacker.OnPlayerLoginOK(_npPlayerInfo, _nsChatServerAddress, _nChatServerPort, _nsServerTime, sessionID);
     }
     public static void __parseOnPlayerLoginFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nLoginType = os.ReadInt();
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
       string _nsLoginName = os.ReadString();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnPlayerLoginFail(_nLoginType, _nsLoginName, _nsErrorMsg, sessionID);
+      callbacker.OnPlayerLoginFail(_nErrCode, _nsErrMsg, _nsLoginName, sessionID);
     }
     public static void __parseNeedInitEmperor(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // This message mixes single-byte and int fields, so each read width must match the server's
       // layout exactly, or every later field is misread.
-      byte _nirNationType = os.ReadByte();
-      string _nsNationFlagName = os.ReadString();
-      byte _nChooseCityID = os.ReadByte();
-      int _nnStatus = os.ReadInt();
-      byte _nNationType = os.ReadByte();
-      string _nsNationName = os.ReadString();
+      byte _nInitType = os.ReadByte();
+      string _nsEmperorName = os.ReadString();
+      byte _nGender = os.ReadByte();
+      int _nIcon = os.ReadInt();
+      byte _nCamp = os.ReadByte();
+      string _nsFlagName = os.ReadString();
       PtAreaList _npAreaList;
       PtAreaList.Read(os, out _npAreaList);
-      callbacker.NeedInitEmperor(_nirNationType, _nsNationFlagName, _nChooseCityID, _nnStatus, _nNationType, _nsNationName, _npAreaList, sessionID);
+      callbacker.NeedInitEmperor(_nInitType, _nsEmperorName, _nGender, _nIcon, _nCamp, _nsFlagName, _npAreaList, sessionID);
     }
     public static void __parseOnInitEmperorOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
@@ -67,29 +66,29 @@ namespace FengShenProtocolClient.LoginCallback
     }
     public static void __parseOnInitEmperorFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nInitType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnInitEmperorFail(_nInitType, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnInitEmperorFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseRefreshEmperorAndCityList(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // The ruler block comes before the city list, and both are read in that order.
-      PtEmperorInfo _npSimpleEmperor;
-      PtEmperorInfo.Read(os, out _npSimpleEmperor);
-      PtCityList _npSimpleCityList;
-      PtCityList.Read(os, out _npSimpleCityList);
-      callbacker.RefreshEmperorAndCityList(_npSimpleEmperor, _npSimpleCityList, sessionID);
+      PtEmperorInfo _npEmperor;
+      PtEmperorInfo.Read(os, out _npEmperor);
+      PtCityList _npCityList;
+      PtCityList.Read(os, out _npCityList);
+      callbacker.RefreshEmperorAndCityList(_npEmperor, _npCityList, sessionID);
     }
     public static void __parseOnGMLoginOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // A single int is the whole payload.
-      int _nBackViewCollisionInfo = os.ReadInt();
-      callbacker.OnGMLoginOK(_nBackViewCollisionInfo, sessionID);
+      int _nGMLevel = os.ReadInt();
+      callbacker.OnGMLoginOK(_nGMLevel, sessionID);
     }
     public static void __parseOnGMLoginFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      string _nsLoginName = os.ReadString();
-      callbacker.OnGMLoginFail(_nsLoginName, sessionID);
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnGMLoginFail(_nsErrMsg, sessionID);
     }
     /// <summary>
     /// Returns false when the type code is not one of the login replies.

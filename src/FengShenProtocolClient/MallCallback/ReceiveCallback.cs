@@ -14,32 +14,32 @@ namespace FengShenProtocolClient.MallCallback
     /// </summary>
     public static void __parseOnSendMallGoods(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      string _nsMallType = os.ReadString();
+      string _nsMallClass = os.ReadString();
       PtMallGoodsList _npMallGoodsList;
       // The list reader advances the same stream, so nothing may be read between the string and
       // the list.
       PtMallGoodsList.Read(os, out _npMallGoodsList);
-      callbacker.OnSendMallGoods(_nsMallType, _npMallGoodsList, sessionID);
+      callbacker.OnSendMallGoods(_nsMallClass, _npMallGoodsList, sessionID);
     }
     public static void __parseOnSendHotSellMallGoods(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      PtMallGoodsList _npHotSellMallGoodsList;
-      PtMallGoodsList.Read(os, out _npHotSellMallGoodsList);
-      callbacker.OnSendHotSellMallGoods(_npHotSellMallGoodsList, sessionID);
+      PtMallGoodsList _npMallGoodsList;
+      PtMallGoodsList.Read(os, out _npMallGoodsList);
+      callbacker.OnSendHotSellMallGoods(_npMallGoodsList, sessionID);
     }
     public static void __parseOnSendDiscountMallGoods(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      PtMallGoodsList _npDiscountMallGoodsList;
-      PtMallGoodsList.Read(os, out _npDiscountMallGoodsList);
-      callbacker.OnSendDiscountMallGoods(_npDiscountMallGoodsList, sessionID);
+      PtMallGoodsList _npMallGoodsList;
+      PtMallGoodsList.Read(os, out _npMallGoodsList);
+      callbacker.OnSendDiscountMallGoods(_npMallGoodsList, sessionID);
     }
     public static void __parseOnSendBagGoods(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // Same layout as mall goods: a type string, then the list.
-      string _nsBagType = os.ReadString();
+      string _nsBagClass = os.ReadString();
       PtBagGoodsList _npBagGoodsList;
       PtBagGoodsList.Read(os, out _npBagGoodsList);
-      callbacker.OnSendBagGoods(_nsBagType, _npBagGoodsList, sessionID);
+      callbacker.OnSendBagGoods(_nsBagClass, _npBagGoodsList, sessionID);
     }
     public static void __parseOnSendBagEquip(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
@@ -49,24 +49,24 @@ namespace FengShenProtocolClient.MallCallback
     }
     public static void __parseOnBugGoodsOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      // The goods info block sits between two ints, so the new goods count is read only after the
+      // The goods info block sits between two ints, so the money left is read only after the
       // whole block has been consumed.
-      int _nBugType = os.ReadInt();
-      int _nGoodsTypeID = os.ReadInt();
-      PtBagGoodsInfo _npBagGoodsInfo;
-      PtBagGoodsInfo.Read(os, out _npBagGoodsInfo);
-      int _nNewGoodsCount = os.ReadInt();
-      callbacker.OnBugGoodsOK(_nBugType, _nGoodsTypeID, _npBagGoodsInfo, _nNewGoodsCount, sessionID);
+      int _nGoodsID = os.ReadInt();
+      int _nBuyNum = os.ReadInt();
+      PtBagGoodsInfo _npBuyedGoods;
+      PtBagGoodsInfo.Read(os, out _npBuyedGoods);
+      int _nLeftMoney = os.ReadInt();
+      callbacker.OnBugGoodsOK(_nGoodsID, _nBuyNum, _npBuyedGoods, _nLeftMoney, sessionID);
     }
     public static void __parseOnBugGoodsFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // In failure replies the error text comes second, between the type and the IDs; reordering
       // these reads shifts every later field.
-      int _nBugType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      int _nBugID = os.ReadInt();
-      int _nGoodsTypeID = os.ReadInt();
-      callbacker.OnBugGoodsFail(_nBugType, _nsErrorMsg, _nBugID, _nGoodsTypeID, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      int _nGoodsID = os.ReadInt();
+      int _nBuyNum = os.ReadInt();
+      callbacker.OnBugGoodsFail(_nErrCode, _nsErrMsg, _nGoodsID, _nBuyNum, sessionID);
     }
     public static void __parseOnSendCumulateEffect(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
@@ -78,52 +78,52 @@ namespace FengShenProtocolClient.MallCallback
     {
       // Four scalar fields come first, then the equipment list, then the goods list; both lists
       // are read even when one is empty, so the stream stays aligned.
-      int _nUseType = os.ReadInt();
-      int _nUseID = os.ReadInt();
-      int _nGoodsTypeID = os.ReadInt();
-      string _nsGoodsName = os.ReadString();
-      PtBagEquipList _npBagedEquipList;
-      PtBagEquipList.Read(os, out _npBagedEquipList);
-      PtBagGoodsList _npBagedGoodsList;
-      PtBagGoodsList.Read(os, out _npBagedGoodsList);
-      callbacker.OnUseBagGoodsOK(_nUseType, _nUseID, _nGoodsTypeID, _nsGoodsName, _npBagedEquipList, _npBagedGoodsList, sessionID);
+      int _nGoodsID = os.ReadInt();
+      int _nCityID = os.ReadInt();
+      int _nKeyID = os.ReadInt();
+      string _nsExpireTime = os.ReadString();
+      PtBagEquipList _npBagEquipList;
+      PtBagEquipList.Read(os, out _npBagEquipList);
+      PtBagGoodsList _npBagGoodsList;
+      PtBagGoodsList.Read(os, out _npBagGoodsList);
+      callbacker.OnUseBagGoodsOK(_nGoodsID, _nCityID, _nKeyID, _nsExpireTime, _npBagEquipList, _npBagGoodsList, sessionID);
     }
     public static void __parseOnUseBagGoodsFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nUseType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      int _nUseID = os.ReadInt();
-      int _nGoodsTypeID = os.ReadInt();
-      callbacker.OnUseBagGoodsFail(_nUseType, _nsErrorMsg, _nUseID, _nGoodsTypeID, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      int _nGoodsID = os.ReadInt();
+      int _nCityID = os.ReadInt();
+      callbacker.OnUseBagGoodsFail(_nErrCode, _nsErrMsg, _nGoodsID, _nCityID, sessionID);
     }
     public static void __parseOnMoveCityOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // Two field info blocks of the same type follow the three ints; the first read is passed as
       // the first block and the second as the second, so swapping the reads swaps their meaning
       // for the handler.
-      int _nourPlayerID = os.ReadInt();
-      int _ngoalCityID = os.ReadInt();
-      int _nrestMoveStep = os.ReadInt();
-      PtMapFieldInfo _npou;
-      PtMapFieldInfo.Read(os, out _npou);
-      PtMapFieldInfo _npma;
-      PtMapFieldInfo.Read(os, out _npma);
-      callbacker.OnMoveCityOK(_nourPlayerID, _ngoalCityID, _nrestMoveStep, _npou, _npma, sessionID);
+      int _nCityID = os.ReadInt();
+      int _nGoodsID = os.ReadInt();
+      int _nUseNum = os.ReadInt();
+      PtMapFieldInfo _npOldField;
+      PtMapFieldInfo.Read(os, out _npOldField);
+      PtMapFieldInfo _npNewField;
+      PtMapFieldInfo.Read(os, out _npNewField);
+      callbacker.OnMoveCityOK(_nCityID, _nGoodsID, _nUseNum, _npOldField, _npNewField, sessionID);
     }
     public static void __parseOnMoveCityFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // Shares the advance-move failure layout: city ID, error text, remaining steps.
-      int _ngoalCityID = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      int _nrestMoveStep = os.ReadInt();
-      callbacker.OnMoveCityFail(_ngoalCityID, _nsErrorMsg, _nrestMoveStep, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      int _nCityID = os.ReadInt();
+      callbacker.OnMoveCityFail(_nErrCode, _nsErrMsg, _nCityID, sessionID);
     }
     public static void __parseOnAdvanceMoveCityFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _ngoalCityID = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      int _nrestMoveStep = os.ReadInt();
-      callbacker.OnAdvanceMoveCityFail(_ngoalCityID, _nsErrorMsg, _nrestMoveStep, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      int _nCityID = os.ReadInt();
+      callbacker.OnAdvanceMoveCityFail(_nErrCode, _nsErrMsg, _nCityID, sessionID);
     }
     /// <summary>
     /// Returns true only when the type code matches a known case and the handler was called; an

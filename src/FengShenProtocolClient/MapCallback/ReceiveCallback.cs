@@ -12,11 +12,11 @@ namespace FengShenProtocolClient.MapCallback
     /// </summary>
     public static void __parseOnRequestMapDataDone(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _norPlayerID = os.ReadInt();
-      int _nhigCityID = os.ReadInt();
-      PtMapFieldList _npMapFieldList;
-      PtMapFieldList.Read(os, out _npMapFieldList);
-      callbacker.OnRequestMapDataDone(_norPlayerID, _nhigCityID, _npMapFieldList, sessionID);
+      int _nPosX = os.ReadInt();
+      int _nPosY = os.ReadInt();
+      PtMapFieldList _npFieldList;
+      PtMapFieldList.Read(os, out _npFieldList);
+      callbacker.OnRequestMapDataDone(_nPosX, _nPosY, _npFieldList, sessionID);
     }
     /// <summary>
     /// Returns false for any code other than the map-data reply.

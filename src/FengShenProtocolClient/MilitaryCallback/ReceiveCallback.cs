@@ -12,213 +12,213 @@ namespace FengShenProtocolClient.MilitaryCallback
     {
         public static void __parseOnDeleteFavoriteOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int oldFavoriteID;
-            oldFavoriteID = os.ReadInt();
-            int newFavoriteID;
-            newFavoriteID = os.ReadInt();
-            int newFavoriteIndex;
-            newFavoriteIndex = os.ReadInt();
-            callbacker.OnDeleteFavoriteOK(oldFavoriteID, newFavoriteID, newFavoriteIndex, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            int posX;
+            posX = os.ReadInt();
+            int posY;
+            posY = os.ReadInt();
+            callbacker.OnDeleteFavoriteOK(cityID, posX, posY, sessionID);
         }
         /// <summary>
-        /// The two new favorite values come after reason and code, so the failure reply has the
+        /// The two position values come after errMsg and cityID, so the failure reply has the
         /// same trailing pair as the success reply.
         /// </summary>
         public static void __parseOnDeleteFavoriteFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int oldFavoriteID;
-            oldFavoriteID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            int newFavoriteID;
-            newFavoriteID = os.ReadInt();
-            int newFavoriteIndex;
-            newFavoriteIndex = os.ReadInt();
-            callbacker.OnDeleteFavoriteFail(oldFavoriteID, reason, code, newFavoriteID,
-                                            newFavoriteIndex, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            int posX;
+            posX = os.ReadInt();
+            int posY;
+            posY = os.ReadInt();
+            callbacker.OnDeleteFavoriteFail(errCode, errMsg, cityID, posX,
+                                            posY, sessionID);
         }
         public static void __parseOnTreatInjuredSoldierOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int price;
-            price = os.ReadInt();
-            int grow;
-            grow = os.ReadInt();
-            callbacker.OnTreatInjuredSoldierOK(price, grow, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            int treatPay;
+            treatPay = os.ReadInt();
+            callbacker.OnTreatInjuredSoldierOK(cityID, treatPay, sessionID);
         }
         /// <summary>
-        /// The leading int here is read into errorID, not into an id of the request.
+        /// The leading int here is the error code, not an id of the request.
         /// </summary>
         public static void __parseOnTreatInjuredSoldierFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int errorID;
-            errorID = os.ReadInt();
-            string message;
-            message = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            callbacker.OnTreatInjuredSoldierFail(errorID, message, code, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            callbacker.OnTreatInjuredSoldierFail(errCode, errMsg, cityID, sessionID);
         }
         public static void __parseOnSuasiveFleeSoldierOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int surrenderCost;
-            surrenderCost = os.ReadInt();
-            int surrenderRate;
-            surrenderRate = os.ReadInt();
-            callbacker.OnSuasiveFleeSoldierOK(surrenderCost, surrenderRate, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            int suasivePay;
+            suasivePay = os.ReadInt();
+            callbacker.OnSuasiveFleeSoldierOK(cityID, suasivePay, sessionID);
         }
         public static void __parseOnSuasiveFleeSoldierFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int fleeSoldierType;
-            fleeSoldierType = os.ReadInt();
-            string fleeReason;
-            fleeReason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            callbacker.OnSuasiveFleeSoldierFail(fleeSoldierType, fleeReason, code, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            callbacker.OnSuasiveFleeSoldierFail(errCode, errMsg, cityID, sessionID);
         }
         public static void __parseOnSetDefenceTacticsOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
             int cityID;
             cityID = os.ReadInt();
-            PtCityDefenceTacticsList citySoldierTactic;
-            PtCityDefenceTacticsList.Read(os, out citySoldierTactic);
-            callbacker.OnSetDefenceTacticsOK(cityID, citySoldierTactic, sessionID);
+            PtCityDefenceTacticsList defenceTacticsList;
+            PtCityDefenceTacticsList.Read(os, out defenceTacticsList);
+            callbacker.OnSetDefenceTacticsOK(cityID, defenceTacticsList, sessionID);
         }
         public static void __parseOnSetDefenceTacticsFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
             int cityID;
             cityID = os.ReadInt();
-            string reason;
-            reason = os.ReadString();
-            int code;
-            code = os.ReadInt();
-            callbacker.OnSetDefenceTacticsFail(cityID, reason, code, sessionID);
+            callbacker.OnSetDefenceTacticsFail(errCode, errMsg, cityID, sessionID);
         }
         public static void __parseOnResumeSpyQueueOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int waitRound;
-            waitRound = os.ReadInt();
-            int nowMilitaryPoints;
-            nowMilitaryPoints = os.ReadInt();
-            int costThisTime;
-            costThisTime = os.ReadInt();
-            callbacker.OnResumeSpyQueueOK(waitRound, nowMilitaryPoints, costThisTime,
+            int cityID;
+            cityID = os.ReadInt();
+            int needResumeNum;
+            needResumeNum = os.ReadInt();
+            int consumeNum;
+            consumeNum = os.ReadInt();
+            callbacker.OnResumeSpyQueueOK(cityID, needResumeNum, consumeNum,
                                           sessionID);
         }
         /// <summary>
-        /// Layout is int, string, int; the leading value is read into code and the trailing one
-        /// into detail.
+        /// Layout is int, string, int; the leading value is the error code and the trailing one
+        /// the city id.
         /// </summary>
         public static void __parseOnResumeSpyQueueFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int code;
-            code = os.ReadInt();
-            string description;
-            description = os.ReadString();
-            int detail;
-            detail = os.ReadInt();
-            callbacker.OnResumeSpyQueueFail(code, description, detail, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            callbacker.OnResumeSpyQueueFail(errCode, errMsg, cityID, sessionID);
         }
         public static void __parseOnGiveupCityOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int cityIndex;
-            cityIndex = os.ReadInt();
-            PtMapFieldInfo fieldInfo;
-            PtMapFieldInfo.Read(os, out fieldInfo);
-            callbacker.OnGiveupCityOK(cityIndex, fieldInfo, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtMapFieldInfo field;
+            PtMapFieldInfo.Read(os, out field);
+            callbacker.OnGiveupCityOK(cityID, field, sessionID);
         }
         /// <summary>
-        /// Field order is code, then city index, then count; this differs from the failure replies,
+        /// Field order is enslaved city id, then laird user id, then laird city id; this differs from the failure replies,
         /// which put a string after the first int.
         /// </summary>
         public static void __parseOnLairdCityMiss(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int code;
-            code = os.ReadInt();
-            int cityIndex;
-            cityIndex = os.ReadInt();
-            int universalCount;
-            universalCount = os.ReadInt();
-            callbacker.OnLairdCityMiss(code, cityIndex, universalCount, sessionID);
+            int enslaveCityID;
+            enslaveCityID = os.ReadInt();
+            int lairdUserID;
+            lairdUserID = os.ReadInt();
+            int lairdCityID;
+            lairdCityID = os.ReadInt();
+            callbacker.OnLairdCityMiss(enslaveCityID, lairdUserID, lairdCityID, sessionID);
         }
         public static void __parseOnEnslaveCityMiss(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int code;
-            code = os.ReadInt();
-            int cityIndex;
-            cityIndex = os.ReadInt();
-            int universalCount;
-            universalCount = os.ReadInt();
-            callbacker.OnEnslaveCityMiss(code, cityIndex, universalCount, sessionID);
+            int lairdCityID;
+            lairdCityID = os.ReadInt();
+            int enslaveUserID;
+            enslaveUserID = os.ReadInt();
+            int enslaveCityID;
+            enslaveCityID = os.ReadInt();
+            callbacker.OnEnslaveCityMiss(lairdCityID, enslaveUserID, enslaveCityID, sessionID);
         }
         public static void __parseOnGiveupCityFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int code;
-            code = os.ReadInt();
-            string description;
-            description = os.ReadString();
-            int errorCode;
-            errorCode = os.ReadInt();
-            callbacker.OnGiveupCityFail(code, description, errorCode, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            callbacker.OnGiveupCityFail(errCode, errMsg, cityID, sessionID);
         }
         public static void __parseOnGiveupFieldOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int cityIndex;
-            cityIndex = os.ReadInt();
-            PtMapFieldInfo fieldInfo;
-            PtMapFieldInfo.Read(os, out fieldInfo);
-            callbacker.OnGiveupFieldOK(cityIndex, fieldInfo, sessionID);
+            int cityID;
+            cityID = os.ReadInt();
+            PtMapFieldInfo field;
+            PtMapFieldInfo.Read(os, out field);
+            callbacker.OnGiveupFieldOK(cityID, field, sessionID);
         }
         /// <summary>
-        /// Besides code, description and errorCode, this failure reply also carries a city index
-        /// and a related id at the end.
+        /// Besides errCode, errMsg and cityID, this failure reply also carries the field's x and y
+        /// at the end.
         /// </summary>
         public static void __parseOnGiveupFieldFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int code;
-            code = os.ReadInt();
-            string description;
-            description = os.ReadString();
-            int errorCode;
-            errorCode = os.ReadInt();
-            int cityIndex;
-            cityIndex = os.ReadInt();
-            int relatedID;
-            relatedID = os.ReadInt();
-            callbacker.OnGiveupFieldFail(code, description, errorCode, cityIndex, relatedID,
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int cityID;
+            cityID = os.ReadInt();
+            int fieldPosX;
+            fieldPosX = os.ReadInt();
+            int fieldPosY;
+            fieldPosY = os.ReadInt();
+            callbacker.OnGiveupFieldFail(errCode, errMsg, cityID, fieldPosX, fieldPosY,
                                          sessionID);
         }
         /// <summary>
-        /// The result and the city name come first, then two variable-length structures, city info
+        /// The old city id and the army id come first, then two variable-length structures, city info
         /// before field info.
         /// </summary>
         public static void __parseOnBuildCityOK(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int result;
-            result = os.ReadInt();
-            string cityName;
-            cityName = os.ReadString();
+            int oldCityID;
+            oldCityID = os.ReadInt();
+            string armyID;
+            armyID = os.ReadString();
 
-            PtCityInfo cityInfo;
-            PtCityInfo.Read(os, out cityInfo);
-            PtMapFieldInfo fieldInfo;
-            PtMapFieldInfo.Read(os, out fieldInfo);
-            callbacker.OnBuildCityOK(result, cityName, cityInfo, fieldInfo, sessionID);
+            PtCityInfo city;
+            PtCityInfo.Read(os, out city);
+            PtMapFieldInfo field;
+            PtMapFieldInfo.Read(os, out field);
+            callbacker.OnBuildCityOK(oldCityID, armyID, city, field, sessionID);
         }
 
         public static void __parseOnBuildCityFail(IReceiveCallback callbacker, OutStream os, short sessionID)
         {
-            int code;
-            code = os.ReadInt();
-            string description;
-            description = os.ReadString();
-            int cityIndex;
-            cityIndex = os.ReadInt();
-            int cityCost;
-            cityCost = os.ReadInt();
-            callbacker.OnBuildCityFail(code, description, cityIndex, cityCost, sessionID);
+            int errCode;
+            errCode = os.ReadInt();
+            string errMsg;
+            errMsg = os.ReadString();
+            int fieldPosX;
+            fieldPosX = os.ReadInt();
+            int fieldPosY;
+            fieldPosY = os.ReadInt();
+            callbacker.OnBuildCityFail(errCode, errMsg, fieldPosX, fieldPosY, sessionID);
         }
         /// <summary>
         /// Same dispatch rule as the general decoder: the leading int selects the parser, unknown

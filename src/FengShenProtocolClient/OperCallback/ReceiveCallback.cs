@@ -10,49 +10,48 @@ namespace FengShenProtocolClient.OperCallback
   {
     public static void __parseOnChangeEmperorNameOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      // Success replies for paid actions carry the cost and the remaining coin after the change.
-      string _nsEmperorName = os.ReadString();
-      int _nCost = os.ReadInt();
-      int _nRestCoin = os.ReadInt();
-      callbacker.OnChangeEmperorNameOK(_nsEmperorName, _nCost, _nRestCoin, sessionID);
+      // Success replies for paid actions carry the cimelia used and how many were consumed.
+      string _nsNewEmperorName = os.ReadString();
+      int _nCimeliaID = os.ReadInt();
+      int _nCimeliaConsumeNum = os.ReadInt();
+      callbacker.OnChangeEmperorNameOK(_nsNewEmperorName, _nCimeliaID, _nCimeliaConsumeNum, sessionID);
     }
     public static void __parseOnChangeEmperorNameFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nChangeType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnChangeEmperorNameFail(_nChangeType, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnChangeEmperorNameFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnChangeFlagNameOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      string _nsFlagName = os.ReadString();
-      int _nCost = os.ReadInt();
-      int _nRestCoin = os.ReadInt();
-      callbacker.OnChangeFlagNameOK(_nsFlagName, _nCost, _nRestCoin, sessionID);
+      string _nsNewFlagName = os.ReadString();
+      int _nCimeliaID = os.ReadInt();
+      int _nCimeliaConsumeNum = os.ReadInt();
+      callbacker.OnChangeFlagNameOK(_nsNewFlagName, _nCimeliaID, _nCimeliaConsumeNum, sessionID);
     }
     public static void __parseOnChangeFlagNameFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nChangeType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnChangeFlagNameFail(_nChangeType, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnChangeFlagNameFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnChangePlayerStatusOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
       // The status is one byte while the other fields are ints; changing any read width shifts
       // every field that follows.
-      byte _naourPlayerStatus = os.ReadByte();
-      int _nCost = os.ReadInt();
-      string _nsNickName = os.ReadString();
-      int _nNickCount = os.ReadInt();
-      int _nRestCoin = os.ReadInt();
-      // The last field is passed on unchanged as a count of seconds.
-      int _nExitPenaltySeconds = os.ReadInt();
-      callbacker.OnChangePlayerStatusOK(_naourPlayerStatus, _nCost, _nsNickName, _nNickCount, _nRestCoin, _nExitPenaltySeconds, sessionID);
+      byte _nNewPlayerStatus = os.ReadByte();
+      int _nNum = os.ReadInt();
+      string _nsPlayerStatusEndTime = os.ReadString();
+      int _nLeftMoney = os.ReadInt();
+      int _nCimeliaID = os.ReadInt();
+      int _nCimeliaConsumeNum = os.ReadInt();
+      callbacker.OnChangePlayerStatusOK(_nNewPlayerStatus, _nNum, _nsPlayerStatusEndTime, _nLeftMoney, _nCimeliaID, _nCimeliaConsumeNum, sessionID);
     }
     public static void __parseOnChangePlayerStatusFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nStatusType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnChangePlayerStatusFail(_nStatusType, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnChangePlayerStatusFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnChangeCityNameOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
@@ -63,89 +62,86 @@ namespace FengShenProtocolClient.OperCallback
     }
     public static void __parseOnChangeCityNameFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nCityID = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnChangeCityNameFail(_nCityID, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnChangeCityNameFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnModifyOpenRateOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      // The two status values are read in A then B order and passed to the handler in that order.
-      int _niOperType = os.ReadInt();
-      int _nCost = os.ReadInt();
-      int _nStatusA = os.ReadInt();
-      int _nStatusB = os.ReadInt();
-      int _nRestCoin = os.ReadInt();
-      callbacker.OnModifyOpenRateOK(_niOperType, _nCost, _nStatusA, _nStatusB, _nRestCoin, sessionID);
+      // The four open rates are read in food, wood, stone, iron order and passed on in that order.
+      int _nCityID = os.ReadInt();
+      int _nFoodOpenRate = os.ReadInt();
+      int _nWoodOpenRate = os.ReadInt();
+      int _nStoneOpenRate = os.ReadInt();
+      int _nIronOpenRate = os.ReadInt();
+      callbacker.OnModifyOpenRateOK(_nCityID, _nFoodOpenRate, _nWoodOpenRate, _nStoneOpenRate, _nIronOpenRate, sessionID);
     }
     public static void __parseOnModifyOpenRateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _niOperType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnModifyOpenRateFail(_niOperType, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnModifyOpenRateFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnModifyTaxRateOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      // No cost field here, unlike other success replies: only the new rate and remaining coin.
-      int _nNewRate = os.ReadInt();
-      int _nRestCoin = os.ReadInt();
-      callbacker.OnModifyTaxRateOK(_nNewRate, _nRestCoin, sessionID);
+      // No cimelia fields here, unlike other success replies: only the city and its new rate.
+      int _nCityID = os.ReadInt();
+      int _nTaxRate = os.ReadInt();
+      callbacker.OnModifyTaxRateOK(_nCityID, _nTaxRate, sessionID);
     }
     public static void __parseOnModifyTaxRateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      // The failure reply echoes the requested rate ahead of the error text.
-      int _niNewRate = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnModifyTaxRateFail(_niNewRate, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnModifyTaxRateFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnAppeasePeopleOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nCost = os.ReadInt();
-      // On success the new people level is a byte, but the failure reply below reads the level as
-      // an int.
-      byte _nNewPeopleLevel = os.ReadByte();
-      callbacker.OnAppeasePeopleOK(_nCost, _nNewPeopleLevel, sessionID);
+      int _nCityID = os.ReadInt();
+      // On success the appease operation is a byte, but the failure reply below starts with an
+      // int.
+      byte _nAppeaseOper = os.ReadByte();
+      callbacker.OnAppeasePeopleOK(_nCityID, _nAppeaseOper, sessionID);
     }
     public static void __parseOnAppeasePeopleFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      // Read as an int, a different width from the success reply's byte.
-      int _niPeopleLevel = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnAppeasePeopleFail(_niPeopleLevel, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnAppeasePeopleFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnLevyResourceOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nCost = os.ReadInt();
-      // Wood and stone amounts sit between the cost and the remaining coin.
-      int _nWood = os.ReadInt();
-      int _nStone = os.ReadInt();
-      int _nRestCoin = os.ReadInt();
-      callbacker.OnLevyResourceOK(_nCost, _nWood, _nStone, _nRestCoin, sessionID);
+      int _nCityID = os.ReadInt();
+      // The resource id and the current morale sit between the city and the resource amount.
+      int _nResourceID = os.ReadInt();
+      int _nCurrMorale = os.ReadInt();
+      int _nCurrResourceNum = os.ReadInt();
+      callbacker.OnLevyResourceOK(_nCityID, _nResourceID, _nCurrMorale, _nCurrResourceNum, sessionID);
     }
     public static void __parseOnLevyResourceFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      // On failure the first int is passed on as the remaining storage, not as a cost.
-      int _niRestStorage = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnLevyResourceFail(_niRestStorage, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnLevyResourceFail(_nErrCode, _nsErrMsg, sessionID);
     }
     public static void __parseOnModifyDepotSaveRateOK(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _nCost = os.ReadInt();
-      // The cost comes before the byte-wide type here, unlike the open-rate reply, where the type
-      // is read first as an int.
-      byte _niType = os.ReadByte();
-      // Three status ints follow in A, B, C order, then the remaining coin.
-      int _nStatusA = os.ReadInt();
-      int _nStatusB = os.ReadInt();
-      int _nStatusC = os.ReadInt();
-      int _nRestCoin = os.ReadInt();
-      callbacker.OnModifyDepotSaveRateOK(_nCost, _niType, _nStatusA, _nStatusB, _nStatusC, _nRestCoin, sessionID);
+      int _nCityID = os.ReadInt();
+      // The city comes before the byte-wide depot position here, unlike the open-rate reply,
+      // which has no position.
+      byte _nDepotPosition = os.ReadByte();
+      // Four save rates follow in food, wood, stone, iron order.
+      int _nFoodSaveRate = os.ReadInt();
+      int _nWoodSaveRate = os.ReadInt();
+      int _nStoneSaveRate = os.ReadInt();
+      int _nIronSaveRate = os.ReadInt();
+      callbacker.OnModifyDepotSaveRateOK(_nCityID, _nDepotPosition, _nFoodSaveRate, _nWoodSaveRate, _nStoneSaveRate, _nIronSaveRate, sessionID);
     }
     public static void __parseOnModifyDepotSaveRateFail(IReceiveCallback callbacker, OutStream os, short sessionID)
     {
-      int _niOperType = os.ReadInt();
-      string _nsErrorMsg = os.ReadString();
-      callbacker.OnModifyDepotSaveRateFail(_niOperType, _nsErrorMsg, sessionID);
+      int _nErrCode = os.ReadInt();
+      string _nsErrMsg = os.ReadString();
+      callbacker.OnModifyDepotSaveRateFail(_nErrCode, _nsErrMsg, sessionID);
     }
     /// <summary>
     /// Returns false for any code not among these operation replies; the stream is left just past
