@@ -1,7 +1,4 @@
 using System;
-using System.Data.OleDb;
-using System.Data.OracleClient;
-using System.Data.SqlClient;
 
 using System.Collections;
 using VirtualWorld;
