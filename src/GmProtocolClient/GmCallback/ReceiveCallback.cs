@@ -736,211 +736,211 @@ namespace GmProtocolClient.GmCallback
             {
                 // Each case calls exactly one handler and returns true. The handler reads the
                 // whole body and makes the callback before Parse returns.
-                case -489167437:
+                case METHOD.CallbackID_OnGMUpdatePointFightTimeOk:
                     __parseOnGMUpdatePointFightTimeOk(callbacker, os, sessionID);
                     return true;
 
-                case -1048830341:
+                case METHOD.CallbackID_OnGMUpdatePointFightTimeFail:
                     __parseOnGMUpdatePointFightTimeFail(callbacker, os, sessionID);
                     return true;
 
-                case -753748675:
+                case METHOD.CallbackID_OnGetServerShutDownTimeOK:
                     __parseOnGetServerShutDownTimeOK(callbacker, os, sessionID);
                     return true;
 
-                case -1658431645:
+                case METHOD.CallbackID_OnSetServerShutDownTimeOK:
                     __parseOnSetServerShutDownTimeOK(callbacker, os, sessionID);
                     return true;
 
-                case 2012615318:
+                case METHOD.CallbackID_OnSetServerShutDownTimeFail:
                     __parseOnSetServerShutDownTimeFail(callbacker, os, sessionID);
                     return true;
 
-                case -1509081893:
+                case METHOD.CallbackID_OnSendBulletinList:
                     __parseOnSendBulletinList(callbacker, os, sessionID);
                     return true;
 
-                case 979757102:
+                case METHOD.CallbackID_OnSendBulletinOK:
                     __parseOnSendBulletinOK(callbacker, os, sessionID);
                     return true;
 
-                case 33396747:
+                case METHOD.CallbackID_OnSendBulletinFail:
                     __parseOnSendBulletinFail(callbacker, os, sessionID);
                     return true;
 
-                case -258443083:
+                case METHOD.CallbackID_OnRemoveBulletinOK:
                     __parseOnRemoveBulletinOK(callbacker, os, sessionID);
                     return true;
 
-                case -1520117529:
+                case METHOD.CallbackID_OnRemoveBulletinFail:
                     __parseOnRemoveBulletinFail(callbacker, os, sessionID);
                     return true;
 
-                case 990615523:
+                case METHOD.CallbackID_OnSendInstantBulletinOK:
                     __parseOnSendInstantBulletinOK(callbacker, os, sessionID);
                     return true;
 
-                case -1359281188:
+                case METHOD.CallbackID_OnSendInstantBulletinFail:
                     __parseOnSendInstantBulletinFail(callbacker, os, sessionID);
                     return true;
 
-                case 12508551:
+                case METHOD.CallbackID_OnForbidChatOK:
                     __parseOnForbidChatOK(callbacker, os, sessionID);
                     return true;
 
-                case 513955414:
+                case METHOD.CallbackID_OnForbidedChat:
                     __parseOnForbidedChat(callbacker, os, sessionID);
                     return true;
 
-                case -1649546538:
+                case METHOD.CallbackID_OnForbidChatFail:
                     __parseOnForbidChatFail(callbacker, os, sessionID);
                     return true;
 
-                case 661854395:
+                case METHOD.CallbackID_OnCancelForbidChatOK:
                     __parseOnCancelForbidChatOK(callbacker, os, sessionID);
                     return true;
 
-                case 1512968855:
+                case METHOD.CallbackID_OnCancelForbidChatFail:
                     __parseOnCancelForbidChatFail(callbacker, os, sessionID);
                     return true;
 
-                case -157845820:
+                case METHOD.CallbackID_GMSendMailResult:
                     __parseGMSendMailResult(callbacker, os, sessionID);
                     return true;
 
-                case 1976788595:
+                case METHOD.CallbackID_OnKickOffOK:
                     __parseOnKickOffOK(callbacker, os, sessionID);
                     return true;
 
-                case -2075635838:
+                case METHOD.CallbackID_OnKickedOff:
                     __parseOnKickedOff(callbacker, os, sessionID);
                     return true;
 
-                case 2080989356:
+                case METHOD.CallbackID_OnKickOffFail:
                     __parseOnKickOffFail(callbacker, os, sessionID);
                     return true;
 
-                case 1426917667:
+                case METHOD.CallbackID_OnGmQueryArmyOK:
                     __parseOnGmQueryArmyOK(callbacker, os, sessionID);
                     return true;
 
-                case 1233260088:
+                case METHOD.CallbackID_OnGmQueryArmyFail:
                     __parseOnGmQueryArmyFail(callbacker, os, sessionID);
                     return true;
 
-                case -1094982362:
+                case METHOD.CallbackID_OnGmCallbackArmyOK:
                     __parseOnGmCallbackArmyOK(callbacker, os, sessionID);
                     return true;
 
-                case 895749985:
+                case METHOD.CallbackID_OnGmCallbackArmyFail:
                     __parseOnGmCallbackArmyFail(callbacker, os, sessionID);
                     return true;
 
-                case -968715722:
+                case METHOD.CallbackID_OnGmCallbackGeneralOK:
                     __parseOnGmCallbackGeneralOK(callbacker, os, sessionID);
                     return true;
 
-                case -1658689562:
+                case METHOD.CallbackID_OnGmCallbackGeneralFail:
                     __parseOnGmCallbackGeneralFail(callbacker, os, sessionID);
                     return true;
 
-                case -1756858907:
+                case METHOD.CallbackID_OnReloadGoodsOK:
                     __parseOnReloadGoodsOK(callbacker, os, sessionID);
                     return true;
 
-                case 636068119:
+                case METHOD.CallbackID_OnReloadGoodsFail:
                     __parseOnReloadGoodsFail(callbacker, os, sessionID);
                     return true;
 
-                case 1756758419:
+                case METHOD.CallbackID_OnReloadDirtyWordsOK:
                     __parseOnReloadDirtyWordsOK(callbacker, os, sessionID);
                     return true;
 
-                case 1241892080:
+                case METHOD.CallbackID_OnReloadDirtyWordsFail:
                     __parseOnReloadDirtyWordsFail(callbacker, os, sessionID);
                     return true;
 
-                case 2143523682:
+                case METHOD.CallbackID_OnPresendGoodsOK:
                     __parseOnPresendGoodsOK(callbacker, os, sessionID);
                     return true;
 
-                case -185989827:
+                case METHOD.CallbackID_OnPresendGoodsFail:
                     __parseOnPresendGoodsFail(callbacker, os, sessionID);
                     return true;
 
-                case 340354510:
+                case METHOD.CallbackID_OnPresendGoods2OK:
                     __parseOnPresendGoods2OK(callbacker, os, sessionID);
                     return true;
 
-                case -1676741013:
+                case METHOD.CallbackID_OnPresendGoods2Fail:
                     __parseOnPresendGoods2Fail(callbacker, os, sessionID);
                     return true;
 
-                case 1049372067:
+                case METHOD.CallbackID_OnQueryConsumeGoodsInWorldChatOK:
                     __parseOnQueryConsumeGoodsInWorldChatOK(callbacker, os, sessionID);
                     return true;
 
-                case 1734559480:
+                case METHOD.CallbackID_OnSetConsumeGoodsInWorldChatOK:
                     __parseOnSetConsumeGoodsInWorldChatOK(callbacker, os, sessionID);
                     return true;
 
-                case 1221529517:
+                case METHOD.CallbackID_OnSetConsumeGoodsInWorldChatFail:
                     __parseOnSetConsumeGoodsInWorldChatFail(callbacker, os, sessionID);
                     return true;
 
-                case -138094903:
+                case METHOD.CallbackID_OnGmQueryGeneralOK:
                     __parseOnGmQueryGeneralOK(callbacker, os, sessionID);
                     return true;
 
-                case 1796969975:
+                case METHOD.CallbackID_OnGmQueryGeneralFail:
                     __parseOnGmQueryGeneralFail(callbacker, os, sessionID);
                     return true;
 
-                case 1746680119:
+                case METHOD.CallbackID_OnGmQueryEmperorOK:
                     __parseOnGmQueryEmperorOK(callbacker, os, sessionID);
                     return true;
 
-                case 886394257:
+                case METHOD.CallbackID_OnGmQueryEmperorFail:
                     __parseOnGmQueryEmperorFail(callbacker, os, sessionID);
                     return true;
 
-                case -1901789267:
+                case METHOD.CallbackID_OnGmUpdateQuestOK:
                     __parseOnGmUpdateQuestOK(callbacker, os, sessionID);
                     return true;
 
-                case 732191752:
+                case METHOD.CallbackID_OnGmUpdateQuestFail:
                     __parseOnGmUpdateQuestFail(callbacker, os, sessionID);
                     return true;
 
-                case 80276118:
+                case METHOD.CallbackID_OnGmReleaseCaptiveGeneralOK:
                     __parseOnGmReleaseCaptiveGeneralOK(callbacker, os, sessionID);
                     return true;
 
-                case 177034158:
+                case METHOD.CallbackID_OnGmReleaseCaptiveGeneralFail:
                     __parseOnGmReleaseCaptiveGeneralFail(callbacker, os, sessionID);
                     return true;
 
-                case -95157051:
+                case METHOD.CallbackID_OnGMChangePlayerCityNameFail:
                     __parseOnGMChangePlayerCityNameFail(callbacker, os, sessionID);
                     return true;
 
-                case 947319696:
+                case METHOD.CallbackID_OnGMChangePlayerCityNameOK:
                     __parseOnGMChangePlayerCityNameOK(callbacker, os, sessionID);
                     return true;
 
-                case 105341044:
+                case METHOD.CallbackID_OnGMChangePlayerFlagNameFail:
                     __parseOnGMChangePlayerFlagNameFail(callbacker, os, sessionID);
                     return true;
 
-                case -2092793503:
+                case METHOD.CallbackID_OnGMChangePlayerFlagNameOK:
                     __parseOnGMChangePlayerFlagNameOK(callbacker, os, sessionID);
                     return true;
 
-                case -2050516372:
+                case METHOD.CallbackID_OnGMChangeGeneralShowNameFail:
                     __parseOnGMChangeGeneralShowNameFail(callbacker, os, sessionID);
                     return true;
 
-                case 1903967931:
+                case METHOD.CallbackID_OnGMChangeGeneralShowNameOK:
                     __parseOnGMChangeGeneralShowNameOK(callbacker, os, sessionID);
                     return true;
             }
