@@ -181,55 +181,55 @@ using DalriTra;
             // wrong layout.
             switch (cmd)
             {
-                case -1738523782:
+                case FengShenProtocolClient.METHOD.CallbackID_OnSendArmyList:
                     __parseOnSendArmyList(callbacker, os, sessionID);
                     return true;
-                case -1297097292:
+                case FengShenProtocolClient.METHOD.CallbackID_OnSendArmyInfo:
                     __parseOnSendArmyInfo(callbacker, os, sessionID);
                     return true;
-                case -1243382589:
+                case FengShenProtocolClient.METHOD.CallbackID_OnCallbackArmyFail:
                     __parseOnCallbackArmyFail(callbacker, os, sessionID);
                     return true;
-                case -763352347:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestSpyOK:
                     __parseOnRequestSpyOK(callbacker, os, sessionID);
                     return true;
-                case -1220748478:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestSpyFail:
                     __parseOnRequestSpyFail(callbacker, os, sessionID);
                     return true;
-                case -1561939906:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestTransitFail:
                     __parseOnRequestTransitFail(callbacker, os, sessionID);
                     return true;
-                case -117583459:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestDispatchOK:
                     __parseOnRequestDispatchOK(callbacker, os, sessionID);
                     return true;
-                case -334652400:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestDispatchFail:
                     __parseOnRequestDispatchFail(callbacker, os, sessionID);
                     return true;
-                case -87132451:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestRobOK:
                     __parseOnRequestRobOK(callbacker, os, sessionID);
                     return true;
-                case -360556682:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestRobFail:
                     __parseOnRequestRobFail(callbacker, os, sessionID);
                     return true;
-                case 663824631:
+                case FengShenProtocolClient.METHOD.CallbackID_OnCallbackArmyOK:
                     __parseOnCallbackArmyOK(callbacker, os, sessionID);
                     return true;
-                case 8583270:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestTransitOK:
                     __parseOnRequestTransitOK(callbacker, os, sessionID);
                     return true;
-                case 577289684:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestOccupyOK:
                     __parseOnRequestOccupyOK(callbacker, os, sessionID);
                     return true;
-                case 1249460270:
+                case FengShenProtocolClient.METHOD.CallbackID_OnRequestOccupyFail:
                     __parseOnRequestOccupyFail(callbacker, os, sessionID);
                     return true;
-                case -283879947:
+                case FengShenProtocolClient.METHOD.CallbackID_RefreshEmperorAndCityInfoAfterFight:
                     __parseRefreshEmperorAndCityInfoAfterFight(callbacker, os, sessionID);
                     return true;
-                case -485292820:
+                case FengShenProtocolClient.METHOD.CallbackID_OnCityOwnerChange:
                     __parseOnCityOwnerChange(callbacker, os, sessionID);
                     return true;
-                case 586382460:
+                case FengShenProtocolClient.METHOD.CallbackID_OnLairdOwnerChange:
                     __parseOnLairdOwnerChange(callbacker, os, sessionID);
                     return true;
                 default:

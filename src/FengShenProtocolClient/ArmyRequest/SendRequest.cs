@@ -14,7 +14,7 @@ namespace FengShenProtocolClient.ArmyRequest
         public static byte[] OnGetArmyList(byte armyType)
         {
             InStream os = new InStream();
-            os.WriteInt( 352197286 );
+            os.WriteInt( METHOD.RequestID_GetArmyList );
             os.WriteByte(  armyType );
             return os.GetByteStream();
         }
@@ -24,14 +24,14 @@ namespace FengShenProtocolClient.ArmyRequest
         public static byte[] OnCallbackArmy(string armyID)
         {
             InStream os = new InStream();
-            os.WriteInt( -1518890347 );
+            os.WriteInt( METHOD.RequestID_CallbackArmy );
             os.WriteString( armyID );
             return os.GetByteStream();
         }
         public static byte[] OnRequestSpy(int cityID, int targetPosX, int targetPosY)
         {
             InStream os = new InStream();
-            os.WriteInt( -1977919485 );
+            os.WriteInt( METHOD.RequestID_RequestSpy );
             os.WriteInt(  cityID );
             os.WriteInt(  targetPosX );
             os.WriteInt(  targetPosY );
@@ -43,7 +43,7 @@ namespace FengShenProtocolClient.ArmyRequest
         public static byte[] OnRequestTransit(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyResourceTakeList ptResourceTakeList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
             InStream os = new InStream();
-            os.WriteInt( -1226724791 );
+            os.WriteInt( METHOD.RequestID_RequestTransit );
             os.WriteInt(  cityID );
             os.WriteInt(  targetPosX );
             os.WriteInt(  targetPosY );
@@ -58,7 +58,7 @@ namespace FengShenProtocolClient.ArmyRequest
         public static byte[] OnRequestDispatch(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyGeneralLeadList ptGeneralLeadList, DalriTra.PtArmyResourceTakeList ptResourceTakeList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
             InStream os = new InStream();
-            os.WriteInt( -626199920 );
+            os.WriteInt( METHOD.RequestID_RequestDispatch );
             os.WriteInt(  cityID );
             os.WriteInt(  targetPosX );
             os.WriteInt(  targetPosY );
@@ -74,7 +74,7 @@ namespace FengShenProtocolClient.ArmyRequest
         public static byte[] OnRequestRob(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyGeneralLeadList ptGeneralLeadList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
             InStream os = new InStream();
-            os.WriteInt( 403004076 );
+            os.WriteInt( METHOD.RequestID_RequestRob );
             os.WriteInt(  cityID );
             os.WriteInt(  targetPosX );
             os.WriteInt(  targetPosY );
@@ -85,7 +85,7 @@ namespace FengShenProtocolClient.ArmyRequest
         public static byte[] OnRequestOccupy(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyGeneralLeadList ptGeneralLeadList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
             InStream os = new InStream();
-            os.WriteInt( 1978184257 );
+            os.WriteInt( METHOD.RequestID_RequestOccupy );
             os.WriteInt(  cityID );
             os.WriteInt(  targetPosX );
             os.WriteInt(  targetPosY );

@@ -513,127 +513,127 @@ namespace FengShenProtocolClient.BuildCallback
             // to the wrong parser, which then misreads every field after the id.
             switch (msgid)
             {
-                case -1106786255://OnRefreshResource
+                case METHOD.CallbackID_OnRefreshResource:
 					__parseOnRefreshResource(callbacker, os, sessionID);
                     break;
-                case -1777473562://OnBuildUpgradeQueryDone
+                case METHOD.CallbackID_OnBuildUpgradeQueryDone:
 					__parseOnBuildUpgradeQueryDone(callbacker, os, sessionID);
                     break;
-                case 614447503://OnRequestBuildUpgradeOK
+                case METHOD.CallbackID_OnRequestBuildUpgradeOK:
 					__parseOnRequestBuildUpgradeOK(callbacker, os, sessionID);
                     break;
-                case 1695257369://OnRequestBuildUpgradeFail
+                case METHOD.CallbackID_OnRequestBuildUpgradeFail:
 					__parseOnRequestBuildUpgradeFail(callbacker, os, sessionID);
                     break;
-                case -429314519://OnBuildUpgradeDone
+                case METHOD.CallbackID_OnBuildUpgradeDone:
 					__parseOnBuildUpgradeDone(callbacker, os, sessionID);
                     break;
-                case -444292414://OnRequestCancelBuildUpgradeOK
+                case METHOD.CallbackID_OnRequestCancelBuildUpgradeOK:
 					__parseOnRequestCancelBuildUpgradeOK(callbacker, os, sessionID);
                     break;
-                case -1687188796://OnRequestCancelBuildUpgradeFail
+                case METHOD.CallbackID_OnRequestCancelBuildUpgradeFail:
 					__parseOnRequestCancelBuildUpgradeFail(callbacker, os, sessionID);
                     break;
-                case -1979273386://OnRequestBackoutBuildOK
+                case METHOD.CallbackID_OnRequestBackoutBuildOK:
 					__parseOnRequestBackoutBuildOK(callbacker, os, sessionID);
                     break;
-                case -922518248://OnRequestBackoutBuildFail
+                case METHOD.CallbackID_OnRequestBackoutBuildFail:
 					__parseOnRequestBackoutBuildFail(callbacker, os, sessionID);
                     break;
-                case 645782298://OnBuildBackoutDone
+                case METHOD.CallbackID_OnBuildBackoutDone:
 					__parseOnBuildBackoutDone(callbacker, os, sessionID);
                     break;
-                case 202909774://OnRequestCancelBackoutBuildOK
+                case METHOD.CallbackID_OnRequestCancelBackoutBuildOK:
 					__parseOnRequestCancelBackoutBuildOK(callbacker, os, sessionID);
                     break;
-                case 2048731436://OnRequestCancelBackoutBuildFail
+                case METHOD.CallbackID_OnRequestCancelBackoutBuildFail:
 					__parseOnRequestCancelBackoutBuildFail(callbacker, os, sessionID);
                     break;
-                case -809615001://OnRequestBuildAccelerateOK
+                case METHOD.CallbackID_OnRequestBuildAccelerateOK:
 					__parseOnRequestBuildAccelerateOK(callbacker, os, sessionID);
                     break;
-                case -1062145738://OnRequestBuildAccelerateFail
+                case METHOD.CallbackID_OnRequestBuildAccelerateFail:
 					__parseOnRequestBuildAccelerateFail(callbacker, os, sessionID);
                     break;
-                case 456411820://OnTechnologyResearchQueryDone
+                case METHOD.CallbackID_OnTechnologyResearchQueryDone:
 					__parseOnTechnologyResearchQueryDone(callbacker, os, sessionID);
                     break;
-                case 1911808448://OnRequestTechnologyResearchOK
+                case METHOD.CallbackID_OnRequestTechnologyResearchOK:
 					__parseOnRequestTechnologyResearchOK(callbacker, os, sessionID);
                     break;
-                case -1409544534://OnRequestTechnologyResearchFail
+                case METHOD.CallbackID_OnRequestTechnologyResearchFail:
 					__parseOnRequestTechnologyResearchFail(callbacker, os, sessionID);
                     break;
-                case 2114410831://OnTechnologyResearchDone
+                case METHOD.CallbackID_OnTechnologyResearchDone:
 					__parseOnTechnologyResearchDone(callbacker, os, sessionID);
                     break;
-                case 1752987380://OnRequestCancelTechnologyResearchOK
+                case METHOD.CallbackID_OnRequestCancelTechnologyResearchOK:
 					__parseOnRequestCancelTechnologyResearchOK(callbacker, os, sessionID);
                     break;
-                case -433889985://OnRequestCancelTechnologyResearchFail
+                case METHOD.CallbackID_OnRequestCancelTechnologyResearchFail:
 					__parseOnRequestCancelTechnologyResearchFail(callbacker, os, sessionID);
                     break;
-                case 1944109208://OnRequestTechnologyResearchAccelerateOK
+                case METHOD.CallbackID_OnRequestTechnologyResearchAccelerateOK:
 					__parseOnRequestTechnologyResearchAccelerateOK(callbacker, os, sessionID);
                     break;
-                case -307378862://OnRequestTechnologyResearchAccelerateFail
+                case METHOD.CallbackID_OnRequestTechnologyResearchAccelerateFail:
 					__parseOnRequestTechnologyResearchAccelerateFail(callbacker, os, sessionID);
                     break;
-                case 128446533://OnSoliderRecruitQueryDone
+                case METHOD.CallbackID_OnSoliderRecruitQueryDone:
 					__parseOnSoliderRecruitQueryDone(callbacker, os, sessionID);
                     break;
-                case -360427754://OnRequestRecruitSoliderOK
+                case METHOD.CallbackID_OnRequestRecruitSoliderOK:
 					__parseOnRequestRecruitSoliderOK(callbacker, os, sessionID);
                     break;
-                case -917129333://OnRequestRecruitSoliderFail
+                case METHOD.CallbackID_OnRequestRecruitSoliderFail:
 					__parseOnRequestRecruitSoliderFail(callbacker, os, sessionID);
                     break;
-                case 1832155038://OnSoldierTrainDone
+                case METHOD.CallbackID_OnSoldierTrainDone:
 					__parseOnSoldierTrainDone(callbacker, os, sessionID);
                     break;
-                case -643885932://OnRequestCancelSoldierTrainOK
+                case METHOD.CallbackID_OnRequestCancelSoldierTrainOK:
 					__parseOnRequestCancelSoldierTrainOK(callbacker, os, sessionID);
                     break;
-                case 1557661505://OnRequestCancelSoldierTrainFail
+                case METHOD.CallbackID_OnRequestCancelSoldierTrainFail:
 					__parseOnRequestCancelSoldierTrainFail(callbacker, os, sessionID);
                     break;
-                case -1159237635://OnRequestRecruitSoliderAccelerateOK
+                case METHOD.CallbackID_OnRequestRecruitSoliderAccelerateOK:
 					__parseOnRequestRecruitSoliderAccelerateOK(callbacker, os, sessionID);
                     break;
-                case 98642508://OnRequestRecruitSoliderAccelerateFail
+                case METHOD.CallbackID_OnRequestRecruitSoliderAccelerateFail:
 					__parseOnRequestRecruitSoliderAccelerateFail(callbacker, os, sessionID);
                     break;
-                case 2037213844://OnRequestDismissSoliderOK
+                case METHOD.CallbackID_OnRequestDismissSoliderOK:
 					__parseOnRequestDismissSoliderOK(callbacker, os, sessionID);
                     break;
-                case -424151568://OnRequestDismissSoliderFail
+                case METHOD.CallbackID_OnRequestDismissSoliderFail:
 					__parseOnRequestDismissSoliderFail(callbacker, os, sessionID);
                     break;
-                case 1085422409://OnDefenceBuildQueryDone
+                case METHOD.CallbackID_OnDefenceBuildQueryDone:
 					__parseOnDefenceBuildQueryDone(callbacker, os, sessionID);
                     break;
-                case 1632563904://OnRequestBuildDefenceOK
+                case METHOD.CallbackID_OnRequestBuildDefenceOK:
 					__parseOnRequestBuildDefenceOK(callbacker, os, sessionID);
                     break;
-                case -204847028://OnRequestBuildDefenceFail
+                case METHOD.CallbackID_OnRequestBuildDefenceFail:
 					__parseOnRequestBuildDefenceFail(callbacker, os, sessionID);
                     break;
-                case 1997679032://OnDefenceBuildDone
+                case METHOD.CallbackID_OnDefenceBuildDone:
 					__parseOnDefenceBuildDone(callbacker, os, sessionID);
                     break;
-                case 212938509://OnRequestCancelBuildDefenceOK
+                case METHOD.CallbackID_OnRequestCancelBuildDefenceOK:
 					__parseOnRequestCancelBuildDefenceOK(callbacker, os, sessionID);
                     break;
-                case 787396869://OnRequestCancelBuildDefenceFail
+                case METHOD.CallbackID_OnRequestCancelBuildDefenceFail:
 					__parseOnRequestCancelBuildDefenceFail(callbacker, os, sessionID);
                     break;
-                case 1417573176://OnRequestBackoutDefenceOK
+                case METHOD.CallbackID_OnRequestBackoutDefenceOK:
 					__parseOnRequestBackoutDefenceOK(callbacker, os, sessionID);
                     break;
-                case -1381349944://OnRequestBackoutDefenceFail
+                case METHOD.CallbackID_OnRequestBackoutDefenceFail:
 					__parseOnRequestBackoutDefenceFail(callbacker, os, sessionID);
                     break;
-                case -1973864617://OnEmperorBreakAwayNewStatus
+                case METHOD.CallbackID_OnEmperorBreakAwayNewStatus:
 					__parseOnEmperorBreakAwayNewStatus(callbacker, os, sessionID);
                     break;
                 // Unknown ids return false without reading further or calling the handler. A

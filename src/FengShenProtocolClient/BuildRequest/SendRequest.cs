@@ -14,7 +14,7 @@ namespace BuildRequest
         public static byte[] OnRequestRefreshResource(int cityID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-751737688); // BuildRequest.OnRequestRefreshResource
+	        ins.WriteInt(METHOD.RequestID_RequestRefreshResource);
 	        ins.WriteInt(cityID);
 	        return ins.GetByteStream();
         }
@@ -26,7 +26,7 @@ namespace BuildRequest
         public static byte[] OnBuildUpgradeQuery(int cityID, DalriTra.PtUpgradeQueryList upgradeQueryList)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1157108191); // BuildRequest.OnBuildUpgradeQuery
+	        ins.WriteInt(METHOD.RequestID_BuildUpgradeQuery);
 	        ins.WriteInt(cityID);
 	        DalriTra.PtUpgradeQueryList.Write(ins, upgradeQueryList);
 	        return ins.GetByteStream();
@@ -39,7 +39,7 @@ namespace BuildRequest
         public static byte[] OnRequestBuildUpgrade(int cityID, int buildNamedID, byte buildPos, byte doubleNum)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-633842058); // BuildRequest.OnRequestBuildUpgrade
+	        ins.WriteInt(METHOD.RequestID_RequestBuildUpgrade);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(buildNamedID);
 	        ins.WriteByte(buildPos);
@@ -50,7 +50,7 @@ namespace BuildRequest
         public static byte[] OnRequestCancelBuildUpgrade(int cityID, int buildNamedID, byte buildPos)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1596898201); // BuildRequest.OnRequestCancelBuildUpgrade
+	        ins.WriteInt(METHOD.RequestID_RequestCancelBuildUpgrade);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(buildNamedID);
 	        ins.WriteByte(buildPos);
@@ -64,7 +64,7 @@ namespace BuildRequest
         public static byte[] OnRequestBackoutBuild(int cityID, int buildNamedID, byte buildPos, bool directBackout)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1374656495); // BuildRequest.OnRequestBackoutBuild
+	        ins.WriteInt(METHOD.RequestID_RequestBackoutBuild);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(buildNamedID);
 	        ins.WriteByte(buildPos);
@@ -75,7 +75,7 @@ namespace BuildRequest
         public static byte[] OnRequestCancelBackoutBuild(int cityID, int buildNamedID, byte buildPos)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1707369664); // BuildRequest.OnRequestCancelBackoutBuild
+	        ins.WriteInt(METHOD.RequestID_RequestCancelBackoutBuild);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(buildNamedID);
 	        ins.WriteByte(buildPos);
@@ -89,7 +89,7 @@ namespace BuildRequest
         public static byte[] OnRequestBuildAccelerate(int cityID, int buildNamedID, byte buildPos, int cimeliaID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-636704653); // BuildRequest.OnRequestBuildAccelerate
+	        ins.WriteInt(METHOD.RequestID_RequestBuildAccelerate);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(buildNamedID);
 	        ins.WriteByte(buildPos);
@@ -100,7 +100,7 @@ namespace BuildRequest
         public static byte[] OnTechnologyResearchQuery(int cityID, DalriTra.PtUpgradeQueryList upgradeQueryList)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(861212936); // BuildRequest.OnTechnologyResearchQuery
+	        ins.WriteInt(METHOD.RequestID_TechnologyResearchQuery);
 	        ins.WriteInt(cityID);
 	        DalriTra.PtUpgradeQueryList.Write(ins, upgradeQueryList);
 	        return ins.GetByteStream();
@@ -113,7 +113,7 @@ namespace BuildRequest
         public static byte[] OnRequestTechnologyResearch(int cityID, int techNamedID, byte doubleNum)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(605666520); // BuildRequest.OnRequestTechnologyResearch
+	        ins.WriteInt(METHOD.RequestID_RequestTechnologyResearch);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(techNamedID);
 	        ins.WriteByte(doubleNum);
@@ -123,7 +123,7 @@ namespace BuildRequest
         public static byte[] OnRequestCancelTechnologyResearch(int cityID, int techNamedID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-623118251); // BuildRequest.OnRequestCancelTechnologyResearch
+	        ins.WriteInt(METHOD.RequestID_RequestCancelTechnologyResearch);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(techNamedID);
 	        return ins.GetByteStream();
@@ -132,7 +132,7 @@ namespace BuildRequest
         public static byte[] OnRequestTechnologyResearchAccelerate(int cityID, int techNamedID, int cimeliaID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-78396548); // BuildRequest.OnRequestTechnologyResearchAccelerate
+	        ins.WriteInt(METHOD.RequestID_RequestTechnologyResearchAccelerate);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(techNamedID);
 	        ins.WriteInt(cimeliaID);
@@ -145,7 +145,7 @@ namespace BuildRequest
         public static byte[] OnSoliderRecruitQuery(int cityID, byte barrackPosPos, DalriTra.PtUpgradeQueryList upgradeQueryList)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-899197513); // BuildRequest.OnSoliderRecruitQuery
+	        ins.WriteInt(METHOD.RequestID_SoliderRecruitQuery);
 	        ins.WriteInt(cityID);
 	        ins.WriteByte(barrackPosPos);
 	        DalriTra.PtUpgradeQueryList.Write(ins, upgradeQueryList);
@@ -158,7 +158,7 @@ namespace BuildRequest
         public static byte[] OnRequestRecruitSolider(int cityID, byte barrackPos, int soldierID, int recruitNum, byte doubleNum)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1488434999); // BuildRequest.OnRequestRecruitSolider
+	        ins.WriteInt(METHOD.RequestID_RequestRecruitSolider);
 	        ins.WriteInt(cityID);
 	        ins.WriteByte(barrackPos);
 	        ins.WriteInt(soldierID);
@@ -174,7 +174,7 @@ namespace BuildRequest
         public static byte[] OnRequestCancelRecruitSolider(int cityID, byte barrackPos, string recruitID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1884546041); // BuildRequest.OnRequestCancelRecruitSolider
+	        ins.WriteInt(METHOD.RequestID_RequestCancelRecruitSolider);
 	        ins.WriteInt(cityID);
 	        ins.WriteByte(barrackPos);
 	        ins.WriteString(recruitID);
@@ -184,7 +184,7 @@ namespace BuildRequest
         public static byte[] OnRequestRecruitSoliderAccelerate(int cityID, byte barrackPos, string recruitID, int cimeliaID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1383073817); // BuildRequest.OnRequestRecruitSoliderAccelerate
+	        ins.WriteInt(METHOD.RequestID_RequestRecruitSoliderAccelerate);
 	        ins.WriteInt(cityID);
 	        ins.WriteByte(barrackPos);
 	        ins.WriteString(recruitID);
@@ -198,7 +198,7 @@ namespace BuildRequest
         public static byte[] OnRequestDismissSolider(int cityID, int soldierID, int dismissNum)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-718714691); // BuildRequest.OnRequestDismissSolider
+	        ins.WriteInt(METHOD.RequestID_RequestDismissSolider);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(soldierID);
 	        ins.WriteInt(dismissNum);
@@ -208,7 +208,7 @@ namespace BuildRequest
         public static byte[] OnDefenceBuildQuery(int cityID, DalriTra.PtUpgradeQueryList upgradeQueryList)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-108723785); // BuildRequest.OnDefenceBuildQuery
+	        ins.WriteInt(METHOD.RequestID_DefenceBuildQuery);
 	        ins.WriteInt(cityID);
 	        DalriTra.PtUpgradeQueryList.Write(ins, upgradeQueryList);
 	        return ins.GetByteStream();
@@ -217,7 +217,7 @@ namespace BuildRequest
         public static byte[] OnRequestBuildDefence(int cityID, int defenceID, int buildNum, byte doubleNum)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-510288175); // BuildRequest.OnRequestBuildDefence
+	        ins.WriteInt(METHOD.RequestID_RequestBuildDefence);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(defenceID);
 	        ins.WriteInt(buildNum);
@@ -231,7 +231,7 @@ namespace BuildRequest
         public static byte[] OnRequestCancelBuildDefence(int cityID, string buildID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-438773424); // BuildRequest.OnRequestCancelBuildDefence
+	        ins.WriteInt(METHOD.RequestID_RequestCancelBuildDefence);
 	        ins.WriteInt(cityID);
 	        ins.WriteString(buildID);
 	        return ins.GetByteStream();
@@ -244,7 +244,7 @@ namespace BuildRequest
         public static byte[] OnRequestBackoutDefence(int cityID, int defenceID, int backoutNum)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(417884645); // BuildRequest.OnRequestBackoutDefence
+	        ins.WriteInt(METHOD.RequestID_RequestBackoutDefence);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(defenceID);
 	        ins.WriteInt(backoutNum);

@@ -66,37 +66,37 @@ namespace FengShenProtocolClient.ChatCallback
             protocolID = os.ReadInt();
             switch( protocolID )
             {
-                case 689637671: //GMD_ChatInWorldOK
+                case METHOD.CallbackID_OnChatInWorldOK:
                         {
                             __parseOnChatInWorldOK(callbacker, os, sessionID);
                         }
                         return true;
-                case 883281424: //GMD_ChatInWorldFail
+                case METHOD.CallbackID_OnChatInWorldFail:
                         {
                             __parseOnChatInWorldFail(callbacker, os, sessionID);
                         }
                         return true;
-                case -339316368: //GMD_ChatInLeagueFail
+                case METHOD.CallbackID_OnChatInLeagueFail:
                         {
                             __parseOnChatInLeagueFail(callbacker, os, sessionID);
                         }
                         return true;
-                case -1667976393: //GMD_OneChatInLeague
+                case METHOD.CallbackID_OnOneChatInLeague:
                         {
                             __parseOnOneChatInLeague(callbacker, os, sessionID);
                         }
                         return true;
-                case 134284056: //GMD_ChatInPrivateFail
+                case METHOD.CallbackID_OnChatInPrivateFail:
                         {
                             __parseOnChatInPrivateFail(callbacker, os, sessionID);
                         }
                         return true;
-                case -457197519: //GMD_OneChatInPrivate
+                case METHOD.CallbackID_OnOneChatInPrivate:
                         {
                             __parseOnOneChatInPrivate(callbacker, os, sessionID);
                         }
                         return true;
-                case -989917223: //GMD_SendBulletin
+                case METHOD.CallbackID_OnSendBulletin:
                         {
                             __parseOnSendBulletin(callbacker, os, sessionID);
                         }

@@ -12,7 +12,7 @@ namespace ChatRequest
         public static byte[] OnChatInWorld(string context)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1428840339); // ChatRequest.OnChatInWorld
+	        ins.WriteInt(METHOD.RequestID_ChatInWorld);
 	        ins.WriteString(context);
 	        return ins.GetByteStream();
         }
@@ -20,7 +20,7 @@ namespace ChatRequest
         public static byte[] OnChatInLeague(string context)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(188861514); // ChatRequest.OnChatInLeague
+	        ins.WriteInt(METHOD.RequestID_ChatInLeague);
 	        ins.WriteString(context);
 	        return ins.GetByteStream();
         }
@@ -32,7 +32,7 @@ namespace ChatRequest
         public static byte[] OnChatInPrivate(string emperorName, string context)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1125132435); // ChatRequest.OnChatInPrivate
+	        ins.WriteInt(METHOD.RequestID_ChatInPrivate);
 	        ins.WriteString(emperorName);
 	        ins.WriteString(context);
 	        return ins.GetByteStream();

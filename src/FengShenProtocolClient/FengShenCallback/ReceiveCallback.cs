@@ -44,22 +44,22 @@ namespace FengShenProtocolClient.FengShenCallback
             protocolID = os.ReadInt();
             switch( protocolID )
             {
-                case -853893500: //GMD_ActiveTimeOut
+                case METHOD.CallbackID_OnActiveTimeOut:
                         {
                             __parseOnActiveTimeOut(callbacker, os, sessionID);
                         }
                         return true;
-                case 826941152: //GMD_CloseTimeOut
+                case METHOD.CallbackID_OnCloseTimeOut:
                         {
                             __parseOnCloseTimeOut(callbacker, os, sessionID);
                         }
                         return true;
-                case 1360438950: //GMD_Ping
+                case METHOD.CallbackID_OnPing:
                         {
                             __parseOnPing(callbacker, os, sessionID);
                         }
                         return true;
-                case -719422245: //GMD_ErrorMsg
+                case METHOD.CallbackID_OnErrorMsg:
                         {
                             __parseOnErrorMsg(callbacker, os, sessionID);
                         }

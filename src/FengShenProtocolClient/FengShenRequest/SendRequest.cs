@@ -13,7 +13,7 @@ namespace FengShenRequest
         {
 	        InStream ins = new InStream();
 	        // The bare identifier is the whole packet; this message has no body.
-	        ins.WriteInt(1658061966); // FengShenRequest.OnActivePing
+	        ins.WriteInt(METHOD.RequestID_ActivePing);
 	        return ins.GetByteStream();
         }
 
@@ -21,7 +21,7 @@ namespace FengShenRequest
         {
 	        InStream ins = new InStream();
 	        // The caller's tick follows the identifier. It goes out as an int, unchanged.
-	        ins.WriteInt(-1631971722); // FengShenRequest.OnPing
+	        ins.WriteInt(METHOD.RequestID_Ping);
 	        ins.WriteInt(tick);
 	        return ins.GetByteStream();
         }

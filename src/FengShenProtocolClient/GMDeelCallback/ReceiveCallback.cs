@@ -85,40 +85,40 @@ using DalriTra;
             // the reply to the wrong handler.
             switch (cmd)
             {
-                case -460441126:
+                case FengShenProtocolClient.METHOD.CallbackID_OnAddGMOK:
                     __parseOnAddGMOK(callbacker, os, sessionID);
                     return true;
-                case 1286819548:
+                case FengShenProtocolClient.METHOD.CallbackID_OnAddGMFail:
                     __parseOnAddGMFail(callbacker, os, sessionID);
                     return true;
-                case 149186553:
+                case FengShenProtocolClient.METHOD.CallbackID_OnAddBulletinOK:
                     __parseOnAddBulletinOK(callbacker, os, sessionID);
                     return true;
-                case -1164472900:
+                case FengShenProtocolClient.METHOD.CallbackID_OnAddBulletinFail:
                     __parseOnAddBulletinFail(callbacker, os, sessionID);
                     return true;
-                case 924338613:
+                case FengShenProtocolClient.METHOD.CallbackID_OnGetGoodsInMallOK:
                     __parseOnGetGoodsInMallOK(callbacker, os, sessionID);
                     return true;
-                case -665049462:
+                case FengShenProtocolClient.METHOD.CallbackID_OnGetGoodsInMallFail:
                     __parseOnGetGoodsInMallFail(callbacker, os, sessionID);
                     return true;
-                case -163549567:
+                case FengShenProtocolClient.METHOD.CallbackID_OnGoodsAvailableActionOK:
                     __parseOnGoodsAvailableActionOK(callbacker, os, sessionID);
                     return true;
-                case -1634523759:
+                case FengShenProtocolClient.METHOD.CallbackID_OnGoodsAvailableActionFail:
                     __parseOnGoodsAvailableActionFail(callbacker, os, sessionID);
                     return true;
-                case -656138840:
+                case FengShenProtocolClient.METHOD.CallbackID_OnChangeGoodsInfoOK:
                     __parseOnChangeGoodsInfoOK(callbacker, os, sessionID);
                     return true;
-                case 728881614:
+                case FengShenProtocolClient.METHOD.CallbackID_OnChangeGoodsInfoFail:
                     __parseOnChangeGoodsInfoFail(callbacker, os, sessionID);
                     return true;
-                case -1771585387:
+                case FengShenProtocolClient.METHOD.CallbackID_OnChangeAllHotsGoodsInfoOK:
                     __parseOnChangeAllHotsGoodsInfoOK(callbacker, os, sessionID);
                     return true;
-                case -1715632912:
+                case FengShenProtocolClient.METHOD.CallbackID_OnChangeAllHotsGoodsInfoFail:
                     __parseOnChangeAllHotsGoodsInfoFail(callbacker, os, sessionID);
                     return true;
                 default:

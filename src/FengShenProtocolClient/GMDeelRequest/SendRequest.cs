@@ -10,7 +10,7 @@ namespace FengShenProtocolClient.GMDeelRequest
         public static byte[] OnAddGM(string Name, string PassWord, int Levels)
         {
             InStream os = new InStream();
-            os.WriteInt( 1729480969 );
+            os.WriteInt( METHOD.RequestID_AddGM );
             os.WriteString( Name );
             // The password is written as a plain string like any other field.
             os.WriteString( PassWord );
@@ -24,7 +24,7 @@ namespace FengShenProtocolClient.GMDeelRequest
         public static byte[] OnAddBulletinInfo(string the_GM, string the_Context, string the_StartTime, string the_EndTime, int the_Type, int the_sueTime)
         {
             InStream os = new InStream();
-            os.WriteInt( -2008395922 );
+            os.WriteInt( METHOD.RequestID_AddBulletinInfo );
             os.WriteString( the_GM );
             os.WriteString( the_Context );
             os.WriteString( the_StartTime );
@@ -36,7 +36,7 @@ namespace FengShenProtocolClient.GMDeelRequest
         public static byte[] OnGetGoodsInMallByType(string the_Type, int the_Available)
         {
             InStream os = new InStream();
-            os.WriteInt( 1996454112 );
+            os.WriteInt( METHOD.RequestID_GetGoodsInMallByType );
             os.WriteString( the_Type );
             os.WriteInt(  the_Available );
             return os.GetByteStream();
@@ -44,7 +44,7 @@ namespace FengShenProtocolClient.GMDeelRequest
         public static byte[] OnGoodsAvailableAction(int the_GoodsID, int the_State)
         {
             InStream os = new InStream();
-            os.WriteInt( -2111578869 );
+            os.WriteInt( METHOD.RequestID_GoodsAvailableAction );
             os.WriteInt(  the_GoodsID );
             os.WriteInt(  the_State );
             return os.GetByteStream();
@@ -52,7 +52,7 @@ namespace FengShenProtocolClient.GMDeelRequest
         public static byte[] OnChangeGoodsInfo(MallItemInfos the_GoodInfo)
         {
             InStream os = new InStream();
-            os.WriteInt( 727091410 );
+            os.WriteInt( METHOD.RequestID_ChangeGoodsInfo );
             MallItemInfos.Write( os, the_GoodInfo );
             return os.GetByteStream();
         }
@@ -62,7 +62,7 @@ namespace FengShenProtocolClient.GMDeelRequest
         public static byte[] OnChangeAllHotsGoodsInfo()
         {
             InStream os = new InStream();
-            os.WriteInt( 1328659114 );
+            os.WriteInt( METHOD.RequestID_ChangeAllHotsGoodsInfo );
             return os.GetByteStream();
         }
     }

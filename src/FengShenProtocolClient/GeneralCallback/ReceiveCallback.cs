@@ -385,91 +385,91 @@ namespace FengShenProtocolClient.GeneralCallback
             type = os.ReadInt();
             switch (type)
             {
-                case 1783653798:
+                case METHOD.CallbackID_OnRequestGetGeneralsInHotelOK:
                     __parseOnRequestGetGeneralsInHotelOK(callbacker, os, sessionID);
                     return true;
-                case -1768018816:
+                case METHOD.CallbackID_OnRequestGetGeneralsInHotelFail:
                     __parseOnRequestGetGeneralsInHotelFail(callbacker, os, sessionID);
                     return true;
-                case 2049109930:
+                case METHOD.CallbackID_OnRequestRecruitInHotelGeneralOK:
                     __parseOnRequestRecruitInHotelGeneralOK(callbacker, os, sessionID);
                     return true;
-                case -1997266596:
+                case METHOD.CallbackID_OnRequestRecruitInHotelGeneralFail:
                     __parseOnRequestRecruitInHotelGeneralFail(callbacker, os, sessionID);
                     return true;
-                case 1155985334:
+                case METHOD.CallbackID_OnRequestRecruitCaptivedGeneralOK:
                     __parseOnRequestRecruitCaptivedGeneralOK(callbacker, os, sessionID);
                     return true;
-                case -2144186451:
+                case METHOD.CallbackID_OnRequestRecruitCaptivedGeneralFail:
                     __parseOnRequestRecruitCaptivedGeneralFail(callbacker, os, sessionID);
                     return true;
-                case -308731355:
+                case METHOD.CallbackID_OnRequestFireGeneralOK:
                     __parseOnRequestFireGeneralOK(callbacker, os, sessionID);
                     return true;
-                case 183045606:
+                case METHOD.CallbackID_OnRequestFireGeneralFail:
                     __parseOnRequestFireGeneralFail(callbacker, os, sessionID);
                     return true;
-                case 1553810902:
+                case METHOD.CallbackID_OnRequestReleaseCaptivedGeneralOK:
                     __parseOnRequestReleaseCaptivedGeneralOK(callbacker, os, sessionID);
                     return true;
-                case -761563697:
+                case METHOD.CallbackID_OnRequestReleaseCaptivedGeneralFail:
                     __parseOnRequestReleaseCaptivedGeneralFail(callbacker, os, sessionID);
                     return true;
-                case 1626762853:
+                case METHOD.CallbackID_OnRequestSetCityGuardOK:
                     __parseOnRequestSetCityGuardOK(callbacker, os, sessionID);
                     return true;
-                case 669550669:
+                case METHOD.CallbackID_OnRequestSetCityGuardFail:
                     __parseOnRequestSetCityGuardFail(callbacker, os, sessionID);
                     return true;
-                case -1715311844:
+                case METHOD.CallbackID_OnChangeGeneralNameOK:
                     __parseOnChangeGeneralNameOK(callbacker, os, sessionID);
                     return true;
-                case 1016353318:
+                case METHOD.CallbackID_OnChangeGeneralNameFail:
                     __parseOnChangeGeneralNameFail(callbacker, os, sessionID);
                     return true;
-                case -149005153:
+                case METHOD.CallbackID_OnRequestGetGeneralsOK:
                     __parseOnRequestGetGeneralsOK(callbacker, os, sessionID);
                     return true;
-                case -2124322217:
+                case METHOD.CallbackID_OnRequestGetGeneralsFail:
                     __parseOnRequestGetGeneralsFail(callbacker, os, sessionID);
                     return true;
-                case -1040951509:
+                case METHOD.CallbackID_OnGeneralUpgradeOK:
                     __parseOnGeneralUpgradeOK(callbacker, os, sessionID);
                     return true;
-                case 1499607529:
+                case METHOD.CallbackID_OnGeneralUpgradeFail:
                     __parseOnGeneralUpgradeFail(callbacker, os, sessionID);
                     return true;
-                case 511471522:
+                case METHOD.CallbackID_OnGeneralWashPointOK:
                     __parseOnGeneralWashPointOK(callbacker, os, sessionID);
                     return true;
-                case -71216166:
+                case METHOD.CallbackID_OnGeneralWashPointFail:
                     __parseOnGeneralWashPointFail(callbacker, os, sessionID);
                     return true;
-                case 2052506637:
+                case METHOD.CallbackID_OnGeneralSavePointOK:
                     __parseOnGeneralSavePointOK(callbacker, os, sessionID);
                     return true;
-                case 1801700813:
+                case METHOD.CallbackID_OnGeneralSavePointFail:
                     __parseOnGeneralSavePointFail(callbacker, os, sessionID);
                     return true;
-                case 913620644:
+                case METHOD.CallbackID_OnSendGeneralCumulateEffect:
                     __parseOnSendGeneralCumulateEffect(callbacker, os, sessionID);
                     return true;
-                case 935564671:
+                case METHOD.CallbackID_OnGeneralUseCimeliaOK:
                     __parseOnGeneralUseCimeliaOK(callbacker, os, sessionID);
                     return true;
-                case 345208200:
+                case METHOD.CallbackID_OnGeneralUseCimeliaFail:
                     __parseOnGeneralUseCimeliaFail(callbacker, os, sessionID);
                     return true;
-                case 91920483:
+                case METHOD.CallbackID_OnGeneralLargessOK:
                     __parseOnGeneralLargessOK(callbacker, os, sessionID);
                     return true;
-                case 412628325:
+                case METHOD.CallbackID_OnGeneralLargessFail:
                     __parseOnGeneralLargessFail(callbacker, os, sessionID);
                     return true;
-                case -1998055318:
+                case METHOD.CallbackID_OnGeneralAllotSoldierOK:
                     __parseOnGeneralAllotSoldierOK(callbacker, os, sessionID);
                     return true;
-                case 2012009350:
+                case METHOD.CallbackID_OnGeneralAllotSoldierFail:
                     __parseOnGeneralAllotSoldierFail(callbacker, os, sessionID);
                     return true;
                 // Unknown types fall through to false so the caller can try another decoder.

@@ -16,14 +16,14 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnRequestGetGeneralsInHotel(int cityID)
         {
             InStream os = new InStream();
-            os.WriteInt( 1738284443 );
+            os.WriteInt( METHOD.RequestID_RequestGetGeneralsInHotel );
             os.WriteInt(  cityID );
             return os.GetByteStream();
         }
         public static byte[] OnRequestRecruitInHotelGeneral(int cityID, string generalName)
         {
             InStream os = new InStream();
-            os.WriteInt( -1402731919 );
+            os.WriteInt( METHOD.RequestID_RequestRecruitInHotelGeneral );
             os.WriteInt(  cityID );
             // The general is sent by name, not by numeric ID, so the string must match the name
             // the server holds.
@@ -33,7 +33,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnRequestRecruitCaptivedGeneral(int cityID, string generalName)
         {
             InStream os = new InStream();
-            os.WriteInt( 1803100298 );
+            os.WriteInt( METHOD.RequestID_RequestRecruitCaptivedGeneral );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             return os.GetByteStream();
@@ -41,7 +41,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnRequestFireGeneral(int cityID, string generalName)
         {
             InStream os = new InStream();
-            os.WriteInt( 884994408 );
+            os.WriteInt( METHOD.RequestID_RequestFireGeneral );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             return os.GetByteStream();
@@ -49,7 +49,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnRequestReleaseCaptivedGeneral(int cityID, string generalName)
         {
             InStream os = new InStream();
-            os.WriteInt( -1858897040 );
+            os.WriteInt( METHOD.RequestID_RequestReleaseCaptivedGeneral );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             return os.GetByteStream();
@@ -57,7 +57,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnRequestSetCityGuard(int cityID, string cityGuardName)
         {
             InStream os = new InStream();
-            os.WriteInt( -438054833 );
+            os.WriteInt( METHOD.RequestID_RequestSetCityGuard );
             os.WriteInt(  cityID );
             os.WriteString( cityGuardName );
             return os.GetByteStream();
@@ -69,7 +69,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnChangeGeneralName(int cityID, string generalName, string newShowName)
         {
             InStream os = new InStream();
-            os.WriteInt( 347453223 );
+            os.WriteInt( METHOD.RequestID_ChangeGeneralName );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             os.WriteString( newShowName );
@@ -78,14 +78,14 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnRequestGetGenerals(int cityID)
         {
             InStream os = new InStream();
-            os.WriteInt( 1923608309 );
+            os.WriteInt( METHOD.RequestID_RequestGetGenerals );
             os.WriteInt(  cityID );
             return os.GetByteStream();
         }
         public static byte[] OnGeneralUpgrade(int cityID, string generalName)
         {
             InStream os = new InStream();
-            os.WriteInt( 953053988 );
+            os.WriteInt( METHOD.RequestID_GeneralUpgrade );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             return os.GetByteStream();
@@ -93,7 +93,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnGeneralWashPoint(int cityID, string generalName)
         {
             InStream os = new InStream();
-            os.WriteInt( 1227377488 );
+            os.WriteInt( METHOD.RequestID_GeneralWashPoint );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             return os.GetByteStream();
@@ -105,7 +105,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnGeneralSavePoint(int cityID, string generalName, int addInterior, int addForce, int addBrains)
         {
             InStream os = new InStream();
-            os.WriteInt( -224965653 );
+            os.WriteInt( METHOD.RequestID_GeneralSavePoint );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             os.WriteInt(  addInterior );
@@ -119,14 +119,14 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnRequestGeneralCumulateEffect(string generalName)
         {
             InStream os = new InStream();
-            os.WriteInt( -56349156 );
+            os.WriteInt( METHOD.RequestID_RequestGeneralCumulateEffect );
             os.WriteString( generalName );
             return os.GetByteStream();
         }
         public static byte[] OnGeneralUseCimelia(int cityID, string generalName, int cimeliaID)
         {
             InStream os = new InStream();
-            os.WriteInt( -497293364 );
+            os.WriteInt( METHOD.RequestID_GeneralUseCimelia );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             os.WriteInt(  cimeliaID );
@@ -135,7 +135,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnGeneralLargess(int cityID, string generalName, int largessID)
         {
             InStream os = new InStream();
-            os.WriteInt( 1668662957 );
+            os.WriteInt( METHOD.RequestID_GeneralLargess );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             os.WriteInt(  largessID );
@@ -148,7 +148,7 @@ namespace FengShenProtocolClient.GeneralRequest
         public static byte[] OnGeneralAllotSoldier(int cityID, string generalName, int leadSoldierID, int leadSoldierNum, bool autoSupplySoldier)
         {
             InStream os = new InStream();
-            os.WriteInt( 512472129 );
+            os.WriteInt( METHOD.RequestID_GeneralAllotSoldier );
             os.WriteInt(  cityID );
             os.WriteString( generalName );
             os.WriteInt(  leadSoldierID );

@@ -100,47 +100,47 @@ namespace FengShenProtocolClient.LoginCallback
       _nProtoTypeValue = os.ReadInt();
       switch (_nProtoTypeValue)
       {
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onVerifyLoginName:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onVerifyLoginName:
           __parseOnVerifyLoginName(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerRegisterOK:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerRegisterOK:
           __parseOnPlayerRegisterOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerRegisterFail:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerRegisterFail:
           __parseOnPlayerRegisterFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerLoginOK:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerLoginOK:
           __parseOnPlayerLoginOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerLoginFail:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onPlayerLoginFail:
           __parseOnPlayerLoginFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_needInitEmperor:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_needInitEmperor:
           __parseNeedInitEmperor(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onInitEmperorOK:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onInitEmperorOK:
           __parseOnInitEmperorOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onInitEmperorFail:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onInitEmperorFail:
           __parseOnInitEmperorFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_refreshEmperorAndCityList:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_refreshEmperorAndCityList:
           __parseRefreshEmperorAndCityList(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onGMLoginOK:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onGMLoginOK:
           __parseOnGMLoginOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onGMLoginFail:
+        case (int)LOGIN_CALLBACK_PROTOTYPE.PROTOTYPE_onGMLoginFail:
           __parseOnGMLoginFail(callbacker, os, sessionID);
           return true;
 

@@ -14,7 +14,7 @@ namespace LoginRequest
         public static byte[] OnVerifyLoginName(string loginName)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-767532115); // LoginRequest.OnVerifyLoginName
+	        ins.WriteInt(METHOD.RequestID_VerifyLoginName);
 	        ins.WriteString(loginName);
 	        return ins.GetByteStream();
         }
@@ -26,7 +26,7 @@ namespace LoginRequest
         public static byte[] OnPlayerRegister(DalriTra.PtMainRegisterInfo mainInfo, DalriTra.PtAttendRegisterInfo attendInfo)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1910639542); // LoginRequest.OnPlayerRegister
+	        ins.WriteInt(METHOD.RequestID_PlayerRegister);
 	        DalriTra.PtMainRegisterInfo.Write(ins, mainInfo);
 	        DalriTra.PtAttendRegisterInfo.Write(ins, attendInfo);
 	        return ins.GetByteStream();
@@ -39,7 +39,7 @@ namespace LoginRequest
         public static byte[] OnPlayerLogin(string loginName, string password, int type)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-809877798); // LoginRequest.OnPlayerLogin
+	        ins.WriteInt(METHOD.RequestID_PlayerLogin);
 	        ins.WriteString(loginName);
 	        ins.WriteString(password);
 	        ins.WriteInt(type);
@@ -49,7 +49,7 @@ namespace LoginRequest
         public static byte[] OnPlayerLogout()
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-424132879); // LoginRequest.OnPlayerLogout
+	        ins.WriteInt(METHOD.RequestID_PlayerLogout);
 	        return ins.GetByteStream();
         }
 
@@ -60,7 +60,7 @@ namespace LoginRequest
         public static byte[] OnInitEmperor(string emperorName, byte gender, int icon, byte camp, string flagName, string area, string cityName, byte professionType)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(896773610); // LoginRequest.OnInitEmperor
+	        ins.WriteInt(METHOD.RequestID_InitEmperor);
 	        ins.WriteString(emperorName);
 	        ins.WriteByte(gender);
 	        ins.WriteInt(icon);
@@ -78,7 +78,7 @@ namespace LoginRequest
         public static byte[] OnGMLogin(string GMName, string GMKey, string Vision)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-19249758); // LoginRequest.OnGMLogin
+	        ins.WriteInt(METHOD.RequestID_GMLogin);
 	        ins.WriteString(GMName);
 	        ins.WriteString(GMKey);
 	        ins.WriteString(Vision);
@@ -91,7 +91,7 @@ namespace LoginRequest
         public static byte[] OnGMLoginOut(string GMName)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-925674791); // LoginRequest.OnGMLoginOut
+	        ins.WriteInt(METHOD.RequestID_GMLoginOut);
 	        ins.WriteString(GMName);
 	        return ins.GetByteStream();
         }

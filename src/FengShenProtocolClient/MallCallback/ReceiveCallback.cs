@@ -139,55 +139,55 @@ namespace FengShenProtocolClient.MallCallback
       _nProtoTypeValue = os.ReadInt();
       switch (_nProtoTypeValue)
       {
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendMallGoods:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendMallGoods:
           __parseOnSendMallGoods(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendHotSellMallGoods:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendHotSellMallGoods:
           __parseOnSendHotSellMallGoods(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendDiscountMallGoods:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendDiscountMallGoods:
           __parseOnSendDiscountMallGoods(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendBagGoods:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendBagGoods:
           __parseOnSendBagGoods(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendBagEquip:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendBagEquip:
           __parseOnSendBagEquip(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onBugGoodsOK:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onBugGoodsOK:
           __parseOnBugGoodsOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onBugGoodsFail:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onBugGoodsFail:
           __parseOnBugGoodsFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendCumulateEffect:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onSendCumulateEffect:
           __parseOnSendCumulateEffect(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onUseBagGoodsOK:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onUseBagGoodsOK:
           __parseOnUseBagGoodsOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onUseBagGoodsFail:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onUseBagGoodsFail:
           __parseOnUseBagGoodsFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onMoveCityOK:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onMoveCityOK:
           __parseOnMoveCityOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onMoveCityFail:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onMoveCityFail:
           __parseOnMoveCityFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onAdvanceMoveCityFail:
+        case (int)MALL_CALLBACK_PROTOTYPE.PROTOTYPE_onAdvanceMoveCityFail:
           __parseOnAdvanceMoveCityFail(callbacker, os, sessionID);
           return true;
 

@@ -13,7 +13,7 @@ namespace MallRequest
         public static byte[] OnRequestMallGoods(string mallClass)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1282038791); // MallRequest.OnRequestMallGoods
+	        ins.WriteInt(METHOD.RequestID_RequestMallGoods);
 	        ins.WriteString(mallClass);
 	        return ins.GetByteStream();
         }
@@ -24,21 +24,21 @@ namespace MallRequest
         public static byte[] OnRequestHotSellMallGoods()
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1298488927); // MallRequest.OnRequestHotSellMallGoods
+	        ins.WriteInt(METHOD.RequestID_RequestHotSellMallGoods);
 	        return ins.GetByteStream();
         }
 
         public static byte[] OnRequestDiscountMallGoods()
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-450477779); // MallRequest.OnRequestDiscountMallGoods
+	        ins.WriteInt(METHOD.RequestID_RequestDiscountMallGoods);
 	        return ins.GetByteStream();
         }
 
         public static byte[] OnRequestBagGoods(string bagClass)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-941252661); // MallRequest.OnRequestBagGoods
+	        ins.WriteInt(METHOD.RequestID_RequestBagGoods);
 	        ins.WriteString(bagClass);
 	        return ins.GetByteStream();
         }
@@ -46,7 +46,7 @@ namespace MallRequest
         public static byte[] OnRequestBagEquip()
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-684678024); // MallRequest.OnRequestBagEquip
+	        ins.WriteInt(METHOD.RequestID_RequestBagEquip);
 	        return ins.GetByteStream();
         }
 
@@ -57,7 +57,7 @@ namespace MallRequest
         public static byte[] OnBugGoods(int goodsID, int buyNum)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1599923928); // MallRequest.OnBugGoods
+	        ins.WriteInt(METHOD.RequestID_BugGoods);
 	        ins.WriteInt(goodsID);
 	        ins.WriteInt(buyNum);
 	        return ins.GetByteStream();
@@ -66,7 +66,7 @@ namespace MallRequest
         public static byte[] OnRequestCumulateEffect()
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1709828800); // MallRequest.OnRequestCumulateEffect
+	        ins.WriteInt(METHOD.RequestID_RequestCumulateEffect);
 	        return ins.GetByteStream();
         }
 
@@ -77,7 +77,7 @@ namespace MallRequest
         public static byte[] OnUseBagGoods(int goodsID, int cityID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1155417275); // MallRequest.OnUseBagGoods
+	        ins.WriteInt(METHOD.RequestID_UseBagGoods);
 	        ins.WriteInt(goodsID);
 	        ins.WriteInt(cityID);
 	        return ins.GetByteStream();
@@ -90,7 +90,7 @@ namespace MallRequest
         public static byte[] OnMoveCity(int cityID, string area)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-168577232); // MallRequest.OnMoveCity
+	        ins.WriteInt(METHOD.RequestID_MoveCity);
 	        ins.WriteInt(cityID);
 	        ins.WriteString(area);
 	        return ins.GetByteStream();
@@ -102,7 +102,7 @@ namespace MallRequest
         public static byte[] OnAdvanceMoveCity(int cityID, int posX, int posY)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1279411684); // MallRequest.OnAdvanceMoveCity
+	        ins.WriteInt(METHOD.RequestID_AdvanceMoveCity);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(posX);
 	        ins.WriteInt(posY);

@@ -28,7 +28,7 @@ namespace FengShenProtocolClient.MapCallback
       _nProtoTypeValue = os.ReadInt();
       switch (_nProtoTypeValue)
       {
-        case (int)(int)MAP_CALLBACK_PROTOTYPE.PROTOTYPE_onRequestMapDataDone:
+        case (int)MAP_CALLBACK_PROTOTYPE.PROTOTYPE_onRequestMapDataDone:
           __parseOnRequestMapDataDone(callbacker, os, sessionID);
           return true;
 

@@ -13,7 +13,7 @@ namespace MapRequest
         public static byte[] OnRequestMapData(int PosX, int PosY)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1965829535); // MapRequest.OnRequestMapData
+	        ins.WriteInt(METHOD.RequestID_RequestMapData);
 	        ins.WriteInt(PosX);
 	        ins.WriteInt(PosY);
 	        return ins.GetByteStream();

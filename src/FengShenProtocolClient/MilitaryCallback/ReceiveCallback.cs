@@ -235,58 +235,58 @@ namespace FengShenProtocolClient.MilitaryCallback
             // These ids must match the sender exactly and must not repeat within this switch.
             switch (type)
             {
-                case -1223642157:
+                case METHOD.CallbackID_OnDeleteFavoriteOK:
                     __parseOnDeleteFavoriteOK(callbacker, os, sessionID);
                     return true;
-                case -1390352025:
+                case METHOD.CallbackID_OnDeleteFavoriteFail:
                     __parseOnDeleteFavoriteFail(callbacker, os, sessionID);
                     return true;
-                case 482768353:
+                case METHOD.CallbackID_OnTreatInjuredSoldierOK:
                     __parseOnTreatInjuredSoldierOK(callbacker, os, sessionID);
                     return true;
-                case 1009961986:
+                case METHOD.CallbackID_OnTreatInjuredSoldierFail:
                     __parseOnTreatInjuredSoldierFail(callbacker, os, sessionID);
                     return true;
-                case -611527303:
+                case METHOD.CallbackID_OnSuasiveFleeSoldierOK:
                     __parseOnSuasiveFleeSoldierOK(callbacker, os, sessionID);
                     return true;
-                case -2127488892:
+                case METHOD.CallbackID_OnSuasiveFleeSoldierFail:
                     __parseOnSuasiveFleeSoldierFail(callbacker, os, sessionID);
                     return true;
-                case -558888919:
+                case METHOD.CallbackID_OnSetDefenceTacticsOK:
                     __parseOnSetDefenceTacticsOK(callbacker, os, sessionID);
                     return true;
-                case 50963202:
+                case METHOD.CallbackID_OnSetDefenceTacticsFail:
                     __parseOnSetDefenceTacticsFail(callbacker, os, sessionID);
                     return true;
-                case 1803855395:
+                case METHOD.CallbackID_OnResumeSpyQueueOK:
                     __parseOnResumeSpyQueueOK(callbacker, os, sessionID);
                     return true;
-                case 1824674942:
+                case METHOD.CallbackID_OnResumeSpyQueueFail:
                     __parseOnResumeSpyQueueFail(callbacker, os, sessionID);
                     return true;
-                case 259955110:
+                case METHOD.CallbackID_OnGiveupCityOK:
                     __parseOnGiveupCityOK(callbacker, os, sessionID);
                     return true;
-                case 1004830987:
+                case METHOD.CallbackID_OnLairdCityMiss:
                     __parseOnLairdCityMiss(callbacker, os, sessionID);
                     return true;
-                case 1409204953:
+                case METHOD.CallbackID_OnEnslaveCityMiss:
                     __parseOnEnslaveCityMiss(callbacker, os, sessionID);
                     return true;
-                case -247697821:
+                case METHOD.CallbackID_OnGiveupCityFail:
                     __parseOnGiveupCityFail(callbacker, os, sessionID);
                     return true;
-                case -1523470901:
+                case METHOD.CallbackID_OnGiveupFieldOK:
                     __parseOnGiveupFieldOK(callbacker, os, sessionID);
                     return true;
-                case 1930620956:
+                case METHOD.CallbackID_OnGiveupFieldFail:
                     __parseOnGiveupFieldFail(callbacker, os, sessionID);
                     return true;
-                case -1185919423:
+                case METHOD.CallbackID_OnBuildCityOK:
                     __parseOnBuildCityOK(callbacker, os, sessionID);
                     return true;
-                case 970515339:
+                case METHOD.CallbackID_OnBuildCityFail:
                     __parseOnBuildCityFail(callbacker, os, sessionID);
                     return true;
                 default:

@@ -14,7 +14,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnCollectMapPos(int cityID, int posX, int posY, string collectName, string describe)
         {
             InStream os = new InStream();
-            os.WriteInt( -1791930951 );
+            os.WriteInt( METHOD.RequestID_CollectMapPos );
             os.WriteInt(  cityID );
             os.WriteInt(  posX );
             os.WriteInt(  posY );
@@ -25,7 +25,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnModifyFavorite(int cityID, int posX, int posY, string collectName, string describe)
         {
             InStream os = new InStream();
-            os.WriteInt( -87443720 );
+            os.WriteInt( METHOD.RequestID_ModifyFavorite );
             os.WriteInt(  cityID );
             os.WriteInt(  posX );
             os.WriteInt(  posY );
@@ -39,7 +39,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnDeleteFavorite(int cityID, int posX, int posY)
         {
             InStream os = new InStream();
-            os.WriteInt( -677994899 );
+            os.WriteInt( METHOD.RequestID_DeleteFavorite );
             os.WriteInt(  cityID );
             os.WriteInt(  posX );
             os.WriteInt(  posY );
@@ -48,14 +48,14 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnTreatInjuredSoldier(int cityID)
         {
             InStream os = new InStream();
-            os.WriteInt( -255282486 );
+            os.WriteInt( METHOD.RequestID_TreatInjuredSoldier );
             os.WriteInt(  cityID );
             return os.GetByteStream();
         }
         public static byte[] OnSuasiveFleeSoldier(int cityID)
         {
             InStream os = new InStream();
-            os.WriteInt( -12341397 );
+            os.WriteInt( METHOD.RequestID_SuasiveFleeSoldier );
             os.WriteInt(  cityID );
             return os.GetByteStream();
         }
@@ -66,7 +66,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnSetDefenceTactics(int cityID, DalriTra.PtCityDefenceTacticsList defenceTacticsList)
         {
             InStream os = new InStream();
-            os.WriteInt( -1492787356 );
+            os.WriteInt( METHOD.RequestID_SetDefenceTactics );
             os.WriteInt(  cityID );
             DalriTra.PtCityDefenceTacticsList.Write( os, defenceTacticsList );
             return os.GetByteStream();
@@ -74,7 +74,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnResumeSpyQueue(int cityID)
         {
             InStream os = new InStream();
-            os.WriteInt( 1814414685 );
+            os.WriteInt( METHOD.RequestID_ResumeSpyQueue );
             os.WriteInt(  cityID );
             return os.GetByteStream();
         }
@@ -84,7 +84,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnBuildCity(int fieldPosX, int fieldPosY)
         {
             InStream os = new InStream();
-            os.WriteInt( 1704981082 );
+            os.WriteInt( METHOD.RequestID_BuildCity );
             os.WriteInt(  fieldPosX );
             os.WriteInt(  fieldPosY );
             return os.GetByteStream();
@@ -92,7 +92,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnGiveupCity(int cityID)
         {
             InStream os = new InStream();
-            os.WriteInt( 578879188 );
+            os.WriteInt( METHOD.RequestID_GiveupCity );
             os.WriteInt(  cityID );
             return os.GetByteStream();
         }
@@ -102,7 +102,7 @@ namespace FengShenProtocolClient.MilitaryRequest
         public static byte[] OnGiveupField(int cityID, int fieldPosX, int fieldPosY)
         {
             InStream os = new InStream();
-            os.WriteInt( -369071132 );
+            os.WriteInt( METHOD.RequestID_GiveupField );
             os.WriteInt(  cityID );
             os.WriteInt(  fieldPosX );
             os.WriteInt(  fieldPosY );

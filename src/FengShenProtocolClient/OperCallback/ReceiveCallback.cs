@@ -154,75 +154,75 @@ namespace FengShenProtocolClient.OperCallback
       _nProtoTypeValue = os.ReadInt();
       switch (_nProtoTypeValue)
       {
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeEmperorNameOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeEmperorNameOK:
           __parseOnChangeEmperorNameOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeEmperorNameFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeEmperorNameFail:
           __parseOnChangeEmperorNameFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeFlagNameOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeFlagNameOK:
           __parseOnChangeFlagNameOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeFlagNameFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeFlagNameFail:
           __parseOnChangeFlagNameFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangePlayerStatusOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangePlayerStatusOK:
           __parseOnChangePlayerStatusOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangePlayerStatusFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangePlayerStatusFail:
           __parseOnChangePlayerStatusFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeCityNameOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeCityNameOK:
           __parseOnChangeCityNameOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeCityNameFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onChangeCityNameFail:
           __parseOnChangeCityNameFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyOpenRateOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyOpenRateOK:
           __parseOnModifyOpenRateOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyOpenRateFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyOpenRateFail:
           __parseOnModifyOpenRateFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyTaxRateOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyTaxRateOK:
           __parseOnModifyTaxRateOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyTaxRateFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyTaxRateFail:
           __parseOnModifyTaxRateFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onAppeasePeopleOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onAppeasePeopleOK:
           __parseOnAppeasePeopleOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onAppeasePeopleFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onAppeasePeopleFail:
           __parseOnAppeasePeopleFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onLevyResourceOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onLevyResourceOK:
           __parseOnLevyResourceOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onLevyResourceFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onLevyResourceFail:
           __parseOnLevyResourceFail(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyDepotSaveRateOK:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyDepotSaveRateOK:
           __parseOnModifyDepotSaveRateOK(callbacker, os, sessionID);
           return true;
 
-        case (int)(int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyDepotSaveRateFail:
+        case (int)OPER_CALLBACK_PROTOTYPE.PROTOTYPE_onModifyDepotSaveRateFail:
           __parseOnModifyDepotSaveRateFail(callbacker, os, sessionID);
           return true;
 

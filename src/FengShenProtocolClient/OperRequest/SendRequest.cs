@@ -13,7 +13,7 @@ namespace OperRequest
         public static byte[] OnChangeEmperorName(string newEmperorName)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(449557001); // OperRequest.OnChangeEmperorName
+	        ins.WriteInt(METHOD.RequestID_ChangeEmperorName);
 	        ins.WriteString(newEmperorName);
 	        return ins.GetByteStream();
         }
@@ -21,7 +21,7 @@ namespace OperRequest
         public static byte[] OnChangeFlagName(string newFlagName)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(287219716); // OperRequest.OnChangeFlagName
+	        ins.WriteInt(METHOD.RequestID_ChangeFlagName);
 	        ins.WriteString(newFlagName);
 	        return ins.GetByteStream();
         }
@@ -32,7 +32,7 @@ namespace OperRequest
         public static byte[] OnChangePlayerStatus(byte newPlayerStatus, int num, string password)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-237318833); // OperRequest.OnChangePlayerStatus
+	        ins.WriteInt(METHOD.RequestID_ChangePlayerStatus);
 	        ins.WriteByte(newPlayerStatus);
 	        ins.WriteInt(num);
 	        ins.WriteString(password);
@@ -42,7 +42,7 @@ namespace OperRequest
         public static byte[] OnChangeCityName(int cityID, string newCityName)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1227852158); // OperRequest.OnChangeCityName
+	        ins.WriteInt(METHOD.RequestID_ChangeCityName);
 	        ins.WriteInt(cityID);
 	        ins.WriteString(newCityName);
 	        return ins.GetByteStream();
@@ -55,7 +55,7 @@ namespace OperRequest
         public static byte[] OnModifyOpenRate(int cityID, int foodOpenRate, int woodOpenRate, int stoneOpenRate, int ironOpenRate)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1055332188); // OperRequest.OnModifyOpenRate
+	        ins.WriteInt(METHOD.RequestID_ModifyOpenRate);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(foodOpenRate);
 	        ins.WriteInt(woodOpenRate);
@@ -67,7 +67,7 @@ namespace OperRequest
         public static byte[] OnModifyTaxRate(int cityID, int taxRate)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-1706829676); // OperRequest.OnModifyTaxRate
+	        ins.WriteInt(METHOD.RequestID_ModifyTaxRate);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(taxRate);
 	        return ins.GetByteStream();
@@ -79,7 +79,7 @@ namespace OperRequest
         public static byte[] OnAppeasePeople(int cityID, byte appeaseOper)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1070017371); // OperRequest.OnAppeasePeople
+	        ins.WriteInt(METHOD.RequestID_AppeasePeople);
 	        ins.WriteInt(cityID);
 	        ins.WriteByte(appeaseOper);
 	        return ins.GetByteStream();
@@ -88,7 +88,7 @@ namespace OperRequest
         public static byte[] OnLevyResource(int cityID, int resourceID)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(1504271496); // OperRequest.OnLevyResource
+	        ins.WriteInt(METHOD.RequestID_LevyResource);
 	        ins.WriteInt(cityID);
 	        ins.WriteInt(resourceID);
 	        return ins.GetByteStream();
@@ -101,7 +101,7 @@ namespace OperRequest
         public static byte[] OnModifyDepotSaveRate(int cityID, byte depotPosition, int foodSaveRate, int woodSaveRate, int stoneSaveRate, int ironSaveRate)
         {
 	        InStream ins = new InStream();
-	        ins.WriteInt(-2076205528); // OperRequest.OnModifyDepotSaveRate
+	        ins.WriteInt(METHOD.RequestID_ModifyDepotSaveRate);
 	        ins.WriteInt(cityID);
 	        ins.WriteByte(depotPosition);
 	        ins.WriteInt(foodSaveRate);

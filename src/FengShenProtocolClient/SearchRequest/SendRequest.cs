@@ -15,7 +15,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnSearchPlayerInfo(string the_Name, string the_ID, string the_NickName)
         {
             InStream os = new InStream();
-            os.WriteInt( -1804997155 );
+            os.WriteInt( METHOD.RequestID_SearchPlayerInfo );
             os.WriteString( the_Name );
             os.WriteString( the_ID );
             os.WriteString( the_NickName );
@@ -24,25 +24,25 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnSearchBulletinRequest()
         {
             InStream os = new InStream();
-            os.WriteInt( 815593509 );
+            os.WriteInt( METHOD.RequestID_SearchBulletinRequest );
             return os.GetByteStream();
         }
         public static byte[] OnSearchGoodsList()
         {
             InStream os = new InStream();
-            os.WriteInt( 2082232264 );
+            os.WriteInt( METHOD.RequestID_SearchGoodsList );
             return os.GetByteStream();
         }
         public static byte[] OnSearchNamedList()
         {
             InStream os = new InStream();
-            os.WriteInt( -240027040 );
+            os.WriteInt( METHOD.RequestID_SearchNamedList );
             return os.GetByteStream();
         }
         public static byte[] OnUpdatePrice(int the_ID, int the_Price)
         {
             InStream os = new InStream();
-            os.WriteInt( 1998484594 );
+            os.WriteInt( METHOD.RequestID_UpdatePrice );
             os.WriteInt(  the_ID );
             os.WriteInt(  the_Price );
             return os.GetByteStream();
@@ -54,7 +54,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnUpdatePlayerGoodsInfo(int UserID, int GoodsID, int GoodsNum, int ModeChoose, long LowerRepu, long UpperRepu)
         {
             InStream os = new InStream();
-            os.WriteInt( -739815282 );
+            os.WriteInt( METHOD.RequestID_UpdatePlayerGoodsInfo );
             os.WriteInt(  UserID );
             os.WriteInt(  GoodsID );
             os.WriteInt(  GoodsNum );
@@ -69,21 +69,21 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnAddSystemMail(MailInfos the_Mail)
         {
             InStream os = new InStream();
-            os.WriteInt( -1794195696 );
+            os.WriteInt( METHOD.RequestID_AddSystemMail );
             MailInfos.Write( os, the_Mail );
             return os.GetByteStream();
         }
         public static byte[] OnSearchSystemMail(string the_GM)
         {
             InStream os = new InStream();
-            os.WriteInt( 1931652829 );
+            os.WriteInt( METHOD.RequestID_SearchSystemMail );
             os.WriteString( the_GM );
             return os.GetByteStream();
         }
         public static byte[] OnSearchGMList()
         {
             InStream os = new InStream();
-            os.WriteInt( -1520779214 );
+            os.WriteInt( METHOD.RequestID_SearchGMList );
             return os.GetByteStream();
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnBlockUser(int the_UserID, int the_IsForEver, int the_Min, string the_Reason, string the_GM)
         {
             InStream os = new InStream();
-            os.WriteInt( 1800278924 );
+            os.WriteInt( METHOD.RequestID_BlockUser );
             os.WriteInt(  the_UserID );
             // Keep this int in this place: the server reads the flag before the duration.
             os.WriteInt(  the_IsForEver );
@@ -105,7 +105,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnStopBlockUser(int the_UserID)
         {
             InStream os = new InStream();
-            os.WriteInt( 1184457921 );
+            os.WriteInt( METHOD.RequestID_StopBlockUser );
             os.WriteInt(  the_UserID );
             return os.GetByteStream();
         }
@@ -115,14 +115,14 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnAddGMOperate(OperateInfos the_Operate)
         {
             InStream os = new InStream();
-            os.WriteInt( -1613136417 );
+            os.WriteInt( METHOD.RequestID_AddGMOperate );
             OperateInfos.Write( os, the_Operate );
             return os.GetByteStream();
         }
         public static byte[] OnGetGMOperate(string the_Type, string the_Name)
         {
             InStream os = new InStream();
-            os.WriteInt( -1821715123 );
+            os.WriteInt( METHOD.RequestID_GetGMOperate );
             os.WriteString( the_Type );
             os.WriteString( the_Name );
             return os.GetByteStream();
@@ -133,7 +133,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetGMOperateByTime(string the_StartTime, string the_EndTime)
         {
             InStream os = new InStream();
-            os.WriteInt( 1955925237 );
+            os.WriteInt( METHOD.RequestID_GetGMOperateByTime );
             os.WriteString( the_StartTime );
             os.WriteString( the_EndTime );
             return os.GetByteStream();
@@ -141,7 +141,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnUpdateGMLevel(string the_GM, int the_Level)
         {
             InStream os = new InStream();
-            os.WriteInt( 235649813 );
+            os.WriteInt( METHOD.RequestID_UpdateGMLevel );
             os.WriteString( the_GM );
             os.WriteInt(  the_Level );
             return os.GetByteStream();
@@ -149,7 +149,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnDeleteGM(string the_GM)
         {
             InStream os = new InStream();
-            os.WriteInt( -945328929 );
+            os.WriteInt( METHOD.RequestID_DeleteGM );
             os.WriteString( the_GM );
             return os.GetByteStream();
         }
@@ -160,14 +160,14 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnDeleteSystemMail(int the_ID)
         {
             InStream os = new InStream();
-            os.WriteInt( 583443840 );
+            os.WriteInt( METHOD.RequestID_DeleteSystemMail );
             os.WriteInt(  the_ID );
             return os.GetByteStream();
         }
         public static byte[] OnDeleteSystemMailByTitle(string the_Title)
         {
             InStream os = new InStream();
-            os.WriteInt( -1564930246 );
+            os.WriteInt( METHOD.RequestID_DeleteSystemMailByTitle );
             os.WriteString( the_Title );
             return os.GetByteStream();
         }
@@ -177,7 +177,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetRechageRecord(string the_LoginName, string the_StartTime, string the_EndTime)
         {
             InStream os = new InStream();
-            os.WriteInt( -638900561 );
+            os.WriteInt( METHOD.RequestID_GetRechageRecord );
             os.WriteString( the_LoginName );
             os.WriteString( the_StartTime );
             os.WriteString( the_EndTime );
@@ -186,7 +186,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetPlayerBuyRecord(string the_LoginName, string the_StartTime, string the_EndTime)
         {
             InStream os = new InStream();
-            os.WriteInt( -58738371 );
+            os.WriteInt( METHOD.RequestID_GetPlayerBuyRecord );
             os.WriteString( the_LoginName );
             os.WriteString( the_StartTime );
             os.WriteString( the_EndTime );
@@ -195,7 +195,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetUserInfoList(string the_Flage)
         {
             InStream os = new InStream();
-            os.WriteInt( 900212688 );
+            os.WriteInt( METHOD.RequestID_GetUserInfoList );
             os.WriteString( the_Flage );
             return os.GetByteStream();
         }
@@ -206,7 +206,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetPlayerUserInfoList(int the_UserID, string the_Time, string the_EndTime)
         {
             InStream os = new InStream();
-            os.WriteInt( -2042376668 );
+            os.WriteInt( METHOD.RequestID_GetPlayerUserInfoList );
             os.WriteInt(  the_UserID );
             os.WriteString( the_Time );
             os.WriteString( the_EndTime );
@@ -215,7 +215,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetBuyByBisniesList(int the_UserID, string the_StartTime, string the_EndTime)
         {
             InStream os = new InStream();
-            os.WriteInt( -529928564 );
+            os.WriteInt( METHOD.RequestID_GetBuyByBisniesList );
             os.WriteInt(  the_UserID );
             os.WriteString( the_StartTime );
             os.WriteString( the_EndTime );
@@ -224,14 +224,14 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetPlayeraAllInfo(string the_LoginName)
         {
             InStream os = new InStream();
-            os.WriteInt( -2108250677 );
+            os.WriteInt( METHOD.RequestID_GetPlayeraAllInfo );
             os.WriteString( the_LoginName );
             return os.GetByteStream();
         }
         public static byte[] OnGetPlayerDistributeInfo(int the_UserID, string the_StartTime, string the_EndTime)
         {
             InStream os = new InStream();
-            os.WriteInt( -1737280600 );
+            os.WriteInt( METHOD.RequestID_GetPlayerDistributeInfo );
             os.WriteInt(  the_UserID );
             os.WriteString( the_StartTime );
             os.WriteString( the_EndTime );
@@ -240,7 +240,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetLeagueInfoList()
         {
             InStream os = new InStream();
-            os.WriteInt( 843883046 );
+            os.WriteInt( METHOD.RequestID_GetLeagueInfoList );
             return os.GetByteStream();
         }
         /// <summary>
@@ -249,7 +249,7 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnChangePlayerCityName(int t_CityID, string t_CityName)
         {
             InStream os = new InStream();
-            os.WriteInt( 525985741 );
+            os.WriteInt( METHOD.RequestID_ChangePlayerCityName );
             os.WriteInt(  t_CityID );
             os.WriteString( t_CityName );
             return os.GetByteStream();
@@ -257,14 +257,14 @@ namespace FengShenProtocolClient.SearchRequest
         public static byte[] OnGetGuildInfo(string guildName)
         {
             InStream os = new InStream();
-            os.WriteInt( -660120102 );
+            os.WriteInt( METHOD.RequestID_GetGuildInfo );
             os.WriteString( guildName );
             return os.GetByteStream();
         }
         public static byte[] OnGetPlayerCumulateEffectInfo(string loginName)
         {
             InStream os = new InStream();
-            os.WriteInt( -378487953 );
+            os.WriteInt( METHOD.RequestID_GetPlayerCumulateEffectInfo );
             os.WriteString( loginName );
             return os.GetByteStream();
         }
