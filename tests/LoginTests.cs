@@ -75,7 +75,7 @@ namespace Tests
                 {
                     user.Stop();
                     linkDele = Tool.Field<object>(ManageTool.SocketLink.Instance, "_linkDele");
-                    chatParser = Tool.Field<object>(ManageTool.ProtocolParse.Instance, "_ChatParser");
+                    chatParser = Tool.Field<object>(ManageTool.ProtocolParse.Instance, "_chatParser");
                     main.Close();
                 }
             };

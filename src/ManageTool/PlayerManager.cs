@@ -14,7 +14,7 @@ namespace ManageTool
         static PlayerManager _instance = new PlayerManager();
         public static PlayerManager Instance
         {
-            get { return PlayerManager._instance; }
+            get { return _instance; }
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace ManageTool
         /// </summary>
         public short SessionID = -1;
 
-        public DalriTra.PtPlayerInfo LoginedPlayer = new PtPlayerInfo();
+        public PtPlayerInfo LoginedPlayer = new PtPlayerInfo();
     }
 
 }

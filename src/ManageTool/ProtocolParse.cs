@@ -18,10 +18,10 @@ namespace ManageTool
         /// </summary>
         private FengShenProtocolClient.LoginCallback.IReceiveCallback _loginParser = null;
         private FengShenProtocolClient.MapCallback.IReceiveCallback _mapParser = null;
-        private FengShenProtocolClient.ChatCallback.IReceiveCallback _ChatParser = null;
-        private GmProtocolClient.GmCallback.IReceiveCallback _GMParser = null;
-        private FengShenProtocolClient.GMDeelCallback.IReceiveCallback _GMDeelParser = null;
-        private FengShenProtocolClient.SearchCallback.IReceiveCallback _SearchParser = null;
+        private FengShenProtocolClient.ChatCallback.IReceiveCallback _chatParser = null;
+        private GmProtocolClient.GmCallback.IReceiveCallback _gmParser = null;
+        private FengShenProtocolClient.GMDeelCallback.IReceiveCallback _gmDeelParser = null;
+        private FengShenProtocolClient.SearchCallback.IReceiveCallback _searchParser = null;
 
         #region   单键模式
 
@@ -59,9 +59,9 @@ namespace ManageTool
                 }
             }
 
-            if (_GMDeelParser != null)
+            if (_gmDeelParser != null)
             {
-                if (FengShenProtocolClient.GMDeelCallback.ReceiveCallback.Parse(_GMDeelParser, data, sid))
+                if (FengShenProtocolClient.GMDeelCallback.ReceiveCallback.Parse(_gmDeelParser, data, sid))
                 {
                     return;
                 }
@@ -75,25 +75,25 @@ namespace ManageTool
                 }
             }
 
-            if (_ChatParser != null)
+            if (_chatParser != null)
             {
-                if (FengShenProtocolClient.ChatCallback.ReceiveCallback.Parse(_ChatParser, data, sid))
+                if (FengShenProtocolClient.ChatCallback.ReceiveCallback.Parse(_chatParser, data, sid))
                 {
                     return;
                 }
             }
 
-            if (_GMParser != null)
+            if (_gmParser != null)
             {
-                if (GmProtocolClient.GmCallback.ReceiveCallback.Parse(_GMParser, data, sid))
+                if (GmProtocolClient.GmCallback.ReceiveCallback.Parse(_gmParser, data, sid))
                 {
                     return;
                 }
             }
 
-            if (_SearchParser != null)
+            if (_searchParser != null)
             {
-                if (FengShenProtocolClient.SearchCallback.ReceiveCallback.Parse(_SearchParser, data, sid))
+                if (FengShenProtocolClient.SearchCallback.ReceiveCallback.Parse(_searchParser, data, sid))
                 {
                     return;
                 }
@@ -131,7 +131,7 @@ namespace ManageTool
         {
             set
             {
-                _ChatParser = value;
+                _chatParser = value;
             }
         }
 
@@ -142,7 +142,7 @@ namespace ManageTool
         {
             set
             {
-                _GMParser = value;
+                _gmParser = value;
             }
         }
 
@@ -153,7 +153,7 @@ namespace ManageTool
         {
             set
             {
-                _GMDeelParser = value;
+                _gmDeelParser = value;
             }
         }
 
@@ -162,7 +162,7 @@ namespace ManageTool
         {
             set
             {
-                _SearchParser = value;
+                _searchParser = value;
             }
         }
 

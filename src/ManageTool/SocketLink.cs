@@ -28,7 +28,7 @@ namespace ManageTool
 			Create("0.0.0.0", 0, 1024);
 			_shutdown			= false;
 			
-			// ¸üÐÂTimer
+			// Update timer
 			_updateTimer		= new System.Windows.Forms.Timer();
 			_updateTimer.Tick	+= new EventHandler(SocketUpdateTimerTick);
 			_updateTimer.Interval = 10;
