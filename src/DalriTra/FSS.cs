@@ -32,10 +32,10 @@ namespace DalriTra
         public static void Read(VirtualWorld.OutStream os, out PtByteList v)
         {
             v = new PtByteList();
-            int gv_n = os.ReadInt();
+            int count = os.ReadInt();
             // A zero or negative count skips the loop and yields an empty list without consuming
             // further bytes.
-            for (int i = 0; i < gv_n; i++)
+            for (int i = 0; i < count; i++)
             {
                 byte e = os.ReadByte();
                 v.Add(e);
@@ -63,8 +63,8 @@ namespace DalriTra
         public static void Read(VirtualWorld.OutStream os, out PtStringList v)
         {
             v = new PtStringList();
-            int gv_n = os.ReadInt();
-            for (int i = 0; i < gv_n; i++)
+            int count = os.ReadInt();
+            for (int i = 0; i < count; i++)
             {
                 string e = os.ReadString();
                 v.Add(e);
@@ -90,8 +90,8 @@ namespace DalriTra
         public static void Read(VirtualWorld.OutStream os, out PtSealedBookList v)
         {
             v = new PtSealedBookList();
-            int gv_n = os.ReadInt();
-            for (int i = 0; i < gv_n; i++)
+            int count = os.ReadInt();
+            for (int i = 0; i < count; i++)
             {
                 int e = os.ReadInt();
                 v.Add(e);
@@ -116,8 +116,8 @@ namespace DalriTra
         public static void Read(VirtualWorld.OutStream os, out PtTacticList v)
         {
             v = new PtTacticList();
-            int gv_n = os.ReadInt();
-            for (int i = 0; i < gv_n; i++)
+            int count = os.ReadInt();
+            for (int i = 0; i < count; i++)
             {
                 int e = os.ReadInt();
                 v.Add(e);

@@ -25,10 +25,9 @@ namespace DalriTra {
         /// stream one int short, and the reader on the other end will then go out of step.
         /// </summary>
         public static void EnumNamed_Write(VirtualWorld.InStream ins, EnumNamed v) {
-            EnumNamed n___ = v;
             // Case order here has no effect on the output. Only the code next to each member
             // matters, and it must match the code in EnumNamed_Read.
-            switch (n___) {
+            switch (v) {
             default:
                 break;
             // The code for None is shared by the None member of EnumLeagueOfficialPos,
@@ -247,136 +246,135 @@ namespace DalriTra {
         /// exception otherwise.
         /// </summary>
         public static void EnumNamed_Read(VirtualWorld.OutStream os, out EnumNamed v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The comparisons form a binary search over the sorted negative codes, splitting at
             // 83017960. Every code at or below a pivot must sit in that pivot's branch. When
             // adding a code, place it by its numeric value, not by the member it stands for, or it
             // will never be reached and will throw.
-            if (e___ <= 83017960) {
-                if (e___ <= -1163252301) {
+            if (code <= 83017960) {
+                if (code <= -1163252301) {
                     // This comparison is a split point and not a match. -1662997270 also appears
                     // below as an equality test for OfficialPos, because each pivot is itself one
                     // of the codes.
-                    if (e___ <= -1662997270) {
-                        if (e___ <= -1800156153) {
+                    if (code <= -1662997270) {
+                        if (code <= -1800156153) {
                             // Two codes fall at or below -1964113117: -1998491959 (LeagueTemple)
                             // and -1964113117 (City).
-                            if (e___ <= -1964113117) {
-                                if (e___ == -1998491959) {
+                            if (code <= -1964113117) {
+                                if (code == -1998491959) {
                                     v = EnumNamed.LeagueTemple;
                                     return;
                                 }
-                                else if (e___ == -1964113117) {
+                                else if (code == -1964113117) {
                                     v = EnumNamed.City;
                                     return;
                                 }
                             }
                             else {
-                                if (e___ == -1849993998) {
+                                if (code == -1849993998) {
                                     v = EnumNamed.DigTech;
                                     return;
                                 }
-                                else if (e___ == -1800156153) {
+                                else if (code == -1800156153) {
                                     v = EnumNamed.ReserveTech0;
                                     return;
                                 }
                             }
                         }
-                        else if (e___ <= -1758874610) {
-                            if (e___ == -1772313414) {
+                        else if (code <= -1758874610) {
+                            if (code == -1772313414) {
                                 v = EnumNamed.SignalFire;
                                 return;
                             }
-                            else if (e___ == -1758874610) {
+                            else if (code == -1758874610) {
                                 v = EnumNamed.LeadSoldierTech;
                                 return;
                             }
                         }
                         else {
-                            if (e___ == -1758027238) {
+                            if (code == -1758027238) {
                                 v = EnumNamed.Barrack;
                                 return;
                             }
-                            else if (e___ == -1662997270) {
+                            else if (code == -1662997270) {
                                 v = EnumNamed.OfficialPos;
                                 return;
                             }
                         }
                     }
-                    else if (e___ <= -1373189113) {
+                    else if (code <= -1373189113) {
                         // This branch covers the codes above -1662997270 and up to -1373189113,
                         // which are None, ReserveTech6, StoneYield and ReserveTech9.
-                        if (e___ <= -1417819129) {
-                            if (e___ == -1503227594) {
+                        if (code <= -1417819129) {
+                            if (code == -1503227594) {
                                 v = EnumNamed.None;
                                 return;
                             }
-                            else if (e___ == -1417819129) {
+                            else if (code == -1417819129) {
                                 v = EnumNamed.ReserveTech6;
                                 return;
                             }
                         }
-                        else if (e___ == -1375638172) {
+                        else if (code == -1375638172) {
                             v = EnumNamed.StoneYield;
                             return;
                         }
-                        else if (e___ == -1373189113) {
+                        else if (code == -1373189113) {
                             v = EnumNamed.ReserveTech9;
                             return;
                         }
                     }
-                    else if (e___ <= -1249449026) {
-                        if (e___ == -1298044629) {
+                    else if (code <= -1249449026) {
+                        if (code == -1298044629) {
                             v = EnumNamed.CityProtectTech;
                             return;
                         }
-                        else if (e___ == -1249449026) {
+                        else if (code == -1249449026) {
                             v = EnumNamed.DukePos;
                             return;
                         }
                     }
                     else {
-                        if (e___ == -1224912644) {
+                        if (code == -1224912644) {
                             v = EnumNamed.RackTech;
                             return;
                         }
-                        else if (e___ == -1163252301) {
+                        else if (code == -1163252301) {
                             v = EnumNamed.GrowTech;
                             return;
                         }
                     }
                 }
-                else if (e___ <= -730659368) {
+                else if (code <= -730659368) {
                     // The codes here run from just above -1163252301 up to -730659368.
-                    if (e___ <= -1035482105) {
-                        if (e___ <= -1108546272) {
-                            if (e___ == -1154773621) {
+                    if (code <= -1035482105) {
+                        if (code <= -1108546272) {
+                            if (code == -1154773621) {
                                 v = EnumNamed.Official;
                                 return;
                             }
-                            else if (e___ == -1108546272) {
+                            else if (code == -1108546272) {
                                 v = EnumNamed.Depot;
                                 return;
                             }
                         }
                         else {
-                            if (e___ == -1037807805) {
+                            if (code == -1037807805) {
                                 v = EnumNamed.General;
                                 return;
                             }
-                            else if (e___ == -1035482105) {
+                            else if (code == -1035482105) {
                                 v = EnumNamed.ReserveTech4;
                                 return;
                             }
                         }
                     }
-                    else if (e___ <= -749550601) {
-                        if (e___ == -996880055) {
+                    else if (code <= -749550601) {
+                        if (code == -996880055) {
                             v = EnumNamed.WorkShop;
                             return;
                         }
-                        else if (e___ == -749550601) {
+                        else if (code == -749550601) {
                             v = EnumNamed.Stone;
                             return;
                         }
@@ -384,44 +382,44 @@ namespace DalriTra {
                     else {
                         // Food and Wood are adjacent codes, only 15 apart, so they sit in the same
                         // leaf.
-                        if (e___ == -730659383) {
+                        if (code == -730659383) {
                             v = EnumNamed.Food;
                             return;
                         }
-                        else if (e___ == -730659368) {
+                        else if (code == -730659368) {
                             v = EnumNamed.Wood;
                             return;
                         }
                     }
                 }
-                else if (e___ <= -313468750) {
-                    if (e___ <= -327374857) {
-                        if (e___ == -353194716) {
+                else if (code <= -313468750) {
+                    if (code <= -327374857) {
+                        if (code == -353194716) {
                             v = EnumNamed.Stable;
                             return;
                         }
-                        else if (e___ == -327374857) {
+                        else if (code == -327374857) {
                             v = EnumNamed.Gold;
                             return;
                         }
                     }
                     else {
-                        if (e___ == -317532331) {
+                        if (code == -317532331) {
                             v = EnumNamed.Morale;
                             return;
                         }
-                        else if (e___ == -313468750) {
+                        else if (code == -313468750) {
                             v = EnumNamed.Parade;
                             return;
                         }
                     }
                 }
-                else if (e___ <= -105419915) {
-                    if (e___ == -226178041) {
+                else if (code <= -105419915) {
+                    if (code == -226178041) {
                         v = EnumNamed.ReserveTech3;
                         return;
                     }
-                    else if (e___ == -105419915) {
+                    else if (code == -105419915) {
                         v = EnumNamed.SkirmisherBarrack;
                         return;
                     }
@@ -429,7 +427,7 @@ namespace DalriTra {
                 else {
                     // The range here is -105419915 < e ≤ 83017960. Only 50052475 and 83017960 fall
                     // in it, and a switch handles them.
-                    switch (e___) {
+                    switch (code) {
                        case 50052475:
                             v = EnumNamed.AlchemyTech;
                             return;
@@ -443,7 +441,7 @@ namespace DalriTra {
                 // Every code above 83017960 goes through this one switch. A switch does not depend
                 // on sorting, so a new code larger than 83017960 only needs a case here. Unlike
                 // the tree above, the order of these cases carries no meaning.
-                switch (e___) {
+                switch (code) {
                       case 607350048:
                         v = EnumNamed.Reputation;
                         return;
@@ -554,8 +552,7 @@ namespace DalriTra {
         /// stream one int short.
         /// </summary>
         public static void EnumPlayerStatus_Write(VirtualWorld.InStream ins, EnumPlayerStatus v) {
-            EnumPlayerStatus e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumPlayerStatus.New:
@@ -575,22 +572,21 @@ namespace DalriTra {
             }
         }
         public static void EnumPlayerStatus_Read(VirtualWorld.OutStream os, out EnumPlayerStatus v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // A single split at 446682791 (Normal). New's code, -2145033991, is near int.MinValue
             // and so also falls on the lower side.
-            if (e___ <= 446682791) {
-                if (e___ == -2145033991) {
+            if (code <= 446682791) {
+                if (code == -2145033991) {
                     v = EnumPlayerStatus.New;
                     return;
                 }
-                else if (e___ == 446682791) {
+                else if (code == 446682791) {
                     v = EnumPlayerStatus.Normal;
                     return;
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                    case 1568124358:
                         v = EnumPlayerStatus.Peace;
                         return;
@@ -606,8 +602,7 @@ namespace DalriTra {
         /// Peace writes nothing.
         /// </summary>
         public static void EnumPeaceStatus_Write(VirtualWorld.InStream ins, EnumPeaceStatus v) {
-            EnumPeaceStatus e___ = v;
-            switch (e___) {
+            switch (v) {
             case EnumPeaceStatus.Peace:
                 ins.WriteInt(1568124358);
                 break;
@@ -617,9 +612,8 @@ namespace DalriTra {
         /// Exactly one code is accepted, 1568124358 for Peace. Every other code throws.
         /// </summary>
         public static void EnumPeaceStatus_Read(VirtualWorld.OutStream os, out EnumPeaceStatus v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
-            switch (e___) {
+            int code = os.ReadInt();
+            switch (code) {
                 case 1568124358:
                     v = EnumPeaceStatus.Peace;
                     return;
@@ -631,8 +625,7 @@ namespace DalriTra {
         /// EnumGatherStatus.
         /// </summary>
         public static void EnumBuildStatus_Write(VirtualWorld.InStream ins, EnumBuildStatus v) {
-            EnumBuildStatus e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumBuildStatus.Normal:
@@ -651,26 +644,25 @@ namespace DalriTra {
             }
         }
         public static void EnumBuildStatus_Read(VirtualWorld.OutStream os, out EnumBuildStatus v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at 90412917. Upgrading and BackOuting lie at or below it, while
             // Building and Normal lie above it.
-            if (e___ <= 90412917) {
-                if (e___ == -929142005) {
+            if (code <= 90412917) {
+                if (code == -929142005) {
                     v = EnumBuildStatus.Upgrading;
                     return;
                 }
-                else if (e___ == 90412917) {
+                else if (code == 90412917) {
                     v = EnumBuildStatus.BackOuting;
                     return;
                 }
             }
             else {
-                if (e___ == 406431601) {
+                if (code == 406431601) {
                     v = EnumBuildStatus.Building;
                     return;
                 }
-                else if (e___ == 446682791) {
+                else if (code == 446682791) {
                     v = EnumBuildStatus.Normal;
                     return;
                 }
@@ -678,8 +670,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumResearchStatus_Write(VirtualWorld.InStream ins, EnumResearchStatus v) {
-            EnumResearchStatus e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumResearchStatus.Normal:
@@ -695,10 +686,9 @@ namespace DalriTra {
         /// other branch. Anything else reaches the throw.
         /// </summary>
         public static void EnumResearchStatus_Read(VirtualWorld.OutStream os, out EnumResearchStatus v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
-            if (e___ != -787027533) {
-                if (e___ == 446682791) {
+            int code = os.ReadInt();
+            if (code != -787027533) {
+                if (code == 446682791) {
                     v = EnumResearchStatus.Normal;
                     return;
                 }
@@ -710,8 +700,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumGatherStatus_Write(VirtualWorld.InStream ins, EnumGatherStatus v) {
-            EnumGatherStatus e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumGatherStatus.Normal:
@@ -733,27 +722,26 @@ namespace DalriTra {
             }
         }
         public static void EnumGatherStatus_Read(VirtualWorld.OutStream os, out EnumGatherStatus v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at -1522224761, with LookFor and Gathering on the low side. -690517665
             // (Explore) gets its own test before the switch handles the two positive codes.
-            if (e___ <= -1522224761) {
-                if (e___ == -1875645053) {
+            if (code <= -1522224761) {
+                if (code == -1875645053) {
                     v = EnumGatherStatus.LookFor;
                     return;
                 }
-                else if (e___ == -1522224761) {
+                else if (code == -1522224761) {
                     v = EnumGatherStatus.Gathering;
                     return;
                 }
             }
             else {
-                if (e___ == -690517665) {
+                if (code == -690517665) {
                     v = EnumGatherStatus.Explore;
                     return;
                 }
                 else {
-                    switch (e___) {
+                    switch (code) {
                            case 446682791:
                             v = EnumGatherStatus.Normal;
                             return;
@@ -766,8 +754,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumRequireType_Write(VirtualWorld.InStream ins, EnumRequireType v) {
-            EnumRequireType e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             // The member name Properity is spelled this way in the enum, and the code belongs to
@@ -790,22 +777,21 @@ namespace DalriTra {
             }
         }
         public static void EnumRequireType_Read(VirtualWorld.OutStream os, out EnumRequireType v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at 437192293. Resource and Build lie at or below it, and the other
             // three positive codes go to the switch.
-            if (e___ <= 437192293) {
-                if (e___ == -872941525) {
+            if (code <= 437192293) {
+                if (code == -872941525) {
                     v = EnumRequireType.Resource;
                     return;
                 }
-                else if (e___ == 437192293) {
+                else if (code == 437192293) {
                     v = EnumRequireType.Build;
                     return;
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                    case 1972319073:
                         v = EnumRequireType.Technology;
                         return;
@@ -820,8 +806,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumLeagueOfficialPos_Write(VirtualWorld.InStream ins, EnumLeagueOfficialPos v) {
-            EnumLeagueOfficialPos e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumLeagueOfficialPos.None:
@@ -845,27 +830,26 @@ namespace DalriTra {
             }
         }
         public static void EnumLeagueOfficialPos_Read(VirtualWorld.OutStream os, out EnumLeagueOfficialPos v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at 801966425. There are three codes at or below it (VicePresident,
             // None, Elder), tested in ascending order. All three tests are needed, since none of
             // them is a range check.
-            if (e___ <= 801966425) {
-                if (e___ == -1894573605) {
+            if (code <= 801966425) {
+                if (code == -1894573605) {
                     v = EnumLeagueOfficialPos.VicePresident;
                     return;
                 }
-                else if (e___ == -1503227594) {
+                else if (code == -1503227594) {
                     v = EnumLeagueOfficialPos.None;
                     return;
                 }
-                else if (e___ == 801966425) {
+                else if (code == 801966425) {
                     v = EnumLeagueOfficialPos.Elder;
                     return;
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                    case 1586551287:
                         v = EnumLeagueOfficialPos.Member;
                         return;
@@ -880,8 +864,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumTargetType_Write(VirtualWorld.InStream ins, EnumTargetType v) {
-            EnumTargetType e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumTargetType.None:
@@ -957,80 +940,79 @@ namespace DalriTra {
             }
         }
         public static void EnumTargetType_Read(VirtualWorld.OutStream os, out EnumTargetType v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // This is a three-level binary search. Codes at or below -327374857 go left, codes up
             // to 834715787 go to the middle, and larger codes go to the switch. A new code has to
             // go into the branch whose range contains its value.
-            if (e___ <= -327374857) {
-                if (e___ <= -1165131888) {
+            if (code <= -327374857) {
+                if (code <= -1165131888) {
                     // Here -1620373640 is a split point and also the ChatInLeague code that is
                     // tested just below.
-                    if (e___ <= -1620373640) {
-                        if (e___ == -1692133010) {
+                    if (code <= -1620373640) {
+                        if (code == -1692133010) {
                             v = EnumTargetType.FlagName;
                             return;
                         }
-                        else if (e___ == -1620373640) {
+                        else if (code == -1620373640) {
                             v = EnumTargetType.ChatInLeague;
                             return;
                         }
                     }
                     else {
-                        if (e___ == -1503227594) {
+                        if (code == -1503227594) {
                             v = EnumTargetType.None;
                             return;
                         }
-                        else if (e___ == -1474973481) {
+                        else if (code == -1474973481) {
                             v = EnumTargetType.ChatInPrivate;
                             return;
                         }
-                        else if (e___ == -1165131888) {
+                        else if (code == -1165131888) {
                             v = EnumTargetType.Spell;
                             return;
                         }
                     }
                 }
-                else if (e___ <= -730659383) {
-                    if (e___ == -935441608) {
+                else if (code <= -730659383) {
+                    if (code == -935441608) {
                         v = EnumTargetType.TaxRate;
                         return;
                     }
-                    else if (e___ == -749550601) {
+                    else if (code == -749550601) {
                         v = EnumTargetType.Stone;
                         return;
                     }
-                    else if (e___ == -730659383) {
+                    else if (code == -730659383) {
                         v = EnumTargetType.Food;
                         return;
                     }
                 }
                 else {
-                    if (e___ == -730659368) {
+                    if (code == -730659368) {
                         v = EnumTargetType.Wood;
                         return;
                     }
-                    else if (e___ == -601870628) {
+                    else if (code == -601870628) {
                         v = EnumTargetType.PlayerStatus;
                         return;
                     }
-                    else if (e___ == -327374857) {
+                    else if (code == -327374857) {
                         v = EnumTargetType.Gold;
                         return;
                     }
                 }
             }
-            else if (e___ <= 834715787) {
-                if (e___ <= -95506744) {
-                    if (e___ == -317532331) {
+            else if (code <= 834715787) {
+                if (code <= -95506744) {
+                    if (code == -317532331) {
                         v = EnumTargetType.Morale;
                         return;
                     }
-                    else if (e___ == -245328189) {
+                    else if (code == -245328189) {
                         v = EnumTargetType.ChatInWorld;
                         return;
                     }
-                    else if (e___ == -95506744) {
+                    else if (code == -95506744) {
                         v = EnumTargetType.OpenRate;
                         return;
                     }
@@ -1038,7 +1020,7 @@ namespace DalriTra {
                 else {
                     // The range here is -95506744 < e ≤ 834715787, which holds Building,
                     // Population and Metal.
-                    switch (e___) {
+                    switch (code) {
                        case 406431601:
                             v = EnumTargetType.Building;
                             return;
@@ -1052,7 +1034,7 @@ namespace DalriTra {
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                       case 1256528376:
                         v = EnumTargetType.Hero;
                         return;
@@ -1076,8 +1058,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumItemType_Write(VirtualWorld.InStream ins, EnumItemType v) {
-            EnumItemType e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumItemType.Treasure:
@@ -1095,26 +1076,25 @@ namespace DalriTra {
             }
         }
         public static void EnumItemType_Read(VirtualWorld.OutStream os, out EnumItemType v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at -437872212. Speed and Treasure lie at or below it, and Box and
             // Produce lie above it.
-            if (e___ <= -437872212) {
-                if (e___ == -738164840) {
+            if (code <= -437872212) {
+                if (code == -738164840) {
                     v = EnumItemType.Speed;
                     return;
                 }
-                else if (e___ == -437872212) {
+                else if (code == -437872212) {
                     v = EnumItemType.Treasure;
                     return;
                 }
             }
             else {
-                if (e___ == -128218144) {
+                if (code == -128218144) {
                     v = EnumItemType.Box;
                     return;
                 }
-                else if (e___ == 1383471647) {
+                else if (code == 1383471647) {
                     v = EnumItemType.Produce;
                     return;
                 }
@@ -1122,8 +1102,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumChangeTrend_Write(VirtualWorld.InStream ins, EnumChangeTrend v) {
-            EnumChangeTrend e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumChangeTrend.Up:
@@ -1138,16 +1117,15 @@ namespace DalriTra {
             }
         }
         public static void EnumChangeTrend_Read(VirtualWorld.OutStream os, out EnumChangeTrend v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // Up is tested first by itself. The other two codes are checked in the else path, and
             // any other code throws.
-            if (e___ != -839206933) {
-                if (e___ == -352932572) {
+            if (code != -839206933) {
+                if (code == -352932572) {
                     v = EnumChangeTrend.Stably;
                     return;
                 }
-                else if (e___ == 60121331) {
+                else if (code == 60121331) {
                     v = EnumChangeTrend.Down;
                     return;
                 }
@@ -1159,8 +1137,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumGeneralStatus_Write(VirtualWorld.InStream ins, EnumGeneralStatus v) {
-            EnumGeneralStatus e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumGeneralStatus.None:
@@ -1198,38 +1175,37 @@ namespace DalriTra {
             }
         }
         public static void EnumGeneralStatus_Read(VirtualWorld.OutStream os, out EnumGeneralStatus v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at -1184595622 (Yield). All five negative codes are handled by the
             // if-tree, and the five positive codes by the switch.
-            if (e___ <= -1184595622) {
-                if (e___ <= -1623898698) {
-                    if (e___ == -1807316709) {
+            if (code <= -1184595622) {
+                if (code <= -1623898698) {
+                    if (code == -1807316709) {
                         v = EnumGeneralStatus.Captive;
                         return;
                     }
-                    else if (e___ == -1623898698) {
+                    else if (code == -1623898698) {
                         v = EnumGeneralStatus.Warpath;
                         return;
                     }
                 }
                 else {
-                    if (e___ == -1503227594) {
+                    if (code == -1503227594) {
                         v = EnumGeneralStatus.None;
                         return;
                     }
-                    else if (e___ == -1468868483) {
+                    else if (code == -1468868483) {
                         v = EnumGeneralStatus.InHotel;
                         return;
                     }
-                    else if (e___ == -1184595622) {
+                    else if (code == -1184595622) {
                         v = EnumGeneralStatus.Yield;
                         return;
                     }
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                        case 1628612613:
                         v = EnumGeneralStatus.Idle;
                         return;
@@ -1250,8 +1226,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumBuffType_Write(VirtualWorld.InStream ins, EnumBuffType v) {
-            EnumBuffType e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             // The member name is Non, not None, and its code differs from the shared None code
@@ -1268,13 +1243,12 @@ namespace DalriTra {
             }
         }
         public static void EnumBuffType_Read(VirtualWorld.OutStream os, out EnumBuffType v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The reader matches Att, then Non, then Def. Each miss takes the inner branch, and a
             // code that matches none of them reaches the throw.
-            if (e___ != -1740635355) {
-                if (e___ != -222326474) {
-                    if (e___ == 133510664) {
+            if (code != -1740635355) {
+                if (code != -222326474) {
+                    if (code == 133510664) {
                         v = EnumBuffType.Def;
                         return;
                     }
@@ -1291,8 +1265,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumMapFieldType_Write(VirtualWorld.InStream ins, EnumMapFieldType v) {
-            EnumMapFieldType e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumMapFieldType.Flat:
@@ -1322,45 +1295,44 @@ namespace DalriTra {
             }
         }
         public static void EnumMapFieldType_Read(VirtualWorld.OutStream os, out EnumMapFieldType v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at -803934465 (Flat). Bog, Lake, Forest and Flat lie at or below it.
             // WonderLand and Hungriness come next up to -74075733, and the two positive codes are
             // in the switch.
-            if (e___ <= -803934465) {
-                if (e___ <= -1100074137) {
-                    if (e___ == -1432180059) {
+            if (code <= -803934465) {
+                if (code <= -1100074137) {
+                    if (code == -1432180059) {
                         v = EnumMapFieldType.Bog;
                         return;
                     }
-                    else if (e___ == -1100074137) {
+                    else if (code == -1100074137) {
                         v = EnumMapFieldType.Lake;
                         return;
                     }
                 }
                 else {
-                    if (e___ == -1083189875) {
+                    if (code == -1083189875) {
                         v = EnumMapFieldType.Forest;
                         return;
                     }
-                    else if (e___ == -803934465) {
+                    else if (code == -803934465) {
                         v = EnumMapFieldType.Flat;
                         return;
                     }
                 }
             }
-            else if (e___ <= -74075733) {
-                if (e___ == -589015907) {
+            else if (code <= -74075733) {
+                if (code == -589015907) {
                     v = EnumMapFieldType.WonderLand;
                     return;
                 }
-                else if (e___ == -74075733) {
+                else if (code == -74075733) {
                     v = EnumMapFieldType.Hungriness;
                     return;
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                       case 349492904:
                         v = EnumMapFieldType.Grassland;
                         return;
@@ -1372,8 +1344,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumFieldRelation_Write(VirtualWorld.InStream ins, EnumFieldRelation v) {
-            EnumFieldRelation e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumFieldRelation.None:
@@ -1439,65 +1410,64 @@ namespace DalriTra {
             }
         }
         public static void EnumFieldRelation_Read(VirtualWorld.OutStream os, out EnumFieldRelation v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at -96999945 (FrientPoint). All ten negative codes are tested in the
             // if-tree, and all ten positive codes are in the switch. A new negative code must be
             // placed in the sub-range that holds its value.
-            if (e___ <= -96999945) {
-                if (e___ <= -1503227594) {
-                    if (e___ <= -1610092307) {
-                        if (e___ == -1865745573) {
+            if (code <= -96999945) {
+                if (code <= -1503227594) {
+                    if (code <= -1610092307) {
+                        if (code == -1865745573) {
                             v = EnumFieldRelation.SelfPoint;
                             return;
                         }
-                        else if (e___ == -1610092307) {
+                        else if (code == -1610092307) {
                             v = EnumFieldRelation.EnslavedCity;
                             return;
                         }
                     }
                     else {
-                        if (e___ == -1589331799) {
+                        if (code == -1589331799) {
                             v = EnumFieldRelation.NeutralField;
                             return;
                         }
-                        else if (e___ == -1571023435) {
+                        else if (code == -1571023435) {
                             v = EnumFieldRelation.HostilePoint;
                             return;
                         }
-                        else if (e___ == -1503227594) {
+                        else if (code == -1503227594) {
                             v = EnumFieldRelation.None;
                             return;
                         }
                     }
                 }
-                else if (e___ <= -1354995983) {
-                    if (e___ == -1461096464) {
+                else if (code <= -1354995983) {
+                    if (code == -1461096464) {
                         v = EnumFieldRelation.MySelfField;
                         return;
                     }
-                    else if (e___ == -1354995983) {
+                    else if (code == -1354995983) {
                         v = EnumFieldRelation.BuncField;
                         return;
                     }
                 }
                 else {
-                    if (e___ == -1078659921) {
+                    if (code == -1078659921) {
                         v = EnumFieldRelation.BuncCity;
                         return;
                     }
-                    else if (e___ == -539760025) {
+                    else if (code == -539760025) {
                         v = EnumFieldRelation.ExploringElfland;
                         return;
                     }
-                    else if (e___ == -96999945) {
+                    else if (code == -96999945) {
                         v = EnumFieldRelation.FrientPoint;
                         return;
                     }
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                        case 1480482858:
                         v = EnumFieldRelation.NeutralCity;
                         return;
@@ -1533,8 +1503,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumPointPartInRelation_Write(VirtualWorld.InStream ins, EnumPointPartInRelation v) {
-            EnumPointPartInRelation e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumPointPartInRelation.MainDefence:
@@ -1552,22 +1521,21 @@ namespace DalriTra {
             }
         }
         public static void EnumPointPartInRelation_Read(VirtualWorld.OutStream os, out EnumPointPartInRelation v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at 1044540791 (AssitAttack). MainAttack is the only negative code, and
             // MainDefence and AssitDefence are above the split.
-            if (e___ <= 1044540791) {
-                if (e___ == -801810019) {
+            if (code <= 1044540791) {
+                if (code == -801810019) {
                     v = EnumPointPartInRelation.MainAttack;
                     return;
                 }
-                else if (e___ == 1044540791) {
+                else if (code == 1044540791) {
                     v = EnumPointPartInRelation.AssitAttack;
                     return;
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                    case 1229702865:
                         v = EnumPointPartInRelation.MainDefence;
                         return;
@@ -1579,8 +1547,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumArmyTask_Write(VirtualWorld.InStream ins, EnumArmyTask v) {
-            EnumArmyTask e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumArmyTask.Idle:
@@ -1616,38 +1583,37 @@ namespace DalriTra {
             }
         }
         public static void EnumArmyTask_Read(VirtualWorld.OutStream os, out EnumArmyTask v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at 387309607 (BeachhendBattle). The five codes at or below it are in
             // the if-tree, and the five larger codes are in the switch.
-            if (e___ <= 387309607) {
-                if (e___ <= -1693319030) {
-                    if (e___ == -1909609636) {
+            if (code <= 387309607) {
+                if (code <= -1693319030) {
+                    if (code == -1909609636) {
                         v = EnumArmyTask.Revolt;
                         return;
                     }
-                    else if (e___ == -1693319030) {
+                    else if (code == -1693319030) {
                         v = EnumArmyTask.Spy;
                         return;
                     }
                 }
                 else {
-                    if (e___ == -1283852923) {
+                    if (code == -1283852923) {
                         v = EnumArmyTask.Dispatch;
                         return;
                     }
-                    else if (e___ == -690517665) {
+                    else if (code == -690517665) {
                         v = EnumArmyTask.Explore;
                         return;
                     }
-                    else if (e___ == 387309607) {
+                    else if (code == 387309607) {
                         v = EnumArmyTask.BeachhendBattle;
                         return;
                     }
                 }
             }
             else {
-                switch (e___) {
+                switch (code) {
                    case 1628612613:
                         v = EnumArmyTask.Idle;
                         return;
@@ -1668,8 +1634,7 @@ namespace DalriTra {
             throw new System.Exception("unknown enumeration member!");
         }
         public static void EnumArmyStatus_Write(VirtualWorld.InStream ins, EnumArmyStatus v) {
-            EnumArmyStatus e___ = v;
-            switch (e___) {
+            switch (v) {
             default:
                 break;
             case EnumArmyStatus.Residence:
@@ -1705,52 +1670,51 @@ namespace DalriTra {
             }
         }
         public static void EnumArmyStatus_Read(VirtualWorld.OutStream os, out EnumArmyStatus v) {
-            int ____e = os.ReadInt();
-            int e___ = ____e;
+            int code = os.ReadInt();
             // The split is at -768581470. The values above it, up to -576934274, are checked next,
             // then -476571770 alone, and the two positive codes are handled by the switch.
-            if (e___ <= -768581470) {
-                if (e___ <= -1231495955) {
-                    if (e___ == -1678013943) {
+            if (code <= -768581470) {
+                if (code <= -1231495955) {
+                    if (code == -1678013943) {
                         v = EnumArmyStatus.ExploreField;
                         return;
                     }
-                    else if (e___ == -1231495955) {
+                    else if (code == -1231495955) {
                         v = EnumArmyStatus.Residence;
                         return;
                     }
                 }
                 else {
-                    if (e___ == -1160068552) {
+                    if (code == -1160068552) {
                         v = EnumArmyStatus.Return;
                         return;
                     }
-                    else if (e___ == -1044013060) {
+                    else if (code == -1044013060) {
                         v = EnumArmyStatus.GoUpTo;
                         return;
                     }
-                    else if (e___ == -768581470) {
+                    else if (code == -768581470) {
                         v = EnumArmyStatus.CultivateField;
                         return;
                     }
                 }
             }
-            else if (e___ <= -576934274) {
-                if (e___ == -678124042) {
+            else if (code <= -576934274) {
+                if (code == -678124042) {
                     v = EnumArmyStatus.PayMoneyCultivateField;
                     return;
                 }
-                else if (e___ == -576934274) {
+                else if (code == -576934274) {
                     v = EnumArmyStatus.Disband;
                     return;
                 }
             }
-            else if (e___ == -476571770) {
+            else if (code == -476571770) {
                 v = EnumArmyStatus.LookForField;
                 return;
             }
             else {
-                switch (e___) {
+                switch (code) {
                     case 742876739:
                         v = EnumArmyStatus.Fight;
                         return;
