@@ -113,38 +113,38 @@ namespace VelroRex
             ((System.ComponentModel.ISupportInitialize)(this.DGVBuyRecord)).BeginInit();
             base.SuspendLayout();
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(0x54, 0x1d);
+            this.label1.Location = new Point(84, 29);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x6b, 12);
+            this.label1.Size = new Size(107, 12);
             this.label1.TabIndex = 0;
             this.label1.Text = "player's account:";
-            this.tbBuyLoginName.Location = new Point(0xc5, 0x1a);
+            this.tbBuyLoginName.Location = new Point(197, 26);
             this.tbBuyLoginName.Name = "tbBuyLoginName";
-            this.tbBuyLoginName.Size = new Size(0x7c, 0x15);
+            this.tbBuyLoginName.Size = new Size(124, 21);
             this.tbBuyLoginName.TabIndex = 1;
             this.label2.AutoSize = true;
-            this.label2.Location = new Point(120, 0x40);
+            this.label2.Location = new Point(120, 64);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x47, 12);
+            this.label2.Size = new Size(71, 12);
             this.label2.TabIndex = 2;
             this.label2.Text = "start time:";
-            this.DTPBuyStartTime.Location = new Point(0xc5, 60);
+            this.DTPBuyStartTime.Location = new Point(197, 60);
             this.DTPBuyStartTime.Name = "DTPBuyStartTime";
-            this.DTPBuyStartTime.Size = new Size(0x7c, 0x15);
+            this.DTPBuyStartTime.Size = new Size(124, 21);
             this.DTPBuyStartTime.TabIndex = 3;
             this.label3.AutoSize = true;
-            this.label3.Location = new Point(0x167, 0x40);
+            this.label3.Location = new Point(359, 64);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(0x3b, 12);
+            this.label3.Size = new Size(59, 12);
             this.label3.TabIndex = 4;
             this.label3.Text = "end time:";
             this.DTPEndBuyTime.Location = new Point(430, 60);
             this.DTPEndBuyTime.Name = "DTPEndBuyTime";
-            this.DTPEndBuyTime.Size = new Size(0x7c, 0x15);
+            this.DTPEndBuyTime.Size = new Size(124, 21);
             this.DTPEndBuyTime.TabIndex = 5;
-            this.btnBuySearch.Location = new Point(560, 0x1a);
+            this.btnBuySearch.Location = new Point(560, 26);
             this.btnBuySearch.Name = "btnBuySearch";
-            this.btnBuySearch.Size = new Size(0x4b, 0x17);
+            this.btnBuySearch.Size = new Size(75, 23);
             this.btnBuySearch.TabIndex = 6;
             this.btnBuySearch.Text = "search";
             this.btnBuySearch.UseVisualStyleBackColor = true;
@@ -153,26 +153,26 @@ namespace VelroRex
             this.DGVBuyRecord.AllowUserToDeleteRows = false;
             this.DGVBuyRecord.AllowUserToResizeRows = false;
             this.DGVBuyRecord.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.DGVBuyRecord.Location = new Point(30, 0x67);
+            this.DGVBuyRecord.Location = new Point(30, 103);
             this.DGVBuyRecord.Name = "DGVBuyRecord";
             this.DGVBuyRecord.ReadOnly = true;
             this.DGVBuyRecord.RowHeadersVisible = false;
-            this.DGVBuyRecord.RowTemplate.Height = 0x17;
-            this.DGVBuyRecord.Size = new Size(0x26e, 0x180);
+            this.DGVBuyRecord.RowTemplate.Height = 23;
+            this.DGVBuyRecord.Size = new Size(622, 384);
             this.DGVBuyRecord.TabIndex = 7;
             this.label4.AutoSize = true;
-            this.label4.Location = new Point(0x16d, 0x1d);
+            this.label4.Location = new Point(365, 29);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(0x3b, 12);
+            this.label4.Size = new Size(59, 12);
             this.label4.TabIndex = 8;
             this.label4.Text = "buy item:";
-            this.textBox1.Location = new Point(430, 0x1a);
+            this.textBox1.Location = new Point(430, 26);
             this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new Size(100, 0x15);
+            this.textBox1.Size = new Size(100, 21);
             this.textBox1.TabIndex = 9;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2ad, 0x1f6);
+            base.ClientSize = new Size(685, 502);
             base.Controls.Add(this.textBox1);
             base.Controls.Add(this.label4);
             base.Controls.Add(this.DGVBuyRecord);
@@ -201,13 +201,13 @@ namespace VelroRex
             BUYSEARCH = DbAccess.Instance.m_languageList[88];
             SEARCHRECORD = DbAccess.Instance.m_languageList[89];
             BUYINFO = DbAccess.Instance.m_languageList[90];
-            BUYNUMBER = DbAccess.Instance.m_languageList[0x5b];
-            PLAYERACCOUNT = DbAccess.Instance.m_languageList[0x5c];
-            BUYGOODSNAME = DbAccess.Instance.m_languageList[0x5d];
-            BUYGOODSNUM = DbAccess.Instance.m_languageList[0x5e];
-            BUYMODE = DbAccess.Instance.m_languageList[0x5f];
-            CONSUMENUM = DbAccess.Instance.m_languageList[0x60];
-            BUYTIME = DbAccess.Instance.m_languageList[0x61];
+            BUYNUMBER = DbAccess.Instance.m_languageList[91];
+            PLAYERACCOUNT = DbAccess.Instance.m_languageList[92];
+            BUYGOODSNAME = DbAccess.Instance.m_languageList[93];
+            BUYGOODSNUM = DbAccess.Instance.m_languageList[94];
+            BUYMODE = DbAccess.Instance.m_languageList[95];
+            CONSUMENUM = DbAccess.Instance.m_languageList[96];
+            BUYTIME = DbAccess.Instance.m_languageList[97];
         }
 
         public void OnAddOperateRecordFail(string Reason, short sessionID)
@@ -322,21 +322,21 @@ namespace VelroRex
             dataTable.Columns.Add(BUYMODE, Type.GetType("System.String"));
             dataTable.Columns.Add(CONSUMENUM, Type.GetType("System.Int32"));
             dataTable.Columns.Add(BUYTIME, Type.GetType("System.String"));
-            bool flag = false;
-            int num = 0;
-            int num2 = 0;
+            bool filterByGoods = false;
+            int totalGoodsNum = 0;
+            int totalBuyNum = 0;
             // The item filter is read when the reply arrives, not when Search was clicked. Editing
             // the item box while a lookup is pending changes which rows are kept.
             if (this.textBox1.Text != string.Empty)
             {
-                flag = true;
+                filterByGoods = true;
             }
             for (int i = 0; i < the_PlayerBuyRecordList.Count; i++)
             {
                 PlayerBuyInfo info = (PlayerBuyInfo)the_PlayerBuyRecordList[i];
                 // Matching uses string.Equals, which is exact and case-sensitive. Partial names
                 // match nothing.
-                if ((!flag || info.m_strGoodsName.Equals(this.textBox1.Text)))
+                if (!filterByGoods || info.m_strGoodsName.Equals(this.textBox1.Text))
                 {
                     DataRow row = dataTable.NewRow();
                     row[BUYNUMBER] = info.m_iID;
@@ -356,30 +356,30 @@ namespace VelroRex
                     row[CONSUMENUM] = info.m_iBuyNum;
                     row[BUYTIME] = info.m_strTime;
                     dataTable.Rows.Add(row);
-                    if (flag)
+                    if (filterByGoods)
                     {
-                        // num adds up the matching purchases' quantities. For example, two
+                        // totalGoodsNum adds up the matching purchases' quantities. For example, two
                         // matches with quantities 3 and 5 and amounts 10 and 20 give a total row
-                        // with quantity 8 and amount 30. num2 is an int, so in an unchecked
+                        // with quantity 8 and amount 30. totalBuyNum is an int, so in an unchecked
                         // context a very large sum wraps around instead of failing.
-                        num += info.m_iGoodsNum;
-                        num2 += info.m_iBuyNum;
+                        totalGoodsNum += info.m_iGoodsNum;
+                        totalBuyNum += info.m_iBuyNum;
                     }
                 }
             }
             // A total row is added only when a filter is set and the matching rows' quantities
-            // add up to more than 0. num stays 0 whenever the filter is empty.
-            if (num > 0)
+            // add up to more than 0. totalGoodsNum stays 0 whenever the filter is empty.
+            if (totalGoodsNum > 0)
             {
-                DataRow row2 = dataTable.NewRow();
-                row2[BUYNUMBER] = 0x1869f;
-                row2[PLAYERACCOUNT] = "Total";
-                row2[BUYGOODSNAME] = this.textBox1.Text;
-                row2[BUYGOODSNUM] = num;
-                row2[BUYMODE] = "money/gift";
-                row2[CONSUMENUM] = num2;
-                row2[BUYTIME] = "1999-00-00 00:00:00";
-                dataTable.Rows.Add(row2);
+                DataRow totalRow = dataTable.NewRow();
+                totalRow[BUYNUMBER] = 99999;
+                totalRow[PLAYERACCOUNT] = "Total";
+                totalRow[BUYGOODSNAME] = this.textBox1.Text;
+                totalRow[BUYGOODSNUM] = totalGoodsNum;
+                totalRow[BUYMODE] = "money/gift";
+                totalRow[CONSUMENUM] = totalBuyNum;
+                totalRow[BUYTIME] = "1999-00-00 00:00:00";
+                dataTable.Rows.Add(totalRow);
             }
             DataSet dataSource = new DataSet();
             dataSource.Tables.Add(dataTable);

@@ -99,38 +99,38 @@ namespace VelroRex
         /// </summary>
         private void InitLanguage()
         {
-            JUNZHUMING = DbAccess.Instance.m_languageList[0xf8];
-            CHAXUNWUJIANG = DbAccess.Instance.m_languageList[0xf9];
+            JUNZHUMING = DbAccess.Instance.m_languageList[248];
+            CHAXUNWUJIANG = DbAccess.Instance.m_languageList[249];
             ZHAOHUIWUJIANG = DbAccess.Instance.m_languageList[250];
-            QIANGXINGZHAOHUI = DbAccess.Instance.m_languageList[0xfb];
-            WUJIANGZHAOHUI = DbAccess.Instance.m_languageList[0xfc];
-            OPERATERTYPE = DbAccess.Instance.m_languageList[0xfd];
-            WUJIANGBIANHAO = DbAccess.Instance.m_languageList[0xfe];
-            JIANGLING0 = DbAccess.Instance.m_languageList[0xff];
-            JIANGLING1 = DbAccess.Instance.m_languageList[0x100];
-            JIANGLING2 = DbAccess.Instance.m_languageList[0x101];
-            JIANGLING3 = DbAccess.Instance.m_languageList[0x102];
-            JIANGLING4 = DbAccess.Instance.m_languageList[0x103];
+            QIANGXINGZHAOHUI = DbAccess.Instance.m_languageList[251];
+            WUJIANGZHAOHUI = DbAccess.Instance.m_languageList[252];
+            OPERATERTYPE = DbAccess.Instance.m_languageList[253];
+            WUJIANGBIANHAO = DbAccess.Instance.m_languageList[254];
+            JIANGLING0 = DbAccess.Instance.m_languageList[255];
+            JIANGLING1 = DbAccess.Instance.m_languageList[256];
+            JIANGLING2 = DbAccess.Instance.m_languageList[257];
+            JIANGLING3 = DbAccess.Instance.m_languageList[258];
+            JIANGLING4 = DbAccess.Instance.m_languageList[259];
             RENWU = DbAccess.Instance.m_languageList[260];
-            JLZHUANGTAI = DbAccess.Instance.m_languageList[0x105];
-            RENWUQIONGSJ = DbAccess.Instance.m_languageList[0x106];
-            SHENGYUSHIJIAN = DbAccess.Instance.m_languageList[0x107];
-            QIANGZHIZHAOHUI = DbAccess.Instance.m_languageList[0x108];
-            PAIQIAN = DbAccess.Instance.m_languageList[0x109];
-            TANSUO = DbAccess.Instance.m_languageList[0x10a];
-            KONGXIAN = DbAccess.Instance.m_languageList[0x10b];
-            ZHANLING = DbAccess.Instance.m_languageList[0x10c];
-            BUDUIQIYI = DbAccess.Instance.m_languageList[0x10d];
+            JLZHUANGTAI = DbAccess.Instance.m_languageList[261];
+            RENWUQIONGSJ = DbAccess.Instance.m_languageList[262];
+            SHENGYUSHIJIAN = DbAccess.Instance.m_languageList[263];
+            QIANGZHIZHAOHUI = DbAccess.Instance.m_languageList[264];
+            PAIQIAN = DbAccess.Instance.m_languageList[265];
+            TANSUO = DbAccess.Instance.m_languageList[266];
+            KONGXIAN = DbAccess.Instance.m_languageList[267];
+            ZHANLING = DbAccess.Instance.m_languageList[268];
+            BUDUIQIYI = DbAccess.Instance.m_languageList[269];
             LIUDUO = DbAccess.Instance.m_languageList[270];
-            ZHENCHA = DbAccess.Instance.m_languageList[0x10f];
-            YUNSHU = DbAccess.Instance.m_languageList[0x110];
-            DIAOBING = DbAccess.Instance.m_languageList[0x111];
-            JIESAN = DbAccess.Instance.m_languageList[0x112];
-            ZHANDOU = DbAccess.Instance.m_languageList[0x113];
-            CAIJI = DbAccess.Instance.m_languageList[0x114];
-            QIANWANG = DbAccess.Instance.m_languageList[0x115];
-            BUDUIZHUZHA = DbAccess.Instance.m_languageList[0x116];
-            BUDUIFANHUI = DbAccess.Instance.m_languageList[0x117];
+            ZHENCHA = DbAccess.Instance.m_languageList[271];
+            YUNSHU = DbAccess.Instance.m_languageList[272];
+            DIAOBING = DbAccess.Instance.m_languageList[273];
+            JIESAN = DbAccess.Instance.m_languageList[274];
+            ZHANDOU = DbAccess.Instance.m_languageList[275];
+            CAIJI = DbAccess.Instance.m_languageList[276];
+            QIANWANG = DbAccess.Instance.m_languageList[277];
+            BUDUIZHUZHA = DbAccess.Instance.m_languageList[278];
+            BUDUIFANHUI = DbAccess.Instance.m_languageList[279];
         }
 
         /// <summary>
