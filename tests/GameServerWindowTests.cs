@@ -15,7 +15,7 @@ namespace Tests
         {
             Tool.Store(s => s.Tables["Bulletin"].Rows.Add("50", "game", "root", "Rain of arrows at noon.", "2026-12-13 11:00:00", "2026-12-13 13:00:00", "2026-12-13 10:00:00", "15", "1"));
             PlayerManager.Instance.SessionID = -1;
-            frmAfficheManage bulletins = Tool.Open<frmAfficheManage>("root", "root-pass", 110, "frmAfficehManages");
+            frmAfficheManage bulletins = Tool.Open<frmAfficheManage>("root", "root-pass", 110, "frmAfficheManages");
             DataGridView front = Tool.Field<DataGridView>(bulletins, "DataViewBefore"), game = Tool.Field<DataGridView>(bulletins, "DataViewBack");
             Pump.Until("bulletins and GM player log-in", () => Tool.Rows(game).Any(r => r[0] == "50") && PlayerManager.Instance.SessionID > 0);
             Tool.ClickRow(front, Tool.Rows(front).FindIndex(r => r[0] == "1"));
@@ -51,7 +51,7 @@ namespace Tests
 
         private static GeneralCallBack OpenArmies()
         {
-            GeneralCallBack armies = Tool.Open<GeneralCallBack>("root", "root-pass", 234, "frmGeneralcCallBack");
+            GeneralCallBack armies = Tool.Open<GeneralCallBack>("root", "root-pass", 234, "frmGeneralCallBack");
             Pump.Until("GM player log-in", () => Tool.Field<Button>(armies, "btnSearch").Enabled);
             return armies;
         }
@@ -92,7 +92,7 @@ namespace Tests
             DbAccess.Instance.g_strGMPlayerPass = "not-the-password";
             try
             {
-                GeneralCallBack armies = Tool.Open<GeneralCallBack>("root", "root-pass", 234, "frmGeneralcCallBack");
+                GeneralCallBack armies = Tool.Open<GeneralCallBack>("root", "root-pass", 234, "frmGeneralCallBack");
                 Pump.Until("fail message", () => Dialogs.Shown.Contains("Login fail,please try again!"));
                 Assert.False(Tool.Field<Button>(armies, "btnSearch").Enabled);
             }

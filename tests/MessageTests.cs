@@ -31,7 +31,7 @@ namespace Tests
             Tool.Click(edit, "btnSend");
             Assert.Equal("please input the bulletin's content!", Dialogs.Shown.Single());
 
-            frmAfficheManage records = Tool.Open<frmAfficheManage>("root", "root-pass", 110, "frmAfficehManages");
+            frmAfficheManage records = Tool.Open<frmAfficheManage>("root", "root-pass", 110, "frmAfficheManages");
             DataGridView front = Tool.Field<DataGridView>(records, "DataViewBefore"), game = Tool.Field<DataGridView>(records, "DataViewBack");
             Pump.Until("records", () => Tool.Rows(game).Any(r => r[2] == "Game news: snow falls on Xiqi."));
             Assert.Contains(Tool.Rows(front), r => r[1] == "root" && r[2] == "Front news: the winter festival opens.");

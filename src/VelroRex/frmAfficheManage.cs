@@ -180,7 +180,7 @@ namespace VelroRex
             // opened below. The reply arrives through OnSearchBulletinListOK.
             SocketLink.Instance.SendMsg(0, FengShenProtocolClient.SearchRequest.SendRequest.OnSearchBulletinRequest());
 
-            SocketLink.Instance.Connect(Data.DbAccess.Instance.g_GameSeverAddress, Data.DbAccess.Instance.g_GamePort);
+            SocketLink.Instance.Connect(Data.DbAccess.Instance.g_GameServerAddress, Data.DbAccess.Instance.g_GamePort);
             m_bLoginGameSever = true;
 
             //公告删除权限仅限GM等级1和4

@@ -35,7 +35,7 @@ namespace VelroRex
             }
             else
             {
-                SocketLink.Instance.Connect(DbAccess.Instance.g_GMSeverAddress, DbAccess.Instance.g_GMPort);
+                SocketLink.Instance.Connect(DbAccess.Instance.g_GMServerAddress, DbAccess.Instance.g_GMPort);
             }
         }
 

@@ -18,9 +18,9 @@ namespace VelroRex {
     /// checks in UpDataTreeView, so it gets only the entries added without a condition.
     /// </summary>
     const string HIGH_GM = "1";
-    const string GENENEL_GM = "2";
+    const string GENERAL_GM = "2";
     const string LOW_GM = "3";
-    const string Sperial_GM = "4";
+    const string SPECIAL_GM = "4";
     
     /// <summary>
     /// Most of these instances are replaced by a fresh form each time their window is opened. Cases
@@ -28,14 +28,14 @@ namespace VelroRex {
     /// </summary>
     frmAddGMAccount frmAGA = new frmAddGMAccount();
     frmAffiche frmAffiches = new frmAffiche();
-    frmAfficheManage frmAfficehManages = new frmAfficheManage();
+    frmAfficheManage frmAfficheManages = new frmAfficheManage();
     frmComplain frmComplains = new frmComplain();
     frmGameSpeed frmGameSpeeds = new frmGameSpeed();
     frmGMManage frmGMManages = new frmGMManage();
     frmMill frmMills = new frmMill();
     frmMillManage frmMillManages = new frmMillManage();
     frmOperate frmOperates = new frmOperate();
-    frmParticularPlayerInfo frmParticulatPlayerInfos = new frmParticularPlayerInfo();
+    frmParticularPlayerInfo frmParticularPlayerInfos = new frmParticularPlayerInfo();
     frmPlayerInfo frmPlayerInfos = new frmPlayerInfo();
     frmSysMessage frmSysMessages = new frmSysMessage();
     frmSystemMessage frmSystemMessages = new frmSystemMessage();   
@@ -47,7 +47,7 @@ namespace VelroRex {
     PlayerGeneralInfo frmPlayerGeneralInfo = new PlayerGeneralInfo();
     SearchGuildInfo frmSearchGuildInfo = new SearchGuildInfo();
 
-    GeneralCallBack frmGeneralcCallBack = new GeneralCallBack();
+    GeneralCallBack frmGeneralCallBack = new GeneralCallBack();
     frmAddProperty frm_addProperty = new frmAddProperty();
     BanGeneral frm_banGeneral = new BanGeneral();
     OnlineEmperorInfo frm_EmperorInfo = new OnlineEmperorInfo();
@@ -165,7 +165,7 @@ namespace VelroRex {
       TreeLV2GMData.Tag = "1";
       /*物品信息*/
       TreeNode TreeLV3watch = new TreeNode();
-      if (lvl.Equals(HIGH_GM) || lvl.Equals(Sperial_GM)) {
+      if (lvl.Equals(HIGH_GM) || lvl.Equals(SPECIAL_GM)) {
         TreeLV3watch.Text = VelroRex.frmMain.GOODSINFO;
         TreeLV3watch.Tag = "103";
         TreeLV2GMData.Nodes.Add(TreeLV3watch);
@@ -206,7 +206,7 @@ namespace VelroRex {
       TreeLV3MillEdit.Text = VelroRex.frmMain.SYSTEMMAILEDIT;
       TreeLV3MillEdit.Tag = "208";
       TreeLV2DateManger.Nodes.Add(TreeLV3MillEdit);
-      if (lvl.Equals(Sperial_GM)) {
+      if (lvl.Equals(SPECIAL_GM)) {
         /*添加GM管理员*/
         TreeNode TreeLV3MillMange = new TreeNode();
         // This label and those of Tags 206 and 236 are fixed English text, not taken from the
@@ -220,7 +220,7 @@ namespace VelroRex {
         TreeLV3MillMange.Tag = "206";
         TreeLV2DateManger.Nodes.Add(TreeLV3MillMange);
       }
-      if (lvl.Equals(HIGH_GM) || lvl.Equals(Sperial_GM)) {
+      if (lvl.Equals(HIGH_GM) || lvl.Equals(SPECIAL_GM)) {
           /*商城信息编辑*/
           TreeNode TreeLV3MarketEdit = new TreeNode();
           TreeLV3MarketEdit.Text = VelroRex.frmMain.MARKETINFOEDIT;
@@ -240,7 +240,7 @@ namespace VelroRex {
           TreeLV2DateManger.Nodes.Add(TreeLV3SearchGeneralList);
 
       }
-      if (lvl.Equals(HIGH_GM) || lvl.Equals(GENENEL_GM) || lvl.Equals(Sperial_GM)) {
+      if (lvl.Equals(HIGH_GM) || lvl.Equals(GENERAL_GM) || lvl.Equals(SPECIAL_GM)) {
         /*充值记录查询*/
         TreeNode TreeLV3PaymentSearch = new TreeNode();
         TreeLV3PaymentSearch.Text = VelroRex.frmMain.PAYMENGINFOSEARCH;
@@ -264,7 +264,7 @@ namespace VelroRex {
       }
       TreeLV1.Nodes.Add(TreeLV2DateManger);
       /*GM高级功能*/
-      if (lvl.Equals(Sperial_GM)) {
+      if (lvl.Equals(SPECIAL_GM)) {
         TreeNode TreeLV2broadcastMange = new TreeNode();
         TreeLV2broadcastMange.Text = VelroRex.frmMain.GMHIGHLEVELFUNCTION;
         TreeLV2broadcastMange.Tag = "3";
@@ -284,7 +284,7 @@ namespace VelroRex {
     }
 
     private void SetMenu(string lvl) {
-      if (lvl.Equals(GENENEL_GM)) {
+      if (lvl.Equals(GENERAL_GM)) {
         this.tssGM31.Visible = true;
         this.tsbGMAdd.Visible = true;
         this.tsbgGMAdd.Visible = true;
@@ -329,27 +329,27 @@ namespace VelroRex {
             ManageTool.SocketLink.Instance.SetLinkDele(this.frmGoods);
             ManageTool.ProtocolParse.Instance.SearchParser = this.frmGoods;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GMSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GMServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GMPort);
             this.OpenWindows(this.frmGoods);
             break;
           case 110:/*公告记录*/
-            this.frmAfficehManages = new frmAfficheManage();
-            ManageTool.SocketLink.Instance.SetLinkDele(this.frmAfficehManages);
-            ManageTool.ProtocolParse.Instance.SearchParser = this.frmAfficehManages;
-            ManageTool.ProtocolParse.Instance.GMParser = this.frmAfficehManages;
-            ManageTool.ProtocolParse.Instance.LoginParser = this.frmAfficehManages;
+            this.frmAfficheManages = new frmAfficheManage();
+            ManageTool.SocketLink.Instance.SetLinkDele(this.frmAfficheManages);
+            ManageTool.ProtocolParse.Instance.SearchParser = this.frmAfficheManages;
+            ManageTool.ProtocolParse.Instance.GMParser = this.frmAfficheManages;
+            ManageTool.ProtocolParse.Instance.LoginParser = this.frmAfficheManages;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
-            this.OpenWindows(this.frmAfficehManages);
+            this.OpenWindows(this.frmAfficheManages);
             break;
           case 111:/*系统邮件记录*/
             this.frmMillManages = new frmMillManage();
             ManageTool.SocketLink.Instance.SetLinkDele(this.frmMillManages);
             ManageTool.ProtocolParse.Instance.SearchParser = this.frmMillManages;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GMSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GMServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GMPort);
             this.OpenWindows(this.frmMillManages);
             break;
@@ -360,7 +360,7 @@ namespace VelroRex {
             ManageTool.ProtocolParse.Instance.LoginParser = this.frmPlayerInfos;
             ManageTool.ProtocolParse.Instance.SearchParser = this.frmPlayerInfos;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frmPlayerInfos);
             break;
@@ -369,7 +369,7 @@ namespace VelroRex {
             ManageTool.SocketLink.Instance.SetLinkDele(this.frm_addProperty);
             ManageTool.ProtocolParse.Instance.SearchParser = this.frm_addProperty;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frm_addProperty);
             break;
@@ -378,7 +378,7 @@ namespace VelroRex {
             ManageTool.SocketLink.Instance.SetLinkDele(this.frmOperates);
             ManageTool.ProtocolParse.Instance.SearchParser = this.frmOperates;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GMSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GMServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GMPort);
             this.OpenWindows(this.frmOperates);
             break ;
@@ -387,7 +387,7 @@ namespace VelroRex {
             ManageTool.SocketLink.Instance.SetLinkDele(this.frmSearchGuildInfo);
             ManageTool.ProtocolParse.Instance.SearchParser = this.frmSearchGuildInfo;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frmSearchGuildInfo);
             break ;
@@ -409,7 +409,7 @@ namespace VelroRex {
             ManageTool.ProtocolParse.Instance.LoginParser = this.frmAffiches;
             ManageTool.ProtocolParse.Instance.GMDeelParser = this.frmAffiches;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frmAffiches);
             break;
@@ -420,7 +420,7 @@ namespace VelroRex {
             ManageTool.ProtocolParse.Instance.LoginParser = this.frmMills;
             ManageTool.ProtocolParse.Instance.SearchParser = this.frmMills;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frmMills);
             break;
@@ -431,7 +431,7 @@ namespace VelroRex {
             ManageTool.SocketLink.Instance.SetLinkDele(this.frmAGA);
             ManageTool.ProtocolParse.Instance.GMDeelParser = this.frmAGA;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GMSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GMServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GMPort);
             this.OpenWindows(this.frmAGA);
             break;
@@ -440,7 +440,7 @@ namespace VelroRex {
             ManageTool.SocketLink.Instance.SetLinkDele(this.frmGMManages);
             ManageTool.ProtocolParse.Instance.SearchParser = this.frmGMManages;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GMSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GMServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GMPort);
             this.OpenWindows(this.frmGMManages);
             break;
@@ -454,7 +454,7 @@ namespace VelroRex {
             ManageTool.ProtocolParse.Instance.GMParser = this.frmMarket;
             ManageTool.ProtocolParse.Instance.LoginParser = this.frmMarket;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frmMarket);
             break;
@@ -479,15 +479,15 @@ namespace VelroRex {
             this.OpenWindows(this.frmPlayerGeneralInfo);
             break;
           case 234://武将召回
-            this.frmGeneralcCallBack = new GeneralCallBack();
-            ManageTool.SocketLink.Instance.SetLinkDele(this.frmGeneralcCallBack);
-            ManageTool.ProtocolParse.Instance.GMParser = this.frmGeneralcCallBack;
-            ManageTool.ProtocolParse.Instance.LoginParser = this.frmGeneralcCallBack;
-            ManageTool.ProtocolParse.Instance.SearchParser = this.frmGeneralcCallBack;
+            this.frmGeneralCallBack = new GeneralCallBack();
+            ManageTool.SocketLink.Instance.SetLinkDele(this.frmGeneralCallBack);
+            ManageTool.ProtocolParse.Instance.GMParser = this.frmGeneralCallBack;
+            ManageTool.ProtocolParse.Instance.LoginParser = this.frmGeneralCallBack;
+            ManageTool.ProtocolParse.Instance.SearchParser = this.frmGeneralCallBack;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
-            this.OpenWindows(this.frmGeneralcCallBack);
+            this.OpenWindows(this.frmGeneralCallBack);
             break;
           case 235:/*查询玩家神仙信息*/
             this.frm_banGeneral = new BanGeneral();
@@ -495,7 +495,7 @@ namespace VelroRex {
             ManageTool.ProtocolParse.Instance.GMParser = this.frm_banGeneral;
             ManageTool.ProtocolParse.Instance.LoginParser = this.frm_banGeneral;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frm_banGeneral);
             break;
@@ -505,7 +505,7 @@ namespace VelroRex {
             ManageTool.ProtocolParse.Instance.GMParser = this.frm_EmperorInfo;
             ManageTool.ProtocolParse.Instance.LoginParser = this.frm_EmperorInfo;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frm_EmperorInfo);
             break;
@@ -515,7 +515,7 @@ namespace VelroRex {
             ManageTool.ProtocolParse.Instance.GMParser = this.frm_GMFreshTask;
             ManageTool.ProtocolParse.Instance.LoginParser = this.frm_GMFreshTask;
             SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GameSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GameServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GamePort);
             this.OpenWindows(this.frm_GMFreshTask);
             break;
@@ -538,7 +538,7 @@ namespace VelroRex {
       // be on the game server at this point. It is pointed back at the GM server address before
       // the logout is sent.
       ManageTool.SocketLink.Instance.Connect(
-              VelroRex.Data.DbAccess.Instance.g_GMSeverAddress,
+              VelroRex.Data.DbAccess.Instance.g_GMServerAddress,
               VelroRex.Data.DbAccess.Instance.g_GMPort);
       // Sends the logout for the current GM name on session id 0, after the reconnect above.
       ManageTool.SocketLink.Instance.SendMsg(0,

@@ -26,9 +26,9 @@ namespace VelroRex.Data
         /// <summary>Language texts by index; indices the table lacks hold "".</summary>
         public string[] m_languageList = new string[0];
 
-        public string g_GMSeverAddress;
+        public string g_GMServerAddress;
         public ushort g_GMPort;
-        public string g_GameSeverAddress;
+        public string g_GameServerAddress;
         public ushort g_GamePort;
         public string g_strGMPlayerName;
         public string g_strGMPlayerPass;
@@ -39,9 +39,9 @@ namespace VelroRex.Data
 
         private DbAccess()
         {
-            g_GMSeverAddress = ConfigurationManager.AppSettings["GMServerAddress"];
+            g_GMServerAddress = ConfigurationManager.AppSettings["GMServerAddress"];
             g_GMPort = ushort.Parse(ConfigurationManager.AppSettings["GMServerPort"]);
-            g_GameSeverAddress = ConfigurationManager.AppSettings["GameServerAddress"];
+            g_GameServerAddress = ConfigurationManager.AppSettings["GameServerAddress"];
             g_GamePort = ushort.Parse(ConfigurationManager.AppSettings["GameServerPort"]);
             g_strGMPlayerName = ConfigurationManager.AppSettings["GMPlayerName"];
             g_strGMPlayerPass = ConfigurationManager.AppSettings["GMPlayerPassword"];
