@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ManageTool;
 using FengShenProtocolClient;
 using FengShenProtocolClient.SearchRequest;
+using VelroRex.Sql;
 
 namespace VelroRex
 {
@@ -71,16 +72,16 @@ namespace VelroRex
                 dr[GMZHANGHAO] = the_info.m_strName;
                 switch (the_info.m_iLevel)
                 {
-                    case 4:
+                    case GMTYPE.TEJI:
                         dr[GMQUANXIAN] = TEJIQX;
                         break;
-                    case 1:
+                    case GMTYPE.GAOJI:
                         dr[GMQUANXIAN] = GAOJIQX;
                         break;
-                    case 2:
+                    case GMTYPE.ZHONGJI:
                         dr[GMQUANXIAN] = ZHONGJIQX;
                         break;
-                    case 3:
+                    case GMTYPE.DIJI:
                         dr[GMQUANXIAN] = DIJIQX;
                         break;
 
@@ -364,16 +365,16 @@ namespace VelroRex
                 // An unknown level leaves the combo showing its previous choice.
                 switch (m_GMInfo.m_iLevel)
                 {
-                    case 1:
+                    case GMTYPE.GAOJI:
                         cbGMPower.Text = GAOJIQX;
                         break;
-                    case 2:
+                    case GMTYPE.ZHONGJI:
                         cbGMPower.Text = ZHONGJIQX;
                         break;
-                    case 3:
+                    case GMTYPE.DIJI:
                         cbGMPower.Text = DIJIQX;
                         break;
-                    case 4:
+                    case GMTYPE.TEJI:
                         cbGMPower.Text = TEJIQX;
                         break;
                 }
