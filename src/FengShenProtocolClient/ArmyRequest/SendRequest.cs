@@ -13,43 +13,43 @@ namespace FengShenProtocolClient.ArmyRequest
         /// </summary>
         public static byte[] OnGetArmyList(byte armyType)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GetArmyList );
-            os.WriteByte(  armyType );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GetArmyList );
+            ins.WriteByte(  armyType );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// The army is identified by a string ID, not an int.
         /// </summary>
         public static byte[] OnCallbackArmy(string armyID)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_CallbackArmy );
-            os.WriteString( armyID );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_CallbackArmy );
+            ins.WriteString( armyID );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestSpy(int cityID, int targetPosX, int targetPosY)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestSpy );
-            os.WriteInt(  cityID );
-            os.WriteInt(  targetPosX );
-            os.WriteInt(  targetPosY );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestSpy );
+            ins.WriteInt(  cityID );
+            ins.WriteInt(  targetPosX );
+            ins.WriteInt(  targetPosY );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// Transit carries resources and a time spend but no general list.
         /// </summary>
         public static byte[] OnRequestTransit(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyResourceTakeList ptResourceTakeList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestTransit );
-            os.WriteInt(  cityID );
-            os.WriteInt(  targetPosX );
-            os.WriteInt(  targetPosY );
-            DalriTra.PtArmyResourceTakeList.Write( os, ptResourceTakeList );
-            DalriTra.PtTimeSpend.Write( os, encampmentTimeSpend );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestTransit );
+            ins.WriteInt(  cityID );
+            ins.WriteInt(  targetPosX );
+            ins.WriteInt(  targetPosY );
+            DalriTra.PtArmyResourceTakeList.Write( ins, ptResourceTakeList );
+            DalriTra.PtTimeSpend.Write( ins, encampmentTimeSpend );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// Dispatch writes the general list, then the resource list, then the time spend; the
@@ -57,15 +57,15 @@ namespace FengShenProtocolClient.ArmyRequest
         /// </summary>
         public static byte[] OnRequestDispatch(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyGeneralLeadList ptGeneralLeadList, DalriTra.PtArmyResourceTakeList ptResourceTakeList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestDispatch );
-            os.WriteInt(  cityID );
-            os.WriteInt(  targetPosX );
-            os.WriteInt(  targetPosY );
-            DalriTra.PtArmyGeneralLeadList.Write( os, ptGeneralLeadList );
-            DalriTra.PtArmyResourceTakeList.Write( os, ptResourceTakeList );
-            DalriTra.PtTimeSpend.Write( os, encampmentTimeSpend );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestDispatch );
+            ins.WriteInt(  cityID );
+            ins.WriteInt(  targetPosX );
+            ins.WriteInt(  targetPosY );
+            DalriTra.PtArmyGeneralLeadList.Write( ins, ptGeneralLeadList );
+            DalriTra.PtArmyResourceTakeList.Write( ins, ptResourceTakeList );
+            DalriTra.PtTimeSpend.Write( ins, encampmentTimeSpend );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// Rob and occupy share one layout, generals and then time spend with no resources, and
@@ -73,25 +73,25 @@ namespace FengShenProtocolClient.ArmyRequest
         /// </summary>
         public static byte[] OnRequestRob(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyGeneralLeadList ptGeneralLeadList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestRob );
-            os.WriteInt(  cityID );
-            os.WriteInt(  targetPosX );
-            os.WriteInt(  targetPosY );
-            DalriTra.PtArmyGeneralLeadList.Write( os, ptGeneralLeadList );
-            DalriTra.PtTimeSpend.Write( os, encampmentTimeSpend );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestRob );
+            ins.WriteInt(  cityID );
+            ins.WriteInt(  targetPosX );
+            ins.WriteInt(  targetPosY );
+            DalriTra.PtArmyGeneralLeadList.Write( ins, ptGeneralLeadList );
+            DalriTra.PtTimeSpend.Write( ins, encampmentTimeSpend );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestOccupy(int cityID, int targetPosX, int targetPosY, DalriTra.PtArmyGeneralLeadList ptGeneralLeadList, DalriTra.PtTimeSpend encampmentTimeSpend)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestOccupy );
-            os.WriteInt(  cityID );
-            os.WriteInt(  targetPosX );
-            os.WriteInt(  targetPosY );
-            DalriTra.PtArmyGeneralLeadList.Write( os, ptGeneralLeadList );
-            DalriTra.PtTimeSpend.Write( os, encampmentTimeSpend );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestOccupy );
+            ins.WriteInt(  cityID );
+            ins.WriteInt(  targetPosX );
+            ins.WriteInt(  targetPosY );
+            DalriTra.PtArmyGeneralLeadList.Write( ins, ptGeneralLeadList );
+            DalriTra.PtTimeSpend.Write( ins, encampmentTimeSpend );
+            return ins.GetByteStream();
         }
     }
 }

@@ -9,13 +9,13 @@ namespace FengShenProtocolClient.GMDeelRequest
     {
         public static byte[] OnAddGM(string Name, string PassWord, int Levels)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_AddGM );
-            os.WriteString( Name );
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_AddGM );
+            ins.WriteString( Name );
             // The password is written as a plain string like any other field.
-            os.WriteString( PassWord );
-            os.WriteInt(  Levels );
-            return os.GetByteStream();
+            ins.WriteString( PassWord );
+            ins.WriteInt(  Levels );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// Start and end times go as strings, so the server parses their format; the two ints
@@ -23,47 +23,47 @@ namespace FengShenProtocolClient.GMDeelRequest
         /// </summary>
         public static byte[] OnAddBulletinInfo(string the_GM, string the_Context, string the_StartTime, string the_EndTime, int the_Type, int the_sueTime)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_AddBulletinInfo );
-            os.WriteString( the_GM );
-            os.WriteString( the_Context );
-            os.WriteString( the_StartTime );
-            os.WriteString( the_EndTime );
-            os.WriteInt(  the_Type );
-            os.WriteInt(  the_sueTime );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_AddBulletinInfo );
+            ins.WriteString( the_GM );
+            ins.WriteString( the_Context );
+            ins.WriteString( the_StartTime );
+            ins.WriteString( the_EndTime );
+            ins.WriteInt(  the_Type );
+            ins.WriteInt(  the_sueTime );
+            return ins.GetByteStream();
         }
         public static byte[] OnGetGoodsInMallByType(string the_Type, int the_Available)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GetGoodsInMallByType );
-            os.WriteString( the_Type );
-            os.WriteInt(  the_Available );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GetGoodsInMallByType );
+            ins.WriteString( the_Type );
+            ins.WriteInt(  the_Available );
+            return ins.GetByteStream();
         }
         public static byte[] OnGoodsAvailableAction(int the_GoodsID, int the_State)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GoodsAvailableAction );
-            os.WriteInt(  the_GoodsID );
-            os.WriteInt(  the_State );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GoodsAvailableAction );
+            ins.WriteInt(  the_GoodsID );
+            ins.WriteInt(  the_State );
+            return ins.GetByteStream();
         }
         public static byte[] OnChangeGoodsInfo(MallItemInfos the_GoodInfo)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_ChangeGoodsInfo );
-            MallItemInfos.Write( os, the_GoodInfo );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_ChangeGoodsInfo );
+            MallItemInfos.Write( ins, the_GoodInfo );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// Only the protocol ID is sent; the message carries no arguments.
         /// </summary>
         public static byte[] OnChangeAllHotsGoodsInfo()
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_ChangeAllHotsGoodsInfo );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_ChangeAllHotsGoodsInfo );
+            return ins.GetByteStream();
         }
     }
 }

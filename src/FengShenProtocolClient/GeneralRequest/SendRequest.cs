@@ -15,52 +15,52 @@ namespace FengShenProtocolClient.GeneralRequest
         /// </summary>
         public static byte[] OnRequestGetGeneralsInHotel(int cityID)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestGetGeneralsInHotel );
-            os.WriteInt(  cityID );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestGetGeneralsInHotel );
+            ins.WriteInt(  cityID );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestRecruitInHotelGeneral(int cityID, string generalName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestRecruitInHotelGeneral );
-            os.WriteInt(  cityID );
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestRecruitInHotelGeneral );
+            ins.WriteInt(  cityID );
             // The general is sent by name, not by numeric ID, so the string must match the name
             // the server holds.
-            os.WriteString( generalName );
-            return os.GetByteStream();
+            ins.WriteString( generalName );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestRecruitCaptivedGeneral(int cityID, string generalName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestRecruitCaptivedGeneral );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestRecruitCaptivedGeneral );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestFireGeneral(int cityID, string generalName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestFireGeneral );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestFireGeneral );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestReleaseCaptivedGeneral(int cityID, string generalName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestReleaseCaptivedGeneral );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestReleaseCaptivedGeneral );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestSetCityGuard(int cityID, string cityGuardName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestSetCityGuard );
-            os.WriteInt(  cityID );
-            os.WriteString( cityGuardName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestSetCityGuard );
+            ins.WriteInt(  cityID );
+            ins.WriteString( cityGuardName );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// Two strings are sent in a row; generalName picks the general and newShowName is the new
@@ -68,35 +68,35 @@ namespace FengShenProtocolClient.GeneralRequest
         /// </summary>
         public static byte[] OnChangeGeneralName(int cityID, string generalName, string newShowName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_ChangeGeneralName );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            os.WriteString( newShowName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_ChangeGeneralName );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            ins.WriteString( newShowName );
+            return ins.GetByteStream();
         }
         public static byte[] OnRequestGetGenerals(int cityID)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestGetGenerals );
-            os.WriteInt(  cityID );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestGetGenerals );
+            ins.WriteInt(  cityID );
+            return ins.GetByteStream();
         }
         public static byte[] OnGeneralUpgrade(int cityID, string generalName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GeneralUpgrade );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GeneralUpgrade );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            return ins.GetByteStream();
         }
         public static byte[] OnGeneralWashPoint(int cityID, string generalName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GeneralWashPoint );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GeneralWashPoint );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// The three point values follow the name in the fixed order interior, force, brains;
@@ -104,42 +104,42 @@ namespace FengShenProtocolClient.GeneralRequest
         /// </summary>
         public static byte[] OnGeneralSavePoint(int cityID, string generalName, int addInterior, int addForce, int addBrains)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GeneralSavePoint );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            os.WriteInt(  addInterior );
-            os.WriteInt(  addForce );
-            os.WriteInt(  addBrains );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GeneralSavePoint );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            ins.WriteInt(  addInterior );
+            ins.WriteInt(  addForce );
+            ins.WriteInt(  addBrains );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// Unlike the other general requests, no city ID comes before the name.
         /// </summary>
         public static byte[] OnRequestGeneralCumulateEffect(string generalName)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_RequestGeneralCumulateEffect );
-            os.WriteString( generalName );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_RequestGeneralCumulateEffect );
+            ins.WriteString( generalName );
+            return ins.GetByteStream();
         }
         public static byte[] OnGeneralUseCimelia(int cityID, string generalName, int cimeliaID)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GeneralUseCimelia );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            os.WriteInt(  cimeliaID );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GeneralUseCimelia );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            ins.WriteInt(  cimeliaID );
+            return ins.GetByteStream();
         }
         public static byte[] OnGeneralLargess(int cityID, string generalName, int largessID)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GeneralLargess );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            os.WriteInt(  largessID );
-            return os.GetByteStream();
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GeneralLargess );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            ins.WriteInt(  largessID );
+            return ins.GetByteStream();
         }
         /// <summary>
         /// The bool goes last; its encoded width is set by InStream.WriteBool and has to match what
@@ -147,16 +147,16 @@ namespace FengShenProtocolClient.GeneralRequest
         /// </summary>
         public static byte[] OnGeneralAllotSoldier(int cityID, string generalName, int leadSoldierID, int leadSoldierNum, bool autoSupplySoldier)
         {
-            InStream os = new InStream();
-            os.WriteInt( METHOD.RequestID_GeneralAllotSoldier );
-            os.WriteInt(  cityID );
-            os.WriteString( generalName );
-            os.WriteInt(  leadSoldierID );
-            os.WriteInt(  leadSoldierNum );
+            InStream ins = new InStream();
+            ins.WriteInt( METHOD.RequestID_GeneralAllotSoldier );
+            ins.WriteInt(  cityID );
+            ins.WriteString( generalName );
+            ins.WriteInt(  leadSoldierID );
+            ins.WriteInt(  leadSoldierNum );
             // Keep this after the soldier count, or the server reads the bool bytes as part of the
             // int.
-            os.WriteBool(  autoSupplySoldier );
-            return os.GetByteStream();
+            ins.WriteBool(  autoSupplySoldier );
+            return ins.GetByteStream();
         }
     }
 }
