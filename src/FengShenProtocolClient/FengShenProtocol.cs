@@ -220,10 +220,10 @@ namespace FengShenProtocolClient
             for (int i = os.ReadInt(); i>0; i--)
 			{
 				// Each element is read into a local struct and then added. ArrayList stores the
-				// struct boxed, so later changes to __v do not affect the stored element.
-				BagGoodsInfo __v;
-				BagGoodsInfo.Read(os, out __v);
-				v.Add(__v);
+				// struct boxed, so later changes to item do not affect the stored element.
+				BagGoodsInfo item;
+				BagGoodsInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -242,9 +242,9 @@ namespace FengShenProtocolClient
 			v = new PlayerLeagueContributeList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				PlayerLeagueContribute __v;
-				PlayerLeagueContribute.Read(os, out __v);
-				v.Add(__v);
+				PlayerLeagueContribute item;
+				PlayerLeagueContribute.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -263,9 +263,9 @@ namespace FengShenProtocolClient
 			v = new BulletinInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				BulletinInfos __v;
-				BulletinInfos.Read(os, out __v);
-				v.Add(__v);
+				BulletinInfos item;
+				BulletinInfos.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -284,9 +284,9 @@ namespace FengShenProtocolClient
 			v = new NamedInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				NamedInfos __v;
-				NamedInfos.Read(os, out __v);
-				v.Add(__v);
+				NamedInfos item;
+				NamedInfos.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -305,9 +305,9 @@ namespace FengShenProtocolClient
 			v = new PlayerUserInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				PlayerUserInfos __v;
-				PlayerUserInfos.Read(os, out __v);
-				v.Add(__v);
+				PlayerUserInfos item;
+				PlayerUserInfos.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -326,9 +326,9 @@ namespace FengShenProtocolClient
 			v = new OperateInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				OperateInfos __v;
-				OperateInfos.Read(os, out __v);
-				v.Add(__v);
+				OperateInfos item;
+				OperateInfos.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -347,9 +347,9 @@ namespace FengShenProtocolClient
 			v = new CityResourceInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				CityResourceInfo __v;
-				CityResourceInfo.Read(os, out __v);
-				v.Add(__v);
+				CityResourceInfo item;
+				CityResourceInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -368,9 +368,9 @@ namespace FengShenProtocolClient
 			v = new GeneralInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				GeneralInfo __v;
-				GeneralInfo.Read(os, out __v);
-				v.Add(__v);
+				GeneralInfo item;
+				GeneralInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -389,9 +389,9 @@ namespace FengShenProtocolClient
 			v = new MoneyLogInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				MoneyLogInfo __v;
-				MoneyLogInfo.Read(os, out __v);
-				v.Add(__v);
+				MoneyLogInfo item;
+				MoneyLogInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -410,9 +410,9 @@ namespace FengShenProtocolClient
 			v = new CumulateEffectInfos();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				CumulateEffectInfo __v;
-				CumulateEffectInfo.Read(os, out __v);
-				v.Add(__v);
+				CumulateEffectInfo item;
+				CumulateEffectInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -660,9 +660,9 @@ namespace FengShenProtocolClient
 			v = new UserInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				UserInfo __v;
-				UserInfo.Read(os, out __v);
-				v.Add(__v);
+				UserInfo item;
+				UserInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -681,9 +681,9 @@ namespace FengShenProtocolClient
 			v = new GoodsInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				GoodsInfos __v;
-				GoodsInfos.Read(os, out __v);
-				v.Add(__v);
+				GoodsInfos item;
+				GoodsInfos.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -702,9 +702,9 @@ namespace FengShenProtocolClient
 			v = new GMInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				GMInfos __v;
-				GMInfos.Read(os, out __v);
-				v.Add(__v);
+				GMInfos item;
+				GMInfos.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -723,9 +723,9 @@ namespace FengShenProtocolClient
 			v = new SoliderInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				SoliderInfo __v;
-				SoliderInfo.Read(os, out __v);
-				v.Add(__v);
+				SoliderInfo item;
+				SoliderInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -744,9 +744,9 @@ namespace FengShenProtocolClient
 			v = new LeagueInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				LeagueInfo __v;
-				LeagueInfo.Read(os, out __v);
-				v.Add(__v);
+				LeagueInfo item;
+				LeagueInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -908,9 +908,9 @@ namespace FengShenProtocolClient
 			v = new RechargeRecordList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				RechargeRecordInfo __v;
-				RechargeRecordInfo.Read(os, out __v);
-				v.Add(__v);
+				RechargeRecordInfo item;
+				RechargeRecordInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -929,9 +929,9 @@ namespace FengShenProtocolClient
 			v = new PlayerBuyInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				PlayerBuyInfo __v;
-				PlayerBuyInfo.Read(os, out __v);
-				v.Add(__v);
+				PlayerBuyInfo item;
+				PlayerBuyInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -953,9 +953,9 @@ namespace FengShenProtocolClient
 			v = new GuildMemberInfos();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				GuildMemberInfo __v;
-				GuildMemberInfo.Read(os, out __v);
-				v.Add(__v);
+				GuildMemberInfo item;
+				GuildMemberInfo.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}
@@ -1015,9 +1015,9 @@ namespace FengShenProtocolClient
 			v = new MallItemInfoList();
             for (int i = os.ReadInt(); i>0; i--)
 			{
-				MallItemInfos __v;
-				MallItemInfos.Read(os, out __v);
-				v.Add(__v);
+				MallItemInfos item;
+				MallItemInfos.Read(os, out item);
+				v.Add(item);
 			}
 		}
 	}

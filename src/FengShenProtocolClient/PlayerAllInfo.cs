@@ -176,9 +176,9 @@ public class MailInfoList : ArrayList
 			int count = os.ReadInt();
 			for(int i = 0; i < count; i++)
 			{
-				MailInfos vv;
-				MailInfos.Read(os, out vv);
-				v.Add(vv);			}
+				MailInfos item;
+				MailInfos.Read(os, out item);
+				v.Add(item);			}
 	}
 }
 
@@ -234,9 +234,9 @@ public class EquipInfoList : ArrayList
 			int count = os.ReadInt();
 			for(int i = 0; i < count; i++)
 			{
-				EquipInfo vv;
-				EquipInfo.Read(os, out vv);
-				v.Add(vv);			}
+				EquipInfo item;
+				EquipInfo.Read(os, out item);
+				v.Add(item);			}
 	}
 }
 
