@@ -139,7 +139,7 @@ namespace VelroRex
         private int m_iMoneyLogNum;
         private DataTable m_PlayerUserInfoTable;
         private DataTable m_PlayerUseInfoOneTable;
-        private DataTable m_MoneyLogTabel;
+        private DataTable m_MoneyLogTable;
         private DataTable m_PlayerDistributeInfoTable;
         private int m_iCurCityID;
 
@@ -688,7 +688,7 @@ namespace VelroRex
         public void GetBuyByBisniesListOK(int the_Length, MoneyLogInfoList the_MoneyLogInfoList, Int16 sessionID)
         {
 
-            // Rows are appended to m_MoneyLogTabel, which must already exist with columns named by
+            // Rows are appended to m_MoneyLogTable, which must already exist with columns named by
             // DAOJUBIANHAO, XIAOHAOYUANBAO and GOUMAISHIJIAN. The counter m_iMoneyLogNum is not
             // reset in this method, so it keeps growing across replies. For example, two replies
             // of 3 and 2 records leave it at 5 if it started at 0.
@@ -697,11 +697,11 @@ namespace VelroRex
                 // As above, the cast throws if an element is not a MoneyLogInfo.
                 MoneyLogInfo _tMoneyLogInfo = (MoneyLogInfo)the_MoneyLogInfoList[iIndex];
 
-                DataRow dr = m_MoneyLogTabel.NewRow();
+                DataRow dr = m_MoneyLogTable.NewRow();
                 dr[DAOJUBIANHAO] = _tMoneyLogInfo.m_iLogID;
                 dr[XIAOHAOYUANBAO] = _tMoneyLogInfo.m_iCount;
                 dr[GOUMAISHIJIAN] = _tMoneyLogInfo.m_strTime;
-                this.m_MoneyLogTabel.Rows.Add(dr);
+                this.m_MoneyLogTable.Rows.Add(dr);
 
                 m_iMoneyLogNum++;
             }

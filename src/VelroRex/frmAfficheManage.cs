@@ -55,7 +55,7 @@ namespace VelroRex
         /// only the grid rows. Both are replaced in Load, so these initial instances are never
         /// shown. "Before" is the front-page tab and "Back" is the in-game tab.
         /// </summary>
-        private FengShenProtocolClient.BulletinInfoList m_BeforList = new FengShenProtocolClient.BulletinInfoList();
+        private FengShenProtocolClient.BulletinInfoList m_BeforeList = new FengShenProtocolClient.BulletinInfoList();
         private DataTable m_BeforeTable = new DataTable("BeforeTable");
         private DataSet m_BeforeSet = new DataSet();
         
@@ -63,7 +63,7 @@ namespace VelroRex
         private DataTable m_BackTable = new DataTable("BackTable");
         private DataSet m_BackSet = new DataSet();
         
-        private bool m_bLoginGameSever;
+        private bool m_bLoginGameServer;
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
@@ -99,7 +99,7 @@ namespace VelroRex
 
         public void OnConnect(short sid, ref byte Act)
         {
-            if (m_bLoginGameSever)
+            if (m_bLoginGameServer)
             {
                 // The login request is sent only when the flag is set. Load sets it right after
                 // calling Connect, and the delete button sets it again.
@@ -130,7 +130,7 @@ namespace VelroRex
             for (int i = 0; i < the_BulletinList.Count; i++)
             {
                 FengShenProtocolClient.BulletinInfos resultRow_BulletinRecords = (FengShenProtocolClient.BulletinInfos)the_BulletinList[i];
-                m_BeforList.Add(resultRow_BulletinRecords);
+                m_BeforeList.Add(resultRow_BulletinRecords);
 
                 DataRow dataRow;
                 dataRow = m_BeforeTable.NewRow();
@@ -181,7 +181,7 @@ namespace VelroRex
             SocketLink.Instance.SendMsg(0, FengShenProtocolClient.SearchRequest.SendRequest.OnSearchBulletinRequest());
 
             SocketLink.Instance.Connect(Data.DbAccess.Instance.g_GameServerAddress, Data.DbAccess.Instance.g_GamePort);
-            m_bLoginGameSever = true;
+            m_bLoginGameServer = true;
 
             //公告删除权限仅限GM等级1和4
             if(VelroRex.Func.GMWork.Instance.GMLvl == "1" || VelroRex.Func.GMWork.Instance.GMLvl == "4")
@@ -213,7 +213,7 @@ namespace VelroRex
 
             // The record lists are reset together with the tables, so a click looks up only
             // records from the latest reply.
-            m_BeforList = new FengShenProtocolClient.BulletinInfoList();
+            m_BeforeList = new FengShenProtocolClient.BulletinInfoList();
             m_BackList = new FengShenProtocolClient.BulletinInfoList();
         }
 
@@ -233,9 +233,9 @@ namespace VelroRex
 
                 // The first record with a matching ID wins. If nothing matches, including when the
                 // list is empty, the loop ends with i equal to Count.
-                for (i = 0; i < m_BeforList.Count; i++)
+                for (i = 0; i < m_BeforeList.Count; i++)
                 {
-                    FengShenProtocolClient.BulletinInfos resultRow_BulletinRecords = (FengShenProtocolClient.BulletinInfos)m_BeforList[i];
+                    FengShenProtocolClient.BulletinInfos resultRow_BulletinRecords = (FengShenProtocolClient.BulletinInfos)m_BeforeList[i];
                     if(resultRow_BulletinRecords.m_iID == ID)
                     {
                         Info = resultRow_BulletinRecords.m_strContent;
@@ -245,7 +245,7 @@ namespace VelroRex
 
                 // If no record matches, a message is shown and the text box is cleared, because
                 // Info is still "".
-                if (i == m_BeforList.Count)
+                if (i == m_BeforeList.Count)
                 {
                     MessageBox.Show("chat frame affiche record error!");
                 }
@@ -309,7 +309,7 @@ namespace VelroRex
             m_BackTable.Columns.Add(GONGGAOSHIJIAN, Type.GetType("System.String"));
             this.DataViewBack.DataSource = m_BackTable;
 
-            m_BeforList = new FengShenProtocolClient.BulletinInfoList();
+            m_BeforeList = new FengShenProtocolClient.BulletinInfoList();
             m_BackList = new FengShenProtocolClient.BulletinInfoList();
         }
 
@@ -520,7 +520,7 @@ namespace VelroRex
             // then requested again, because the reply only appends.
             m_BeforeTable.Rows.Clear();
             m_BackTable.Rows.Clear();
-            m_BeforList = new FengShenProtocolClient.BulletinInfoList();
+            m_BeforeList = new FengShenProtocolClient.BulletinInfoList();
             m_BackList = new FengShenProtocolClient.BulletinInfoList();
             SocketLink.Instance.SendMsg(0, FengShenProtocolClient.SearchRequest.SendRequest.OnSearchBulletinRequest());
         }
@@ -600,7 +600,7 @@ namespace VelroRex
                 // The removal goes out on the session that OnPlayerLoginOK stored. Until that
                 // login reply arrives, PlayerManager holds whatever session it had before.
                 SocketLink.Instance.SendMsg(ManageTool.PlayerManager.Instance.SessionID, GmProtocolClient.GmRequest.SendRequest.OnRemoveBulletin(ID));
-                m_bLoginGameSever = true;
+                m_bLoginGameServer = true;
             }
         }
 
