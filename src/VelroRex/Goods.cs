@@ -817,7 +817,7 @@ namespace VelroRex
 			return strResult;
 		}
 
-		private void UpdataGoodsInfoListFromDB()
+		private void UpdateGoodsInfoListFromDB()
 		{
 			SocketLink.Instance.SendMsg(0, FengShenProtocolClient.SearchRequest.SendRequest.OnSearchGoodsList());
 			SocketLink.Instance.SendMsg(0, FengShenProtocolClient.SearchRequest.SendRequest.OnSearchNamedList());
@@ -963,7 +963,7 @@ namespace VelroRex
 			m_GoodsTable.Columns.Add(ZHUSHI,System.Type.GetType("System.String"));
 			DGVGoodsList.Rows.Clear();
 			m_GoodsInfoList.Clear();
-			UpdataGoodsInfoListFromDB();
+			UpdateGoodsInfoListFromDB();
 			// Only GM level "1" may edit prices. Every other level gets the price box and button
 			// disabled.
 			if(GMWork.Instance.GMLvl == "1")
@@ -1069,7 +1069,7 @@ namespace VelroRex
 			m_GoodsTable.Columns.Add(GOODSMIN,System.Type.GetType("System.String"));
 			m_GoodsTable.Columns.Add(ZHUSHI,System.Type.GetType("System.String"));
 			m_GoodsInfoList.Clear();
-			UpdataGoodsInfoListFromDB();
+			UpdateGoodsInfoListFromDB();
 
 			int iIndex = 0;
 			for(iIndex=DGVGoodsList.SelectedCells.Count - 1; iIndex >= 0; iIndex--)

@@ -15,7 +15,7 @@ namespace VelroRex {
 
     /// <summary>
     /// GM rank codes, compared as strings against GMWork.Instance.GMLvl. Rank 3 matches none of the
-    /// checks in UpDataTreeView, so it gets only the entries added without a condition.
+    /// checks in UpdateTreeView, so it gets only the entries added without a condition.
     /// </summary>
     const string HIGH_GM = "1";
     const string GENERAL_GM = "2";
@@ -136,12 +136,12 @@ namespace VelroRex {
     private void frmMain_Load(object sender, EventArgs e) {
       VelroRex.Data.DbAccess.Instance.GetLanguageList();
       // GMWork must already hold the logged-in GM's name, server and rank when this form loads. A
-      // null GMLvl makes the Equals calls in UpDataTreeView throw NullReferenceException.
+      // null GMLvl makes the Equals calls in UpdateTreeView throw NullReferenceException.
       this.toolStripStatusLabel4.Text = VelroRex.Func.GMWork.Instance.GMName;
       this.toolStripStatusLabel6.Text = VelroRex.Func.GMWork.Instance.ServerName;
       this.runTimer.Start();
       this.checkTimer.Start();
-      this.mainTreev.Nodes.Add(this.UpDataTreeView(VelroRex.Func.GMWork.Instance.GMLvl));
+      this.mainTreev.Nodes.Add(this.UpdateTreeView(VelroRex.Func.GMWork.Instance.GMLvl));
       // Nodes[0] is the root just added, since the tree is filled only here.
       mainTreev.Nodes[0].ExpandAll();
       this.SetMenu(VelroRex.Func.GMWork.Instance.GMLvl);
@@ -154,7 +154,7 @@ namespace VelroRex {
     /// consumption, game data and emperor info appear for ranks 1, 2 and 4. The GM account pages
     /// and the high-level group appear for rank 4 only.
     /// </summary>
-    private TreeNode UpDataTreeView(string lvl) {
+    private TreeNode UpdateTreeView(string lvl) {
       TreeNode TreeLV1 = new TreeNode();
 
       /*帐号管理功能*/
