@@ -21,7 +21,7 @@ namespace DalriTra
             ins.WriteInt(v.Count);
             foreach (byte e in v)
             {
-                ins.WriteByte((byte)e);
+                ins.WriteByte(e);
             }
         }
 
@@ -56,7 +56,7 @@ namespace DalriTra
             ins.WriteInt(v.Count);
             foreach (string e in v)
             {
-                ins.WriteString((string)e);
+                ins.WriteString(e);
             }
         }
 
@@ -83,7 +83,7 @@ namespace DalriTra
             ins.WriteInt(v.Count);
             foreach (int e in v)
             {
-                ins.WriteInt((int)e);
+                ins.WriteInt(e);
             }
         }
 
@@ -109,7 +109,7 @@ namespace DalriTra
             ins.WriteInt(v.Count);
             foreach (int e in v)
             {
-                ins.WriteInt((int)e);
+                ins.WriteInt(e);
             }
         }
 
