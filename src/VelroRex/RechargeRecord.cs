@@ -411,12 +411,12 @@ namespace VelroRex
             }
             DateTime tmpStart,tmpEnd;
 			OperateInfos operateInfo;
-            tmpStart=(DateTime)DTPStartRecharge.Value;
+            tmpStart=DTPStartRecharge.Value;
 			// Both pickers are cut to midnight, so the time of day chosen is ignored. The sent
 			// strings always end in "00:00:00". The end is the midnight after the end day, so that
 			// day is searched too.
 			tmpStart = tmpStart.Date;
-            tmpEnd = (DateTime)DTPEndRecharge.Value;
+            tmpEnd = DTPEndRecharge.Value;
 			tmpEnd = tmpEnd.Date.AddDays(1);
 			
 			

@@ -1563,7 +1563,7 @@ namespace VelroRex.Func
         /// <returns>成功返回0，失败则返回非0</returns>
         public int ExecStoredProcedure(string sStoredProcedureName, ref ArrayList oParams, ref DataTable oDataTable, string errMsg)
         {
-            object oDT = (Object)oDataTable;
+            object oDT = oDataTable;
             return ExecStoredProcedure(sStoredProcedureName, ref oParams, ref oDT, 1, errMsg);
         }
         /// <summary>
@@ -1576,7 +1576,7 @@ namespace VelroRex.Func
         /// <returns>成功返回0，失败则返回非0</returns>
         public int ExecStoredProcedure(string sStoredProcedureName, ref ArrayList oParams, ref DataSet oDataSet, string errMsg)
         {
-            Object oDS = (Object)oDataSet;
+            Object oDS = oDataSet;
             return ExecStoredProcedure(sStoredProcedureName, ref oParams, ref oDS, 2, errMsg);
         }
         /// <summary>
