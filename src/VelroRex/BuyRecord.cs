@@ -441,7 +441,7 @@ namespace VelroRex
             {
                 fixed (byte* pData = &data)
                 {
-                    Marshal.Copy((IntPtr)((void*)pData), destination, 0, len);
+                    Marshal.Copy((IntPtr)pData, destination, 0, len);
                 }
             }
             catch

@@ -265,7 +265,7 @@ namespace VelroRex
                     fixed (System.Byte* ptr1 = &data)
                     {
                         System.Runtime.InteropServices.Marshal.Copy(
-                            ((System.IntPtr)ptr1), Data, 0, len);
+                            (System.IntPtr)ptr1, Data, 0, len);
                     }
                 }
                 catch (System.Exception)
@@ -528,26 +528,25 @@ namespace VelroRex
             // sorts before 600, while as strings "600" would sort before "90".
             m_ArmyTable.Columns.Add(SHENGYUSHIJIAN, System.Type.GetType("System.Int32"));
             // An empty army list still produces a table with headers and no rows.
-            for (int i = 0; (i < armyList.Count); i++)
+            for (int i = 0; i < armyList.Count; i++)
             {
-                PtArmyInfo army = ((PtArmyInfo)(armyList[i]));
+                PtArmyInfo army = (PtArmyInfo)armyList[i];
                 DataRow dr = m_ArmyTable.NewRow();
                 dr[WUJIANGBIANHAO] = army.ArmyID;
                 string curColumn = "将领";
                 int indexGeneral = 0;
-                for (; (indexGeneral < army.GeneralLeadList.Count); indexGeneral++)
+                for (; indexGeneral < army.GeneralLeadList.Count; indexGeneral++)
                 {
                     curColumn = m_ArmyTable.Columns[1 + indexGeneral].ColumnName;
-                    PtArmyGeneralLeadInfo gen = ((PtArmyGeneralLeadInfo)(army.GeneralLeadList[indexGeneral]));
+                    PtArmyGeneralLeadInfo gen = (PtArmyGeneralLeadInfo)army.GeneralLeadList[indexGeneral];
                     dr[curColumn] = gen.GeneralShowName;
                 }
-                for (; (indexGeneral < 5); indexGeneral++)
+                for (; indexGeneral < 5; indexGeneral++)
                 {
                     curColumn = m_ArmyTable.Columns[1 + indexGeneral].ColumnName;
                     dr[curColumn] = "";
                 }
-                EnumArmyTask taskEnum = army.Task;
-                switch (taskEnum)
+                switch (army.Task)
                 {
                     case EnumArmyTask.Dispatch:
                         dr[RENWU] = PAIQIAN;
@@ -581,8 +580,7 @@ namespace VelroRex
                     default:
                         break;
                 }
-                EnumArmyStatus statusEnum = army.Status;
-                switch (statusEnum)
+                switch (army.Status)
                 {
                     case EnumArmyStatus.Disband:
                         dr[JLZHUANGTAI] = JIESAN;
